@@ -1,0 +1,13 @@
+namespace TorlaNex.MightAndMayhem.Client.Data
+{
+	public enum ServerTypes
+	{
+		Local,
+		PC,
+		Test,
+		QA,
+		DeprecatedProduction,
+		Production,
+		Steam,
+	}
+}

@@ -1,0 +1,11 @@
+namespace TorlaNex.MightAndMayhem.Client.Models
+{
+	public enum AccountRewardTypes
+	{
+		Character,
+		Item,
+		BattleBoost,
+		BattleFlag,
+		Gems,
+	}
+}

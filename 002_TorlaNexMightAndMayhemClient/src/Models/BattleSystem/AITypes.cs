@@ -1,0 +1,9 @@
+namespace TorlaNex.MightAndMayhem.Client.Models.BattleSystem
+{
+	public enum AITypes
+	{
+		Simple,
+		Smart,
+		Tutorial,
+	}
+}

@@ -1,0 +1,16 @@
+namespace TorlaNex.MightAndMayhem.Client.Models.BattleSystem
+{
+	public enum BattleEventTypes
+	{
+		UseAbility,
+		UseBattleBoost,
+		EndRound,
+		ForefeitMatch,
+		DisplayEmote,
+		BeginRound,
+		BeginTurn,
+		PlayerDisconnected,
+		PlayerReconnecting,
+		PlayerReconnected,
+	}
+}

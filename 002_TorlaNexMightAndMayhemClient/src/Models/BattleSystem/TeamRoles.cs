@@ -1,0 +1,10 @@
+namespace TorlaNex.MightAndMayhem.Client.Models.BattleSystem
+{
+	public enum TeamRoles : int
+	{
+		None,
+		Tank,
+		Healer,
+		Damage,
+	}
+}

@@ -1,0 +1,11 @@
+namespace TorlaNex.MightAndMayhem.Client.Models
+{
+	public enum CharacterTypes
+	{
+		Tank = 1,
+		Speed,
+		Melee,
+		Heal,
+		Ranged,
+	}
+}

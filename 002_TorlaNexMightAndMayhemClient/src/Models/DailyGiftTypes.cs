@@ -1,0 +1,8 @@
+namespace TorlaNex.MightAndMayhem.Client.Models
+{
+	public enum DailyGiftTypes
+	{
+		Chest,
+		AdminChest,
+	}
+}

@@ -1,0 +1,10 @@
+namespace TorlaNex.MightAndMayhem.Client.Models
+{
+	public enum GameOpPriorities
+	{
+		Background,
+		Normal,
+		High,
+		Immediate,
+	}
+}

@@ -1,0 +1,10 @@
+namespace TorlaNex.MightAndMayhem.Client.Models
+{
+	public enum MissionTypes
+	{
+		CAMPAIGN = 1,
+		CAMPAIGN_BOSS,
+		QUESTBOT,
+		CAMPAIGN_MINIBOSS
+	}
+}

@@ -1,0 +1,11 @@
+namespace TorlaNex.MightAndMayhem.Client.Models
+{
+	public enum WorldEventWaveStates
+	{
+		Active = 1,
+		OnCooldown,
+		ReadyToBegin,
+		Inactive,
+		Undefined,
+	}
+}

@@ -1,0 +1,1016 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class MnMSerializer : TypeModel
+{
+    private static void Write(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.First)
+        {
+            ProtoWriter.WriteInt32(1, writer);
+        }
+        else
+        {
+            if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Last)
+            {
+                ProtoWriter.WriteInt32(2, writer);
+            }
+            else
+            {
+                if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Highest)
+                {
+                    ProtoWriter.WriteInt32(3, writer);
+                }
+                else
+                {
+                    if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Weakest)
+                    {
+                        ProtoWriter.WriteInt32(4, writer);
+                    }
+                    else
+                    {
+                        if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Closest)
+                        {
+                            ProtoWriter.WriteInt32(5, writer);
+                        }
+                        else
+                        {
+                            if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Farthest)
+                            {
+                                ProtoWriter.WriteInt32(6, writer);
+                            }
+                            else
+                            {
+                                if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HeroHighest)
+                                {
+                                    ProtoWriter.WriteInt32(7, writer);
+                                }
+                                else
+                                {
+                                    if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HeroLowest)
+                                    {
+                                        ProtoWriter.WriteInt32(8, writer);
+                                    }
+                                    else
+                                    {
+                                        if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HeroClosest)
+                                        {
+                                            ProtoWriter.WriteInt32(9, writer);
+                                        }
+                                        else
+                                        {
+                                            if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HeroFarthest)
+                                            {
+                                                ProtoWriter.WriteInt32(10, writer);
+                                            }
+                                            else
+                                            {
+                                                if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.StrongestCreep)
+                                                {
+                                                    ProtoWriter.WriteInt32(11, writer);
+                                                }
+                                                else
+                                                {
+                                                    if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.StrongestMiniBoss)
+                                                    {
+                                                        ProtoWriter.WriteInt32(12, writer);
+                                                    }
+                                                    else
+                                                    {
+                                                        if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Custom)
+                                                        {
+                                                            ProtoWriter.WriteInt32(15, writer);
+                                                        }
+                                                        else
+                                                        {
+                                                            ProtoWriter.ThrowEnumException(writer, value);
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+    }
+
+    private static TorlaNex.MightAndMayhem.Client.Models.TargetingMethods Read(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods value, ProtoReader reader)
+    {
+        TorlaNex.MightAndMayhem.Client.Models.TargetingMethods result = default(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods);
+        int wireValue = reader.ReadInt32();
+        if (wireValue == 1)
+        {
+            result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.First;
+        }
+        else
+        {
+            if (wireValue == 2)
+            {
+                result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Last;
+            }
+            else
+            {
+                if (wireValue == 3)
+                {
+                    result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Highest;
+                }
+                else
+                {
+                    if (wireValue == 4)
+                    {
+                        result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Weakest;
+                    }
+                    else
+                    {
+                        if (wireValue == 5)
+                        {
+                            result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Closest;
+                        }
+                        else
+                        {
+                            if (wireValue == 6)
+                            {
+                                result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Farthest;
+                            }
+                            else
+                            {
+                                if (wireValue == 7)
+                                {
+                                    result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HeroHighest;
+                                }
+                                else
+                                {
+                                    if (wireValue == 8)
+                                    {
+                                        result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HeroLowest;
+                                    }
+                                    else
+                                    {
+                                        if (wireValue == 9)
+                                        {
+                                            result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HeroClosest;
+                                        }
+                                        else
+                                        {
+                                            if (wireValue == 10)
+                                            {
+                                                result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HeroFarthest;
+                                            }
+                                            else
+                                            {
+                                                if (wireValue == 11)
+                                                {
+                                                    result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.StrongestCreep;
+                                                }
+                                                else
+                                                {
+                                                    if (wireValue == 12)
+                                                    {
+                                                        result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.StrongestMiniBoss;
+                                                    }
+                                                    else
+                                                    {
+                                                        if (wireValue == 15)
+                                                        {
+                                                            result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Custom;
+                                                        }
+                                                        else
+                                                        {
+                                                            reader.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods), wireValue);
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+        return result;
+    }
+
+    private static void Write(TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Ground)
+        {
+            ProtoWriter.WriteInt32(1, writer);
+        }
+        else
+        {
+            if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Air)
+            {
+                ProtoWriter.WriteInt32(2, writer);
+            }
+            else
+            {
+                if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Both)
+                {
+                    ProtoWriter.WriteInt32(3, writer);
+                }
+                else
+                {
+                    ProtoWriter.ThrowEnumException(writer, value);
+                }
+            }
+        }
+    }
+
+    private static TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions Read(TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions value, ProtoReader reader)
+    {
+        TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions result = default(TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions);
+        int wireValue = reader.ReadInt32();
+        if (wireValue == 1)
+        {
+            result = TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Ground;
+        }
+        else
+        {
+            if (wireValue == 2)
+            {
+                result = TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Air;
+            }
+            else
+            {
+                if (wireValue == 3)
+                {
+                    result = TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Both;
+                }
+                else
+                {
+                    reader.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions), wireValue);
+                }
+            }
+        }
+        return result;
+    }
+
+    private static void Write(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.CharacterData> pair, ProtoWriter writer)
+    {
+        int key = pair.Key;
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(key, writer);
+        TorlaNex.MightAndMayhem.Client.Data.CharacterData item = pair.Value;
+        if (object.ReferenceEquals(item, null))
+        {
+            return;
+        }
+        ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
+        ProtoWriter.EndSubItem(token, writer);
+    }
+
+    private static KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.CharacterData> Read(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.CharacterData> pair, ProtoReader reader)
+    {
+        int key = pair.Key;
+        TorlaNex.MightAndMayhem.Client.Data.CharacterData item = pair.Value;
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    key = reader.ReadInt32();
+                    break;
+                case 2:
+                    TorlaNex.MightAndMayhem.Client.Data.CharacterData existing = item;
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    TorlaNex.MightAndMayhem.Client.Data.CharacterData read = Read(existing, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    if (object.ReferenceEquals(read, null))
+                    {
+                        break;
+                    }
+                    item = read;
+                    break;
+                default:
+                    reader.SkipField();
+                    break;
+            }
+        }
+        pair = new KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.CharacterData>(key, item);
+        return pair;
+    }
+
+    private static void Write(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Models.CompletedMission> pair, ProtoWriter writer)
+    {
+        int key = pair.Key;
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(key, writer);
+        TorlaNex.MightAndMayhem.Client.Models.CompletedMission item = pair.Value;
+        if (object.ReferenceEquals(item, null))
+        {
+            return;
+        }
+        ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
+        ProtoWriter.EndSubItem(token, writer);
+    }
+
+    private static KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Models.CompletedMission> Read(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Models.CompletedMission> pair, ProtoReader reader)
+    {
+        int key = pair.Key;
+        TorlaNex.MightAndMayhem.Client.Models.CompletedMission item = pair.Value;
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    key = reader.ReadInt32();
+                    break;
+                case 2:
+                    TorlaNex.MightAndMayhem.Client.Models.CompletedMission existing = item;
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    TorlaNex.MightAndMayhem.Client.Models.CompletedMission read = Read(existing, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    if (object.ReferenceEquals(read, null))
+                    {
+                        break;
+                    }
+                    item = read;
+                    break;
+                default:
+                    reader.SkipField();
+                    break;
+            }
+        }
+        pair = new KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Models.CompletedMission>(key, item);
+        return pair;
+    }
+
+    private static void Write(TorlaNex.MightAndMayhem.Client.Models.AccountFlags value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteInt32((int)value, writer);
+    }
+
+    private static TorlaNex.MightAndMayhem.Client.Models.AccountFlags Read(TorlaNex.MightAndMayhem.Client.Models.AccountFlags value, ProtoReader reader)
+    {
+        return (TorlaNex.MightAndMayhem.Client.Models.AccountFlags)reader.ReadInt32();
+    }
+
+    private static void Write(KeyValuePair<int, int> pair, ProtoWriter writer)
+    {
+        int key = pair.Key;
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(key, writer);
+        int item = pair.Value;
+        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(item, writer);
+    }
+
+    private static KeyValuePair<int, int> Read(KeyValuePair<int, int> pair, ProtoReader reader)
+    {
+        int key = pair.Key;
+        int item = pair.Value;
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    key = reader.ReadInt32();
+                    break;
+                case 2:
+                    item = reader.ReadInt32();
+                    break;
+                default:
+                    reader.SkipField();
+                    break;
+            }
+        }
+        pair = new KeyValuePair<int, int>(key, item);
+        return pair;
+    }
+
+    private static void Write(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.ItemData> pair, ProtoWriter writer)
+    {
+        int key = pair.Key;
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(key, writer);
+        TorlaNex.MightAndMayhem.Client.Data.ItemData item = pair.Value;
+        if (object.ReferenceEquals(item, null))
+        {
+            return;
+        }
+        ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
+        ProtoWriter.EndSubItem(token, writer);
+    }
+
+    private static KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.ItemData> Read(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.ItemData> pair, ProtoReader reader)
+    {
+        int key = pair.Key;
+        TorlaNex.MightAndMayhem.Client.Data.ItemData item = pair.Value;
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    key = reader.ReadInt32();
+                    break;
+                case 2:
+                    TorlaNex.MightAndMayhem.Client.Data.ItemData existing = item;
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    TorlaNex.MightAndMayhem.Client.Data.ItemData read = Read(existing, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    if (object.ReferenceEquals(read, null))
+                    {
+                        break;
+                    }
+                    item = read;
+                    break;
+                default:
+                    reader.SkipField();
+                    break;
+            }
+        }
+        pair = new KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.ItemData>(key, item);
+        return pair;
+    }
+
+    private static void Write(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AchievementData> pair, ProtoWriter writer)
+    {
+        int key = pair.Key;
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(key, writer);
+        TorlaNex.MightAndMayhem.Client.Data.AchievementData item = pair.Value;
+        if (object.ReferenceEquals(item, null))
+        {
+            return;
+        }
+        ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
+        ProtoWriter.EndSubItem(token, writer);
+    }
+
+    private static KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AchievementData> Read(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AchievementData> pair, ProtoReader reader)
+    {
+        int key = pair.Key;
+        TorlaNex.MightAndMayhem.Client.Data.AchievementData item = pair.Value;
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    key = reader.ReadInt32();
+                    break;
+                case 2:
+                    TorlaNex.MightAndMayhem.Client.Data.AchievementData existing = item;
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    TorlaNex.MightAndMayhem.Client.Data.AchievementData read = Read(existing, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    if (object.ReferenceEquals(read, null))
+                    {
+                        break;
+                    }
+                    item = read;
+                    break;
+                default:
+                    reader.SkipField();
+                    break;
+            }
+        }
+        pair = new KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AchievementData>(key, item);
+        return pair;
+    }
+
+    private static void Write(TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameAftermath)
+        {
+            ProtoWriter.WriteInt32(1, writer);
+        }
+        else
+        {
+            if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquest)
+            {
+                ProtoWriter.WriteInt32(2, writer);
+            }
+            else
+            {
+                if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestKeep)
+                {
+                    ProtoWriter.WriteInt32(3, writer);
+                }
+                else
+                {
+                    if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestResult)
+                    {
+                        ProtoWriter.WriteInt32(4, writer);
+                    }
+                    else
+                    {
+                        if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovah)
+                        {
+                            ProtoWriter.WriteInt32(5, writer);
+                        }
+                        else
+                        {
+                            if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestResult0)
+                            {
+                                ProtoWriter.WriteInt32(257, writer);
+                            }
+                            else
+                            {
+                                if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestResult1)
+                                {
+                                    ProtoWriter.WriteInt32(258, writer);
+                                }
+                                else
+                                {
+                                    if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestResult2)
+                                    {
+                                        ProtoWriter.WriteInt32(259, writer);
+                                    }
+                                    else
+                                    {
+                                        if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestResult3)
+                                        {
+                                            ProtoWriter.WriteInt32(260, writer);
+                                        }
+                                        else
+                                        {
+                                            if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestStrongholdSubMenu)
+                                            {
+                                                ProtoWriter.WriteInt32(513, writer);
+                                            }
+                                            else
+                                            {
+                                                if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestStronghold)
+                                                {
+                                                    ProtoWriter.WriteInt32(514, writer);
+                                                }
+                                                else
+                                                {
+                                                    if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestNexusSubMenu)
+                                                    {
+                                                        ProtoWriter.WriteInt32(769, writer);
+                                                    }
+                                                    else
+                                                    {
+                                                        if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovahBridgeSubMenu)
+                                                        {
+                                                            ProtoWriter.WriteInt32(1025, writer);
+                                                        }
+                                                        else
+                                                        {
+                                                            if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovahNorthSubMenu)
+                                                            {
+                                                                ProtoWriter.WriteInt32(1026, writer);
+                                                            }
+                                                            else
+                                                            {
+                                                                if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovahSouthSubMenu)
+                                                                {
+                                                                    ProtoWriter.WriteInt32(1027, writer);
+                                                                }
+                                                                else
+                                                                {
+                                                                    if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovahMackSubMenu)
+                                                                    {
+                                                                        ProtoWriter.WriteInt32(1028, writer);
+                                                                    }
+                                                                    else
+                                                                    {
+                                                                        if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovahBridge)
+                                                                        {
+                                                                            ProtoWriter.WriteInt32(1281, writer);
+                                                                        }
+                                                                        else
+                                                                        {
+                                                                            if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopForge)
+                                                                            {
+                                                                                ProtoWriter.WriteInt32(1537, writer);
+                                                                            }
+                                                                            else
+                                                                            {
+                                                                                if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopRefinery)
+                                                                                {
+                                                                                    ProtoWriter.WriteInt32(1538, writer);
+                                                                                }
+                                                                                else
+                                                                                {
+                                                                                    if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopKeep)
+                                                                                    {
+                                                                                        ProtoWriter.WriteInt32(1539, writer);
+                                                                                    }
+                                                                                    else
+                                                                                    {
+                                                                                        if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopBuy)
+                                                                                        {
+                                                                                            ProtoWriter.WriteInt32(1540, writer);
+                                                                                        }
+                                                                                        else
+                                                                                        {
+                                                                                            if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopContracts)
+                                                                                            {
+                                                                                                ProtoWriter.WriteInt32(1541, writer);
+                                                                                            }
+                                                                                            else
+                                                                                            {
+                                                                                                if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopFrontier)
+                                                                                                {
+                                                                                                    ProtoWriter.WriteInt32(1542, writer);
+                                                                                                }
+                                                                                                else
+                                                                                                {
+                                                                                                    if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopBladeSpecial)
+                                                                                                    {
+                                                                                                        ProtoWriter.WriteInt32(1543, writer);
+                                                                                                    }
+                                                                                                    else
+                                                                                                    {
+                                                                                                        if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopWeaponUpgrade)
+                                                                                                        {
+                                                                                                            ProtoWriter.WriteInt32(1544, writer);
+                                                                                                        }
+                                                                                                        else
+                                                                                                        {
+                                                                                                            if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopRarityUpgrade)
+                                                                                                            {
+                                                                                                                ProtoWriter.WriteInt32(1545, writer);
+                                                                                                            }
+                                                                                                            else
+                                                                                                            {
+                                                                                                                if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceCaptainInvite)
+                                                                                                                {
+                                                                                                                    ProtoWriter.WriteInt32(1793, writer);
+                                                                                                                }
+                                                                                                                else
+                                                                                                                {
+                                                                                                                    if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceCaptainToggle)
+                                                                                                                    {
+                                                                                                                        ProtoWriter.WriteInt32(1794, writer);
+                                                                                                                    }
+                                                                                                                    else
+                                                                                                                    {
+                                                                                                                        ProtoWriter.ThrowEnumException(writer, value);
+                                                                                                                    }
+                                                                                                                }
+                                                                                                            }
+                                                                                                        }
+                                                                                                    }
+                                                                                                }
+                                                                                            }
+                                                                                        }
+                                                                                    }
+                                                                                }
+                                                                            }
+                                                                        }
+                                                                    }
+                                                                }
+                                                            }
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+    }
+
+    private static TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials Read(TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials value, ProtoReader reader)
+    {
+        TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials result = default(TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials);
+        int wireValue = reader.ReadInt32();
+        if (wireValue == 1)
+        {
+            result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameAftermath;
+        }
+        else
+        {
+            if (wireValue == 2)
+            {
+                result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquest;
+            }
+            else
+            {
+                if (wireValue == 3)
+                {
+                    result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestKeep;
+                }
+                else
+                {
+                    if (wireValue == 4)
+                    {
+                        result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestResult;
+                    }
+                    else
+                    {
+                        if (wireValue == 5)
+                        {
+                            result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovah;
+                        }
+                        else
+                        {
+                            if (wireValue == 257)
+                            {
+                                result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestResult0;
+                            }
+                            else
+                            {
+                                if (wireValue == 258)
+                                {
+                                    result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestResult1;
+                                }
+                                else
+                                {
+                                    if (wireValue == 259)
+                                    {
+                                        result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestResult2;
+                                    }
+                                    else
+                                    {
+                                        if (wireValue == 260)
+                                        {
+                                            result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestResult3;
+                                        }
+                                        else
+                                        {
+                                            if (wireValue == 513)
+                                            {
+                                                result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestStrongholdSubMenu;
+                                            }
+                                            else
+                                            {
+                                                if (wireValue == 514)
+                                                {
+                                                    result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestStronghold;
+                                                }
+                                                else
+                                                {
+                                                    if (wireValue == 769)
+                                                    {
+                                                        result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestNexusSubMenu;
+                                                    }
+                                                    else
+                                                    {
+                                                        if (wireValue == 1025)
+                                                        {
+                                                            result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovahBridgeSubMenu;
+                                                        }
+                                                        else
+                                                        {
+                                                            if (wireValue == 1026)
+                                                            {
+                                                                result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovahNorthSubMenu;
+                                                            }
+                                                            else
+                                                            {
+                                                                if (wireValue == 1027)
+                                                                {
+                                                                    result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovahSouthSubMenu;
+                                                                }
+                                                                else
+                                                                {
+                                                                    if (wireValue == 1028)
+                                                                    {
+                                                                        result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovahMackSubMenu;
+                                                                    }
+                                                                    else
+                                                                    {
+                                                                        if (wireValue == 1281)
+                                                                        {
+                                                                            result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovahBridge;
+                                                                        }
+                                                                        else
+                                                                        {
+                                                                            if (wireValue == 1537)
+                                                                            {
+                                                                                result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopForge;
+                                                                            }
+                                                                            else
+                                                                            {
+                                                                                if (wireValue == 1538)
+                                                                                {
+                                                                                    result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopRefinery;
+                                                                                }
+                                                                                else
+                                                                                {
+                                                                                    if (wireValue == 1539)
+                                                                                    {
+                                                                                        result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopKeep;
+                                                                                    }
+                                                                                    else
+                                                                                    {
+                                                                                        if (wireValue == 1540)
+                                                                                        {
+                                                                                            result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopBuy;
+                                                                                        }
+                                                                                        else
+                                                                                        {
+                                                                                            if (wireValue == 1541)
+                                                                                            {
+                                                                                                result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopContracts;
+                                                                                            }
+                                                                                            else
+                                                                                            {
+                                                                                                if (wireValue == 1542)
+                                                                                                {
+                                                                                                    result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopFrontier;
+                                                                                                }
+                                                                                                else
+                                                                                                {
+                                                                                                    if (wireValue == 1543)
+                                                                                                    {
+                                                                                                        result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopBladeSpecial;
+                                                                                                    }
+                                                                                                    else
+                                                                                                    {
+                                                                                                        if (wireValue == 1544)
+                                                                                                        {
+                                                                                                            result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopWeaponUpgrade;
+                                                                                                        }
+                                                                                                        else
+                                                                                                        {
+                                                                                                            if (wireValue == 1545)
+                                                                                                            {
+                                                                                                                result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopRarityUpgrade;
+                                                                                                            }
+                                                                                                            else
+                                                                                                            {
+                                                                                                                if (wireValue == 1793)
+                                                                                                                {
+                                                                                                                    result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceCaptainInvite;
+                                                                                                                }
+                                                                                                                else
+                                                                                                                {
+                                                                                                                    if (wireValue == 1794)
+                                                                                                                    {
+                                                                                                                        result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceCaptainToggle;
+                                                                                                                    }
+                                                                                                                    else
+                                                                                                                    {
+                                                                                                                        reader.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials), wireValue);
+                                                                                                                    }
+                                                                                                                }
+                                                                                                            }
+                                                                                                        }
+                                                                                                    }
+                                                                                                }
+                                                                                            }
+                                                                                        }
+                                                                                    }
+                                                                                }
+                                                                            }
+                                                                        }
+                                                                    }
+                                                                }
+                                                            }
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+        return result;
+    }
+
+    private static void Write(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData> pair, ProtoWriter writer)
+    {
+        int key = pair.Key;
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(key, writer);
+        TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData item = pair.Value;
+        if (object.ReferenceEquals(item, null))
+        {
+            return;
+        }
+        ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
+        ProtoWriter.EndSubItem(token, writer);
+    }
+
+    private static KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData> Read(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData> pair, ProtoReader reader)
+    {
+        int key = pair.Key;
+        TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData item = pair.Value;
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    key = reader.ReadInt32();
+                    break;
+                case 2:
+                    TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData existing = item;
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData read = Read(existing, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    if (object.ReferenceEquals(read, null))
+                    {
+                        break;
+                    }
+                    item = read;
+                    break;
+                default:
+                    reader.SkipField();
+                    break;
+            }
+        }
+        pair = new KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData>(key, item);
+        return pair;
+    }
+
+    private static void Write(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData> pair, ProtoWriter writer)
+    {
+        int key = pair.Key;
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(key, writer);
+        TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData item = pair.Value;
+        if (object.ReferenceEquals(item, null))
+        {
+            return;
+        }
+        ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
+        ProtoWriter.EndSubItem(token, writer);
+    }
+
+    private static KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData> Read(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData> pair, ProtoReader reader)
+    {
+        int key = pair.Key;
+        TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData item = pair.Value;
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    key = reader.ReadInt32();
+                    break;
+                case 2:
+                    TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData existing = item;
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData read = Read(existing, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    if (object.ReferenceEquals(read, null))
+                    {
+                        break;
+                    }
+                    item = read;
+                    break;
+                default:
+                    reader.SkipField();
+                    break;
+            }
+        }
+        pair = new KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData>(key, item);
+        return pair;
+    }
+
+    private static void Write(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData> pair, ProtoWriter writer)
+    {
+        int key = pair.Key;
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(key, writer);
+        TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData item = pair.Value;
+        if (object.ReferenceEquals(item, null))
+        {
+            return;
+        }
+        ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
+        ProtoWriter.EndSubItem(token, writer);
+    }
+
+}
