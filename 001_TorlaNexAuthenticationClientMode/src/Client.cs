@@ -81,7 +81,7 @@ namespace TorlaNex.Authentication.Client.Models
                 case AccountServerResponseCode.DEVICE_EXISTS:
                 return "The specified device already exists";
                 case AccountServerResponseCode.SOCIAL_ID_ALREADY_BOUND:
-                return "The specified social medial token is already bound to another account";
+                return "The specified social media token is already bound to another account";
                 default:
                return code.ToString();
             }
