@@ -4,7 +4,6 @@
  */
 using System;
 using ProtoBuf;
-using TorlaNex.Helpers;
 
 
 namespace TorlaNex.MightAndMayhem.Client.Data

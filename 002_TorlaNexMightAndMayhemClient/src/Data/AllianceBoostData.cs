@@ -4,7 +4,6 @@
  */
 using System;
 using ProtoBuf;
-using TorlaNex.Helpers;
 using System.Web;
 
 

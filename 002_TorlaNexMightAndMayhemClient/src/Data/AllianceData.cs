@@ -8,7 +8,6 @@
  */
 using System;
 using System.Collections.Generic;
-using TorlaNex.MightAndMayhem.Client.Data.JSON;
 using ProtoBuf;
 
 namespace TorlaNex.MightAndMayhem.Client.Data

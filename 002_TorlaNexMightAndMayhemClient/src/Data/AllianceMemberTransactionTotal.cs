@@ -5,8 +5,6 @@
  */
 using System;
 using ProtoBuf;
-using TorlaNex.Helpers;
-using TorlaNex.Network.Models.MightAndMayhem;
 
 
 namespace TorlaNex.MightAndMayhem.Client.Data

@@ -5,9 +5,7 @@
  */
 using System;
 using ProtoBuf;
-using TorlaNex.Helpers;
 using System.Web;
-using TorlaNex.Network.Models.MightAndMayhem;
 
 
 namespace TorlaNex.MightAndMayhem.Client.Data

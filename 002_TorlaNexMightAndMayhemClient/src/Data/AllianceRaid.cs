@@ -6,7 +6,6 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
-using TorlaNex.Helpers;
 using System.Web;
 
 

@@ -6,8 +6,6 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
-using TorlaNex.Helpers;
-using TorlaNex.Network.Models.MightAndMayhem;
 
 
 namespace TorlaNex.MightAndMayhem.Client.Data

@@ -3,7 +3,6 @@
  * name, a gift type and a free-form string payload, serialized with protobuf-net.
  */
 using ProtoBuf;
-using TorlaNex.MightAndMayhem.Client.Data.Cards;
 using TorlaNex.Social.Models;
 namespace TorlaNex.MightAndMayhem.Client.Models
 {

@@ -1,0 +1,18 @@
+using ProtoBuf;
+using TorlaNex.MightAndMayhem.Client.Models;
+
+namespace TorlaNex.MightAndMayhem.Client.Data
+{
+    [ProtoContract]
+    public class ArenaTournamentSeasonReward
+    {
+        [ProtoMember(1)]
+        public int StandardCrates { get; set; }
+
+        [ProtoMember(2)]
+        public int PremiumCrates { get; set; }
+
+        [ProtoMember(3)]
+        public int Gems { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using ProtoBuf;
+using TorlaNex.MightAndMayhem.Client.Data;
+
+namespace TorlaNex.MightAndMayhem.Client.Models
+{
+    [ProtoContract]
+    public class SystemAnnouncement
+    {
+        [ProtoMember(1)]
+        public string Title { get; set; }
+
+        [ProtoMember(2)]
+        public string Body { get; set; }
+
+        [ProtoMember(3)]
+        public string Link { get; set; }
+    }
+}
