@@ -12,13 +12,13 @@ public sealed partial class MnMSerializer : TypeModel
         int id = value.Id;
         if (id != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
         }
         int hordeCounter = value.HordeCounter;
         if (hordeCounter != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(hordeCounter, writer);
         }
         DateTime dateTime = value.StartTime;
@@ -38,7 +38,7 @@ public sealed partial class MnMSerializer : TypeModel
         bool hasCompleted = value.HasCompleted;
         if (hasCompleted)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(hasCompleted, writer);
         }
         Dictionary<int, float> contributions = value.MemberContributions;
@@ -55,7 +55,7 @@ public sealed partial class MnMSerializer : TypeModel
         bool started = value.HasStarted;
         if (started)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(started, writer);
         }
         Dictionary<string, DateTime> timers = value.CustomTimers;
@@ -72,13 +72,13 @@ public sealed partial class MnMSerializer : TypeModel
         int chars = value.MaxActiveCharacters;
         if (chars != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(chars, writer);
         }
         int level = value.HordeLevel;
         if (level != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(level, writer);
         }
         List<TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel> characterModelList = value.HordeCharacterData;
@@ -95,7 +95,7 @@ public sealed partial class MnMSerializer : TypeModel
         bool allocatedRewards = value.RewardsAllocated;
         if (allocatedRewards)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(allocatedRewards, writer);
         }
         List<TorlaNex.MightAndMayhem.Client.Data.ChatMessage> battleChatLog = value.BattleChatLog;
@@ -112,7 +112,7 @@ public sealed partial class MnMSerializer : TypeModel
         int difficulty = value.Difficulty;
         if (difficulty != 0)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             ProtoWriter.WriteInt32(difficulty, writer);
         }
         Dictionary<int, int> reconnects = value.Reconnects;
@@ -547,7 +547,7 @@ public sealed partial class MnMSerializer : TypeModel
         bool isSandbox = value.IsSandbox;
         if (!isSandbox)
             return;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(isSandbox, writer);
     }
 

@@ -102,27 +102,27 @@ using ProtoBuf;
             }
             int _val0 = obj.ID;
             if(_val0 != default(int)) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(_val0, dest);
             }
             int _val1 = obj.EvolutionLevel;
             if(_val1 != default(int)) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(_val1, dest);
             }
             int _val2 = obj.EvolutionNumber;
             if(_val2 != default(int)) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(_val2, dest);
             }
             int _val3 = obj.EvolutionCost;
             if(_val3 != default(int)) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(_val3, dest);
             }
             TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes _val4 = obj.EvolutionCostCurrencyType;
             if(_val4 != default(TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes)) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 switch (_val4) {
                     case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold: ProtoWriter.WriteInt32(1, dest); break;
                     case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems: ProtoWriter.WriteInt32(2, dest); break;
@@ -150,14 +150,14 @@ using ProtoBuf;
             }
             int _val8 = obj.AssetBundleID;
             if(_val8 != default(int)) {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(_val8, dest);
             }
             System.Collections.Generic.List<int> _val9 = obj.AbilityIDs;
             if(_val9 != null) {
                 var tmp0 = _val9;
                 foreach(int _loopVal0 in tmp0) {
-                    ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(_loopVal0, dest);
                 }
             }
@@ -173,47 +173,47 @@ using ProtoBuf;
             }
             int _val12 = obj.IconAtlasID;
             if(_val12 != default(int)) {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(_val12, dest);
             }
             int _val13 = obj.IconID;
             if(_val13 != default(int)) {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(_val13, dest);
             }
             int _val14 = obj.BannerAtlasID;
             if(_val14 != default(int)) {
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(_val14, dest);
             }
             int _val15 = obj.BannerID;
             if(_val15 != default(int)) {
-                ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(_val15, dest);
             }
             int _val16 = obj.PrefabID;
             if(_val16 != default(int)) {
-                ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(_val16, dest);
             }
             int _val17 = obj.Material1ID;
             if(_val17 != default(int)) {
-                ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(_val17, dest);
             }
             int _val18 = obj.Material2ID;
             if(_val18 != default(int)) {
-                ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(_val18, dest);
             }
             int _val19 = obj.Material3ID;
             if(_val19 != default(int)) {
-                ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(_val19, dest);
             }
             int _val20 = obj.CharacterID;
             if(_val20 != default(int)) {
-                ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(_val20, dest);
             }
         }
@@ -295,7 +295,7 @@ using ProtoBuf;
                         _val7 = _val5;
 if (_val5 == null) { _val5 = new System.Collections.Generic.List<int>();}
 if (source.WireType != WireType.String) { int _endField = source.FieldNumber; do { _val5.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(_endField)); }
-else { SubItemToken _st1 = ProtoReader.StartSubItem(source); while (ProtoReader.HasSubValue(WireType.Varint, source)) { _val5.Add(source.ReadInt32()); } ProtoReader.EndSubItem(_st1, source); }
+else { SubItemToken _st1 = ProtoReader.StartSubItem(source); while (ProtoReader.HasSubValue(WireType.Variant, source)) { _val5.Add(source.ReadInt32()); } ProtoReader.EndSubItem(_st1, source); }
 _val7 = _val7 == _val5 ? null : _val5;
                         if(_val7 != null) {item.AbilityIDs = _val7;}
                         continue;
@@ -377,12 +377,12 @@ _val7 = _val7 == _val5 ? null : _val5;
             }
             int _val1 = obj.AccountID;
             if(_val1 != default(int)) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(_val1, dest);
             }
             TorlaNex.Social.Models.FriendshipTypes _val2 = obj.FriendshipType;
             if(_val2 != default(TorlaNex.Social.Models.FriendshipTypes)) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 switch (_val2) {
                     case TorlaNex.Social.Models.FriendshipTypes.None: ProtoWriter.WriteInt32(1, dest); break;
                     case TorlaNex.Social.Models.FriendshipTypes.NonFriend: ProtoWriter.WriteInt32(2, dest); break;
@@ -395,7 +395,7 @@ _val7 = _val7 == _val5 ? null : _val5;
             }
             bool _val3 = obj.IsOnline;
             if(_val3) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(_val3, dest);
             }
             TorlaNex.MightAndMayhem.Client.Models.FriendStatsInfo _val4 = obj.Stats;

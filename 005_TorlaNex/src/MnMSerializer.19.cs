@@ -47,7 +47,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         int num1 = obj.RegionID;
         if(num1 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
         }
         string str = obj.Description;
@@ -67,7 +67,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         {
             for(int i = 0, l = zoneIDs.Count; i < l; i++)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(zoneIDs[i], dest);
             }
         }
@@ -76,32 +76,32 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         {
             for(int i = 0, l = characterIDs.Count; i < l; i++)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(characterIDs[i], dest);
             }
         }
         int num2 = obj.BannerAtlasID;
         if(num2 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         }
         int num3 = obj.BannerID;
         if(num3 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
         }
         int num4 = obj.AssetBundleID;
         if(num4 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
         }
         int num5 = obj.Version;
         if(num5 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
         }
     }
@@ -155,7 +155,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
                     else
                     {
                         ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             zoneIDList.Add(source.ReadInt32());
                         }
@@ -186,7 +186,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
                     else
                     {
                         ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             characterIDList.Add(source.ReadInt32());
                         }
@@ -238,13 +238,13 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         int num1 = obj.Id;
         if(num1 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
         }
         global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes type = obj.Type;
         if(type != default(global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             num = (int)type;
             switch(num)
             {
@@ -355,7 +355,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         int num2 = obj.TypeId;
         if(num2 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         }
         string str = obj.Name;
@@ -367,7 +367,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         int num3 = obj.CostAdjustment;
         if(num3 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
         }
         float num4 = obj.CostMultiplier;
@@ -379,7 +379,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         int num5 = obj.BannerId;
         if(num5 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
         }
         string str1 = obj.DisplayTitle;

@@ -17,8 +17,6 @@ using ProtoBuf;
 using TorlaNex.MightAndMayhem.Client.Models;
 using TorlaNex.MightAndMayhem.Client.Data;
 using TorlaNex.Social.Models;
-using TorlaNex.NetworkModels;
-using TorlaNex.Authentication.Models;
 using TorlaNex.Authentication.Client.Models;
 using TorlaNex.Network.Models;
 

@@ -1,4 +1,4 @@
-public sealed class MnMSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel {
     private static TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleStatusEffectModel Read(TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleStatusEffectModel instance, ProtoBuf.ProtoReader source) {
         TorlaNex.MightAndMayhem.Client.Models.EffectTypes value_1 = default(TorlaNex.MightAndMayhem.Client.Models.EffectTypes);
         int field;

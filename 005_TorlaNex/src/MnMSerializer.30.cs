@@ -13,7 +13,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
         // enum GameClientOps
         if(val__op != default(global::TorlaNex.MightAndMayhem.Client.Models.GameClientOps))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             var tmp = ((global::TorlaNex.MightAndMayhem.Client.Models.GameClientOps)(val__op));
             
             switch(tmp)
@@ -235,7 +235,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
         var val__sequence = obj.sequence;
         if(val__sequence != default(long)) /* proto3 suppressed */
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64((long)(val__sequence), dest);
         }
         
@@ -243,7 +243,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
         var val__priority = obj.priority;
         if(val__priority != default(global::TorlaNex.MightAndMayhem.Client.Models.GameOpPriorities))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             var tmp = ((global::TorlaNex.MightAndMayhem.Client.Models.GameOpPriorities)(val__priority));
             switch(tmp)
             {

@@ -18,7 +18,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.AccountID;
             if (c != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                 ProtoWriter.WriteInt32(c, b);
             }
         }
@@ -28,7 +28,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.Trophies;
             if (c != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
                 ProtoWriter.WriteInt32(c, b);
             }
         }
@@ -38,7 +38,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.BattleFlagID;
             if (c != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
                 ProtoWriter.WriteInt32(c, b);
             }
         }
@@ -109,7 +109,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.Version;
             if (c != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                 ProtoWriter.WriteInt32(c, b);
             }
         }

@@ -43,19 +43,19 @@ public sealed partial class @MnMSerializer : TypeModel {
 		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.IntXrefModel)) ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.IntXrefModel), value.GetType());
 		int first = value.i1;
 		if (first != default(int)) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteInt32(first, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(first, writer);
 		}
 		int second = value.i2;
 		if (second != default(int)) {
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt32(second, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(second, writer);
 		}
 		int third = value.i3;
 		if (third != default(int)) {
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); ProtoWriter.WriteInt32(third, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt32(third, writer);
 		}
 		int fourth = value.i4;
 		if (fourth != default(int)) {
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer); ProtoWriter.WriteInt32(fourth, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer); ProtoWriter.WriteInt32(fourth, writer);
 		}
 	}
 	private static TorlaNex.MightAndMayhem.Client.Models.IntXrefModel Read(TorlaNex.MightAndMayhem.Client.Models.IntXrefModel value, ProtoReader reader) {
@@ -84,7 +84,7 @@ public sealed partial class @MnMSerializer : TypeModel {
 		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.LeaderboardAccountDataModel)) ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.LeaderboardAccountDataModel), value.GetType());
 		int accountId = value.AccountID;
 		if (accountId != default(int)) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteInt32(accountId, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(accountId, writer);
 		}
 		string displayName = value.DisplayName;
 		if (displayName != null) {
@@ -92,23 +92,23 @@ public sealed partial class @MnMSerializer : TypeModel {
 		}
 		int trophies = value.Trophies;
 		if (trophies != default(int)) {
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); ProtoWriter.WriteInt32(trophies, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt32(trophies, writer);
 		}
 		int activeBattleFlag = value.ActiveBattleFlag;
 		if (activeBattleFlag != default(int)) {
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer); ProtoWriter.WriteInt32(activeBattleFlag, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer); ProtoWriter.WriteInt32(activeBattleFlag, writer);
 		}
 		int rank = value.Rank;
 		if (rank != default(int)) {
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer); ProtoWriter.WriteInt32(rank, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer); ProtoWriter.WriteInt32(rank, writer);
 		}
 		int denseRank = value.DenseRank;
 		if (denseRank != default(int)) {
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer); ProtoWriter.WriteInt32(denseRank, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer); ProtoWriter.WriteInt32(denseRank, writer);
 		}
 		int percentileRank = value.PercentileRank;
 		if (percentileRank != default(int)) {
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer); ProtoWriter.WriteInt32(percentileRank, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer); ProtoWriter.WriteInt32(percentileRank, writer);
 		}
 	}
 	private static TorlaNex.MightAndMayhem.Client.Models.LeaderboardAccountDataModel Read(TorlaNex.MightAndMayhem.Client.Models.LeaderboardAccountDataModel value, ProtoReader reader) {
@@ -152,7 +152,7 @@ public sealed partial class @MnMSerializer : TypeModel {
 		SubItemToken token = ProtoWriter.StartSubItem(account, writer); Write(account, writer); ProtoWriter.EndSubItem(token, writer);
 		}}
 		TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes leaderboardType = value.LeaderboardType;
-		if (leaderboardType != default(TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes)) {	ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes type = leaderboardType;
+		if (leaderboardType != default(TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes)) {	ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes type = leaderboardType;
 		switch (type) {
 		case TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Chaos_Urban_Default: ProtoWriter.WriteInt32(1, writer); break; case TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Chaos_Urban_Assault: ProtoWriter.WriteInt32(2, writer); break; case TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Chaos_Urban_Domination: ProtoWriter.WriteInt32(3, writer); break; case TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Chaos_Desert_Default: ProtoWriter.WriteInt32(4, writer); break; case TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Chaos_Desert_Assault: ProtoWriter.WriteInt32(5, writer); break; case TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Chaos_Desert_Domination: ProtoWriter.WriteInt32(6, writer); break; case TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Alliances: ProtoWriter.WriteInt32(7, writer); break;
 		default: ProtoWriter.ThrowEnumException(writer, type); break;
@@ -208,7 +208,7 @@ public sealed partial class @MnMSerializer : TypeModel {
 	private static void Write(TorlaNex.MightAndMayhem.Client.Models.MissionSuggestionModel value, ProtoWriter writer) {
 		if (value.GetType() != typeof(TorlaNex.MightAndMayhem.Client.Models.MissionSuggestionModel)) ThrowUnexpectedSubtype(typeof(TorlaNex.MightAndMayhem.Client.Models.MissionSuggestionModel), value.GetType());
 		TorlaNex.MightAndMayhem.Client.Models.CharacterTypes charType = value.CharType;
-		if (charType != default(TorlaNex.MightAndMayhem.Client.Models.CharacterTypes)) {	ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); TorlaNex.MightAndMayhem.Client.Models.CharacterTypes type = charType;
+		if (charType != default(TorlaNex.MightAndMayhem.Client.Models.CharacterTypes)) {	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); TorlaNex.MightAndMayhem.Client.Models.CharacterTypes type = charType;
 		switch (type) {
 		case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Commander: ProtoWriter.WriteInt32(1, writer); break; case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Soldier: ProtoWriter.WriteInt32(2, writer); break; case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Sniper: ProtoWriter.WriteInt32(3, writer); break; case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.SWAT: ProtoWriter.WriteInt32(4, writer); break; case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Ranger: ProtoWriter.WriteInt32(5, writer); break;
 		default: ProtoWriter.ThrowEnumException(writer, type); break;
@@ -216,7 +216,7 @@ public sealed partial class @MnMSerializer : TypeModel {
 		}
 		int count = value.Count;
 		if (count != default(int)) {
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt32(count, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(count, writer);
 		}
 	}
 	private static TorlaNex.MightAndMayhem.Client.Models.MissionSuggestionModel Read(TorlaNex.MightAndMayhem.Client.Models.MissionSuggestionModel value, ProtoReader reader) {
@@ -249,10 +249,10 @@ public sealed partial class @MnMSerializer : TypeModel {
 		}
 		int objectId = value.ObjectId;
 		if (objectId != default(int)) {
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt32(objectId, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(objectId, writer);
 		}
 		TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes rewardType = value.RewardType;
-		if (rewardType != default(TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes)) {	ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes type = rewardType;
+		if (rewardType != default(TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes)) {	ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes type = rewardType;
 		switch (type) {
 		case TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.GOLD: ProtoWriter.WriteInt32(0, writer); break; case TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.RESOURCE: ProtoWriter.WriteInt32(1, writer); break; case TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.PRODUCT: ProtoWriter.WriteInt32(2, writer); break; case TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.PUNCTUAL: ProtoWriter.WriteInt32(3, writer); break; case TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.TRAINER: ProtoWriter.WriteInt32(4, writer); break;
 		default: ProtoWriter.ThrowEnumException(writer, type); break;

@@ -14,7 +14,7 @@ public sealed partial class MnMSerializer : TypeModel
 		int id = value.Id;
         if (id != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
         }
 		string name = value.Name;
@@ -32,19 +32,19 @@ public sealed partial class MnMSerializer : TypeModel
 		int raidLevelD1 = value.RaidLevelD1;
         if (raidLevelD1 != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(raidLevelD1, writer);
         }
 		int cooldownTime = value.CooldownTime;
         if (cooldownTime != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(cooldownTime, writer);
         }
 		int cost = value.Cost;
         if (cost != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(cost, writer);
         }
 		List<int> encounters = value.Encounters;
@@ -56,7 +56,7 @@ public sealed partial class MnMSerializer : TypeModel
                 while (enumerator.MoveNext())
                 {
                     int current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(current, writer);
                 }
             }
@@ -68,55 +68,55 @@ public sealed partial class MnMSerializer : TypeModel
 		int bannerId = value.BannerId;
         if (bannerId != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(bannerId, writer);
         }
 		int bannerAtlasId = value.BannerAtlasId;
         if (bannerAtlasId != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(bannerAtlasId, writer);
         }
 		int levelRequirement = value.LevelRequirement;
         if (levelRequirement != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(levelRequirement, writer);
         }
 		int backgroundId = value.BackgroundId;
         if (backgroundId != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(backgroundId, writer);
         }
 		int raidMapId = value.RaidMapId;
         if (raidMapId != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteInt32(raidMapId, writer);
         }
 		int startingLocaleX = value.StartingLocaleX;
         if (startingLocaleX != 0)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoWriter.WriteInt32(startingLocaleX, writer);
         }
 		int startingLocaleY = value.StartingLocaleY;
         if (startingLocaleY != 0)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             ProtoWriter.WriteInt32(startingLocaleY, writer);
         }
 		int raidLevelD2 = value.RaidLevelD2;
         if (raidLevelD2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             ProtoWriter.WriteInt32(raidLevelD2, writer);
         }
 		int raidLevelD3 = value.RaidLevelD3;
         if (raidLevelD3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt32(raidLevelD3, writer);
         }
         
@@ -226,7 +226,7 @@ public sealed partial class MnMSerializer : TypeModel
                     else
                     {
                         SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             encounters.Add(reader.ReadInt32());
                         }
@@ -370,7 +370,7 @@ public sealed partial class MnMSerializer : TypeModel
 		int id = value.Id;
         if (id != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
         }
 		DateTime cooldownStartTime = value.CooldownStartTime;
@@ -387,13 +387,13 @@ public sealed partial class MnMSerializer : TypeModel
 		bool hasCompleted = value.HasCompleted;
         if (hasCompleted)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(hasCompleted, writer);
         }
 		int currentStage = value.CurrentStage;
         if (currentStage != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(currentStage, writer);
         }
 		List<int> completedEncounters = value.CompletedEncounters;
@@ -405,7 +405,7 @@ public sealed partial class MnMSerializer : TypeModel
                 while (enumerator.MoveNext())
                 {
                     int current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(current, writer);
                 }
             }
@@ -417,7 +417,7 @@ public sealed partial class MnMSerializer : TypeModel
 		int difficulty = value.Difficulty;
         if (difficulty != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(difficulty, writer);
         }
         
@@ -516,7 +516,7 @@ public sealed partial class MnMSerializer : TypeModel
                     else
                     {
                         SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             completedEncounters.Add(reader.ReadInt32());
                         }

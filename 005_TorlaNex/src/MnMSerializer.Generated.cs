@@ -10,7 +10,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
         num = model.Owner;
         if (num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         global::System.Collections.Generic.List<global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel> characters = default(global::System.Collections.Generic.List<global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel>);
@@ -32,13 +32,13 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
         num = model.MaximumActiveCharacters;
         if (num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         num = model.HordeCounter;
         if (num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         global::System.Collections.Generic.List<global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel> transforms = default(global::System.Collections.Generic.List<global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel>);
@@ -73,7 +73,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
         role = model.Role;
         if (role != default(global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles role1 = role;
             switch (role1)
             {
@@ -264,7 +264,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
         status = model.DuelStatus;
         if (status != default(global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates status1 = status;
             switch (status1)
             {
@@ -295,14 +295,14 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
         sourceId = model.SourceID;
         if (sourceId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(sourceId, writer);
         }
         int targetId = default(int);
         targetId = model.TargetID;
         if (targetId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(targetId, writer);
         }
         string sourceName = default(string);
@@ -443,7 +443,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
         sourceId = model.SourceId;
         if (sourceId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(sourceId, writer);
         }
     }
@@ -519,14 +519,14 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
         value = model.DamageAmount;
         if (value != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
         }
         int sourceId = default(int);
         sourceId = model.SourceId;
         if (sourceId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(sourceId, writer);
         }
     }
@@ -610,7 +610,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
         isConnected = model.IsConnected;
         if (isConnected)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(isConnected, writer);
         }
         global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel accountData = default(global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel);
@@ -626,7 +626,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
         enemiesDefeated = model.EnemiesDefeated;
         if (enemiesDefeated != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(enemiesDefeated, writer);
         }
     }

@@ -21,7 +21,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel {
 	/// or 215, matches no case. Because there is no default branch, the method then returns without
 	/// writing anything and without raising an error.
 	/// </summary>
-	protected internal override void Serialize(int key, object value, ProtoWriter dest) {
+	protected override void Serialize(int key, object value, ProtoWriter dest) {
 		// Each cast's static type is fixed at compile time, and overload resolution uses it to
 		// pick the Write overload. Changing the type in a cast therefore sends that key to a
 		// different writer. Renumbering a case changes which type an existing key stands for. A

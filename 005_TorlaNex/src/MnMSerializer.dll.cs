@@ -8,7 +8,7 @@ public sealed partial class MnMSerializer : TypeModel
 {
     private static void Write(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.First)
         {
             ProtoWriter.WriteInt32(1, writer);
@@ -204,7 +204,7 @@ public sealed partial class MnMSerializer : TypeModel
 
     private static void Write(TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Ground)
         {
             ProtoWriter.WriteInt32(1, writer);
@@ -261,7 +261,7 @@ public sealed partial class MnMSerializer : TypeModel
     private static void Write(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.CharacterData> pair, ProtoWriter writer)
     {
         int key = pair.Key;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(key, writer);
         TorlaNex.MightAndMayhem.Client.Data.CharacterData item = pair.Value;
         if (object.ReferenceEquals(item, null))
@@ -309,7 +309,7 @@ public sealed partial class MnMSerializer : TypeModel
     private static void Write(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Models.CompletedMission> pair, ProtoWriter writer)
     {
         int key = pair.Key;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(key, writer);
         TorlaNex.MightAndMayhem.Client.Models.CompletedMission item = pair.Value;
         if (object.ReferenceEquals(item, null))
@@ -356,7 +356,7 @@ public sealed partial class MnMSerializer : TypeModel
 
     private static void Write(TorlaNex.MightAndMayhem.Client.Models.AccountFlags value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)value, writer);
     }
 
@@ -368,10 +368,10 @@ public sealed partial class MnMSerializer : TypeModel
     private static void Write(KeyValuePair<int, int> pair, ProtoWriter writer)
     {
         int key = pair.Key;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(key, writer);
         int item = pair.Value;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(item, writer);
     }
 
@@ -402,7 +402,7 @@ public sealed partial class MnMSerializer : TypeModel
     private static void Write(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.ItemData> pair, ProtoWriter writer)
     {
         int key = pair.Key;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(key, writer);
         TorlaNex.MightAndMayhem.Client.Data.ItemData item = pair.Value;
         if (object.ReferenceEquals(item, null))
@@ -450,7 +450,7 @@ public sealed partial class MnMSerializer : TypeModel
     private static void Write(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AchievementData> pair, ProtoWriter writer)
     {
         int key = pair.Key;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(key, writer);
         TorlaNex.MightAndMayhem.Client.Data.AchievementData item = pair.Value;
         if (object.ReferenceEquals(item, null))
@@ -497,7 +497,7 @@ public sealed partial class MnMSerializer : TypeModel
 
     private static void Write(TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameAftermath)
         {
             ProtoWriter.WriteInt32(1, writer);
@@ -904,7 +904,7 @@ public sealed partial class MnMSerializer : TypeModel
     private static void Write(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData> pair, ProtoWriter writer)
     {
         int key = pair.Key;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(key, writer);
         TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData item = pair.Value;
         if (object.ReferenceEquals(item, null))
@@ -952,7 +952,7 @@ public sealed partial class MnMSerializer : TypeModel
     private static void Write(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData> pair, ProtoWriter writer)
     {
         int key = pair.Key;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(key, writer);
         TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData item = pair.Value;
         if (object.ReferenceEquals(item, null))
@@ -1000,7 +1000,7 @@ public sealed partial class MnMSerializer : TypeModel
     private static void Write(KeyValuePair<int, TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData> pair, ProtoWriter writer)
     {
         int key = pair.Key;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(key, writer);
         TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData item = pair.Value;
         if (object.ReferenceEquals(item, null))

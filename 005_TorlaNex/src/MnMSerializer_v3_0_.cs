@@ -17,7 +17,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// an existing object or null. This method never reads from source itself; it only picks the
 	/// path that will.
 	/// </summary>
-	protected internal override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source) {
+	protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source) {
 		switch(key) {
 		// The cast fixes at compile time which Read overload runs. A null value passes through a
 		// reference cast as null, so these reference-type keys need no guard. A non-null object of

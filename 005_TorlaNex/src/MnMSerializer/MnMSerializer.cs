@@ -2,28 +2,22 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using MnMSerializer;
 using TorlaNex.MightAndMayhem.Client.Models;
 using TorlaNex.MightAndMayhem.Client.Models.BattleSystem;
 using TorlaNex.Network.Models;
-using TorlaNex.Network.Models.Discord;
-using TorlaNex.Network.Models.Game;
 using TorlaNex.Authentication.Client.Models;
-using TorlaNex.Authentication.Client.Models.Devices;
 using TorlaNex.Social.Models;
-using TorlaNex.Social.Models.Nexus;
-namespace MnMSerializer {
   public sealed partial class MnMSerializer : TypeModel {
     private static void Write(global::TorlaNex.MightAndMayhem.Client.Data.BattleFlag obj, ProtoWriter writer) {
       if (obj.GetType() != typeof(global::TorlaNex.MightAndMayhem.Client.Data.BattleFlag)) ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.BattleFlag), obj.GetType());
       int fieldVal = obj.BattleFlagID;
       if (fieldVal != default(int)) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(fieldVal, writer);
       }
       global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities fieldVal2 = obj.FlagAbilityID;
       if (fieldVal2 != default(global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities)) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         switch (fieldVal2) {
           case global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.Attack:
             ProtoWriter.WriteInt32((int)0, writer);
@@ -53,27 +47,27 @@ namespace MnMSerializer {
       }
       int fieldVal3 = obj.Potency;
       if (fieldVal3 != default(int)) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(fieldVal3, writer);
       }
       int fieldVal4 = obj.LevelRequirement;
       if (fieldVal4 != default(int)) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(fieldVal4, writer);
       }
       int fieldVal5 = obj.TrophyRequirement;
       if (fieldVal5 != default(int)) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(fieldVal5, writer);
       }
       int fieldVal6 = obj.PurchaseCost;
       if (fieldVal6 != default(int)) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(fieldVal6, writer);
       }
       global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes fieldVal7 = obj.CurrencyTypeID;
       if (fieldVal7 != default(global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes)) {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         switch (fieldVal7) {
           case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold:
             ProtoWriter.WriteInt32((int)1, writer);
@@ -107,27 +101,27 @@ namespace MnMSerializer {
       }
       int fieldVal10 = obj.Version;
       if (fieldVal10 != default(int)) {
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteInt32(fieldVal10, writer);
       }
       int fieldVal11 = obj.IconID;
       if (fieldVal11 != default(int)) {
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteInt32(fieldVal11, writer);
       }
       int fieldVal12 = obj.IconAtlasID;
       if (fieldVal12 != default(int)) {
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteInt32(fieldVal12, writer);
       }
       bool fieldVal13 = obj.AvailableInShop;
       if (fieldVal13) {
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(fieldVal13, writer);
       }
       int fieldVal14 = obj.EventId;
       if (fieldVal14 != default(int)) {
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
         ProtoWriter.WriteInt32(fieldVal14, writer);
       }
     }
@@ -342,12 +336,12 @@ namespace MnMSerializer {
       }
       int fieldVal2 = obj.DamageTaken;
       if (fieldVal2 != default(int)) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(fieldVal2, writer);
       }
       bool fieldVal3 = obj.Defeated;
       if (fieldVal3) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(fieldVal3, writer);
       }
     }
@@ -411,17 +405,17 @@ namespace MnMSerializer {
       }
       int fieldVal2 = obj.RaidId;
       if (fieldVal2 != default(int)) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(fieldVal2, writer);
       }
       int fieldVal3 = obj.EncounterId;
       if (fieldVal3 != default(int)) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(fieldVal3, writer);
       }
       int fieldVal4 = obj.SourceId;
       if (fieldVal4 != default(int)) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(fieldVal4, writer);
       }
       global::System.Collections.Generic.List<global::TorlaNex.MightAndMayhem.Client.Data.BossEncounterCharacterModel> fieldVal5 = obj.EnemyData;
@@ -435,12 +429,12 @@ namespace MnMSerializer {
       }
       bool fieldVal6 = obj.Victory;
       if (fieldVal6) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(fieldVal6, writer);
       }
       global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles fieldVal7 = obj.Role;
       if (fieldVal7 != default(global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles)) {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         switch (fieldVal7) {
           case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.None:
             ProtoWriter.WriteInt32((int)0, writer);
@@ -579,4 +573,3 @@ namespace MnMSerializer {
       return obj;
     }
   }
-}

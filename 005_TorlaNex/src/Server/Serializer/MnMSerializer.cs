@@ -1,5 +1,3 @@
-namespace Server.Serializer
-{
     using TorlaNex.MightAndMayhem.Client;
     using TorlaNex.MightAndMayhem.Client.Data;
     using TorlaNex.MightAndMayhem.Client.Models;
@@ -691,4 +689,3 @@ namespace Server.Serializer
             }
         }
     }
-}

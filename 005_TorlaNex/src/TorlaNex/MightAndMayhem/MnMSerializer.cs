@@ -7,8 +7,6 @@
  * Write emits up to eight numbered fields in ascending order, skipping zero and null values, and
  * hands the two addresses to the NetworkAddress overload of Write inside sub-items.
  */
-namespace TorlaNex.MightAndMayhem
-{
     using global::System;
     using global::System.Collections.Generic;
     using global::System.Text;
@@ -519,4 +517,3 @@ namespace TorlaNex.MightAndMayhem
             }
         }
     }
-}

@@ -2,8 +2,6 @@ using System;
 using TorlaNex.MightAndMayhem.Client.Models;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace TorlaNex.MightAndMayhem.Client
-{
     public sealed partial class MnMSerializer : TypeModel
     {
 		private static void Write(TorlaNex.MightAndMayhem.Client.Models.TargetingMethodModel a, ProtoBuf.ProtoWriter b) {
@@ -350,4 +348,3 @@ namespace TorlaNex.MightAndMayhem.Client
 			return a;
 		}
 	}
-}

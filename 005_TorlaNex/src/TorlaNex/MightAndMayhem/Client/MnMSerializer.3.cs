@@ -17,7 +17,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using T = global::TorlaNex.MightAndMayhem.Client.SerializationDummy;
 
-namespace TorlaNex.MightAndMayhem.Client {
     public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel {
         /// <summary>
         /// Reads fields into instance until the current span ends, and instance may be null on
@@ -428,4 +427,3 @@ namespace TorlaNex.MightAndMayhem.Client {
             return instance;
         }
     }
-}

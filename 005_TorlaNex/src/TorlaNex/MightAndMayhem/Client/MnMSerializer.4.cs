@@ -1,26 +1,16 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using TorlaNex.Game;
 using System.Collections.Generic;
-using TorlaNex.Utilities;
-using TorlaNex.Audio;
-using TorlaNex.Localization;
 using TorlaNex.Network;
-using TorlaNex.BlurEffect;
-using TorlaNex.Messaging;
 using TorlaNex.Authentication.Client;
-using TorlaNex.Network.Messages;
 using TorlaNex.MightAndMayhem.Client;
 using TorlaNex.MightAndMayhem.Client;
 using TorlaNex.MightAndMayhem.Client.Data;
 using TorlaNex.MightAndMayhem.Client.Models;
-using TorlaNex.Unity.Server.Intermediary.Authentication;
 
 
 #pragma warning disable 1591, 0612, 3021
-namespace TorlaNex.MightAndMayhem.Client
-{
     public sealed partial class MnMSerializer : TypeModel
     {
 		#region Sub-message Serialisation Helpers
@@ -55,7 +45,7 @@ namespace TorlaNex.MightAndMayhem.Client
         static void Write(KeyValuePair<int, WorldEvent> a, ProtoWriter b)
         {
             int c = a.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(c, b);
             WorldEvent d = a.Value;
             if (d != null)
@@ -97,7 +87,7 @@ namespace TorlaNex.MightAndMayhem.Client
         static void Write(KeyValuePair<int, DailyQuest> a, ProtoWriter b)
         {
             int c = a.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(c, b);
             DailyQuest d = a.Value;
             if (d != null)
@@ -139,7 +129,7 @@ namespace TorlaNex.MightAndMayhem.Client
         static void Write(KeyValuePair<int, AllianceAchievement> a, ProtoWriter b)
         {
             int c = a.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(c, b);
             AllianceAchievement d = a.Value;
             if (d != null)
@@ -181,7 +171,7 @@ namespace TorlaNex.MightAndMayhem.Client
         static void Write(KeyValuePair<int, AllianceBoost> a, ProtoWriter b)
         {
             int c = a.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(c, b);
             AllianceBoost d = a.Value;
             if (d != null)
@@ -223,7 +213,7 @@ namespace TorlaNex.MightAndMayhem.Client
         static void Write(KeyValuePair<int, AllianceRaid> a, ProtoWriter b)
         {
             int c = a.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(c, b);
             AllianceRaid d = a.Value;
             if (d != null)
@@ -265,7 +255,7 @@ namespace TorlaNex.MightAndMayhem.Client
         static void Write(KeyValuePair<int, AllianceRaidEncounter> a, ProtoWriter b)
         {
             int c = a.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(c, b);
             AllianceRaidEncounter d = a.Value;
             if (d != null)
@@ -307,7 +297,7 @@ namespace TorlaNex.MightAndMayhem.Client
         static void Write(KeyValuePair<int, AllianceFlagIcon> a, ProtoWriter b)
         {
             int c = a.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(c, b);
             AllianceFlagIcon d = a.Value;
             if (d != null)
@@ -352,7 +342,7 @@ namespace TorlaNex.MightAndMayhem.Client
 		
 		static void Write(GooglePurchase.GooglePurchaseState a, ProtoWriter b)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch(a)
             {
                 default:
@@ -395,7 +385,7 @@ namespace TorlaNex.MightAndMayhem.Client
 
         static void Write(MissionTypes a, ProtoWriter b)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch(a)
             {
                 default:
@@ -444,7 +434,7 @@ namespace TorlaNex.MightAndMayhem.Client
 		static void Write(KeyValuePair<CharacterTypes, int> a, ProtoWriter b)
         {
             CharacterTypes c = a.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch(c)
             {
                 default:
@@ -467,7 +457,7 @@ namespace TorlaNex.MightAndMayhem.Client
                     break;
             }
             int d = a.Value;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt32(d, b);
         }
 
@@ -517,7 +507,7 @@ namespace TorlaNex.MightAndMayhem.Client
         }
         static void Write(OrderStatusCodes a, ProtoWriter b)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch(a)
             {
                 default:
@@ -579,5 +569,4 @@ namespace TorlaNex.MightAndMayhem.Client
 	
 		#endregion
 		}
-}
 #pragma warning restore 1591, 0612, 3021

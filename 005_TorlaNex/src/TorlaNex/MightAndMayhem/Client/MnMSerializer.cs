@@ -6,8 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-namespace TorlaNex.MightAndMayhem.Client
-{
     public sealed partial class MnMSerializer : TypeModel
     {
         private static void Write(Mission mission, ProtoWriter writer)
@@ -539,4 +537,3 @@ namespace TorlaNex.MightAndMayhem.Client
             }
         }
     }
-}

@@ -2,8 +2,6 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace TorlaNex.MightAndMayhem.Protobuf
-{
 	/// <summary>
 	/// Provides methods for serializing Might & Mayhem objects into binary.
 	/// </summary>
@@ -786,4 +784,3 @@ namespace TorlaNex.MightAndMayhem.Protobuf
 			return value;
 		}
 	}
-}

@@ -1,5 +1,3 @@
-namespace TorlaNex.MightAndMayhem.Client.Data
-{
 	#pragma warning disable CS1591, CS0612, CS3021, IDE1006
 	public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
 	{
@@ -25,7 +23,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 			case 4:
 				if (object_instance == null) { object_instance = new global::TorlaNex.MightAndMayhem.Client.Data.AllianceData(); ProtoBuf.ProtoReader.NoteObject(object_instance, source); }
 				ProtoBuf.SubItemToken token_4 = ProtoBuf.ProtoReader.StartSubItem(source);
-				var result_4 = TorlaNex.MightAndMayhem.Client.Data.MnMSerializer.Read(object_instance.FlagData, source);
+				var result_4 = MnMSerializer.Read(object_instance.FlagData, source);
 				ProtoBuf.ProtoReader.EndSubItem(token_4, source);
 				if (result_4 != null) object_instance.FlagData = result_4;
 				break;
@@ -51,7 +49,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 					tuple_7 = new global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData>();
 					var dictionaryValuePair_7 = tuple_7;
 					ProtoBuf.SubItemToken token_7 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var result_7 = TorlaNex.MightAndMayhem.Client.Data.MnMSerializer.Read(dictionaryValuePair_7, source);
+					var result_7 = MnMSerializer.Read(dictionaryValuePair_7, source);
 					ProtoBuf.ProtoReader.EndSubItem(token_7, source);
 					((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData>>)dictionaryField_7).Add(result_7);
 				}
@@ -74,7 +72,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 			case 11:
 				if (object_instance == null) { object_instance = new global::TorlaNex.MightAndMayhem.Client.Data.AllianceData(); ProtoBuf.ProtoReader.NoteObject(object_instance, source); }
 				ProtoBuf.SubItemToken token_11 = ProtoBuf.ProtoReader.StartSubItem(source);
-				var result_11 = TorlaNex.MightAndMayhem.Client.Data.MnMSerializer.Read(object_instance.ActiveRaid, source);
+				var result_11 = MnMSerializer.Read(object_instance.ActiveRaid, source);
 				ProtoBuf.ProtoReader.EndSubItem(token_11, source);
 				if (result_11 != null) object_instance.ActiveRaid = result_11;
 				break;
@@ -87,7 +85,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 				do
 				{
 					ProtoBuf.SubItemToken token_7 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var result_7 = TorlaNex.MightAndMayhem.Client.Data.MnMSerializer.Read(default(TorlaNex.MightAndMayhem.Client.Data.AllianceLog), source);
+					var result_7 = MnMSerializer.Read(default(TorlaNex.MightAndMayhem.Client.Data.AllianceLog), source);
 					ProtoBuf.ProtoReader.EndSubItem(token_7, source);
 					listField_12.Add(result_7);
 				}
@@ -104,7 +102,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 				do
 				{
 					ProtoBuf.SubItemToken token_7 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var result_7 = TorlaNex.MightAndMayhem.Client.Data.MnMSerializer.Read(default(TorlaNex.MightAndMayhem.Client.Data.ChatMessage), source);
+					var result_7 = MnMSerializer.Read(default(TorlaNex.MightAndMayhem.Client.Data.ChatMessage), source);
 					ProtoBuf.ProtoReader.EndSubItem(token_7, source);
 					listField_13.Add(result_7);
 				}
@@ -121,7 +119,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 				do
 				{
 					ProtoBuf.SubItemToken token_7 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var result_7 = TorlaNex.MightAndMayhem.Client.Data.MnMSerializer.Read(default(TorlaNex.MightAndMayhem.Client.Data.AllianceLog), source);
+					var result_7 = MnMSerializer.Read(default(TorlaNex.MightAndMayhem.Client.Data.AllianceLog), source);
 					ProtoBuf.ProtoReader.EndSubItem(token_7, source);
 					listField_14.Add(result_7);
 				}
@@ -141,7 +139,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 					tuple_15 = new global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData>();
 					var dictionaryValuePair_15 = tuple_15;
 					ProtoBuf.SubItemToken token_15 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var result_15 = TorlaNex.MightAndMayhem.Client.Data.MnMSerializer.Read(dictionaryValuePair_15, source);
+					var result_15 = MnMSerializer.Read(dictionaryValuePair_15, source);
 					ProtoBuf.ProtoReader.EndSubItem(token_15, source);
 					((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData>>)dictionaryField_15).Add(result_15);
 				}
@@ -161,7 +159,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 					tuple_16 = new global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData>();
 					var dictionaryValuePair_16 = tuple_16;
 					ProtoBuf.SubItemToken token_16 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var result_16 = TorlaNex.MightAndMayhem.Client.Data.MnMSerializer.Read(dictionaryValuePair_16, source);
+					var result_16 = MnMSerializer.Read(dictionaryValuePair_16, source);
 					ProtoBuf.ProtoReader.EndSubItem(token_16, source);
 					((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData>>)dictionaryField_16).Add(result_16);
 				}
@@ -189,7 +187,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 					tuple_19 = new global::System.Collections.Generic.KeyValuePair<int, global::System.DateTime>();
 					var dictionaryValuePair_19 = tuple_19;
 					ProtoBuf.SubItemToken token_19 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var result_19 = TorlaNex.MightAndMayhem.Client.Data.MnMSerializer.Read(dictionaryValuePair_19, source);
+					var result_19 = MnMSerializer.Read(dictionaryValuePair_19, source);
 					ProtoBuf.ProtoReader.EndSubItem(token_19, source);
 					((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::System.DateTime>>)dictionaryField_19).Add(result_19);
 				}
@@ -209,7 +207,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 					tuple_20 = new global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AlliancePendingMemberData>();
 					var dictionaryValuePair_20 = tuple_20;
 					ProtoBuf.SubItemToken token_20 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var result_20 = TorlaNex.MightAndMayhem.Client.Data.MnMSerializer.Read(dictionaryValuePair_20, source);
+					var result_20 = MnMSerializer.Read(dictionaryValuePair_20, source);
 					ProtoBuf.ProtoReader.EndSubItem(token_20, source);
 					((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AlliancePendingMemberData>>)dictionaryField_20).Add(result_20);
 				}
@@ -233,7 +231,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 					tuple_22 = new global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.List<global::TorlaNex.MightAndMayhem.Client.Data.AllianceRewardDataModel>>();
 					var dictionaryValuePair_22 = tuple_22;
 					ProtoBuf.SubItemToken token_22 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var result_22 = TorlaNex.MightAndMayhem.Client.Data.MnMSerializer.Read(dictionaryValuePair_22, source);
+					var result_22 = MnMSerializer.Read(dictionaryValuePair_22, source);
 					ProtoBuf.ProtoReader.EndSubItem(token_22, source);
 					((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.List<global::TorlaNex.MightAndMayhem.Client.Data.AllianceRewardDataModel>>>)dictionaryField_22).Add(result_22);
 				}
@@ -253,7 +251,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 					tuple_23 = new global::System.Collections.Generic.KeyValuePair<int, global::System.TimeSpan>();
 					var dictionaryValuePair_23 = tuple_23;
 					ProtoBuf.SubItemToken token_23 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var result_23 = TorlaNex.MightAndMayhem.Client.Data.MnMSerializer.Read(dictionaryValuePair_23, source);
+					var result_23 = MnMSerializer.Read(dictionaryValuePair_23, source);
 					ProtoBuf.ProtoReader.EndSubItem(token_23, source);
 					((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::System.TimeSpan>>)dictionaryField_23).Add(result_23);
 				}
@@ -270,7 +268,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 				do
 				{
 					ProtoBuf.SubItemToken token_7 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var result_7 = TorlaNex.MightAndMayhem.Client.Data.MnMSerializer.Read(default(TorlaNex.MightAndMayhem.Client.Data.AllianceMemberTransactionModel), source);
+					var result_7 = MnMSerializer.Read(default(TorlaNex.MightAndMayhem.Client.Data.AllianceMemberTransactionModel), source);
 					ProtoBuf.ProtoReader.EndSubItem(token_7, source);
 					listField_24.Add(result_7);
 				}
@@ -310,7 +308,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 					tuple_30 = new global::System.Collections.Generic.KeyValuePair<int, int>();
 					var dictionaryValuePair_30 = tuple_30;
 					ProtoBuf.SubItemToken token_30 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var result_30 = TorlaNex.MightAndMayhem.Client.Data.MnMSerializer.Read(dictionaryValuePair_30, source);
+					var result_30 = MnMSerializer.Read(dictionaryValuePair_30, source);
 					ProtoBuf.ProtoReader.EndSubItem(token_30, source);
 					((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, int>>)dictionaryField_30).Add(result_30);
 				}
@@ -337,7 +335,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 			int tmp3 = object_instance.TertiaryId;
 			if (tmp3 != default(int))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
 			}
 			var repeated4 = object_instance.TertiaryTint;
@@ -349,7 +347,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 			int tmp6 = object_instance.SecondaryId;
 			if (tmp6 != default(int))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp6, dest);
 			}
 			var repeated7 = object_instance.SecondaryTint;
@@ -361,7 +359,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 			int tmp9 = object_instance.PrimaryId;
 			if (tmp9 != default(int))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp9, dest);
 			}
 			var repeated10 = object_instance.PrimaryTint;
@@ -373,5 +371,4 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 		}
 		#endregion
 	}
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
