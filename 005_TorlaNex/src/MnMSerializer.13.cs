@@ -40,19 +40,19 @@ public sealed partial class MnMSerializer:TypeModel{
 		if(val6 != (global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes)(default(global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes))){
 			ProtoWriter.WriteFieldHeader(6,global::ProtoBuf.WireType.Variant,dest);
 			switch(val6){
-			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.COMMON:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Tank:
 				ProtoWriter.WriteInt32((int)1,dest);
 				break;
-			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.ELITE:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Speed:
 				ProtoWriter.WriteInt32((int)2,dest);
 				break;
-			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.CHAMPION:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Melee:
 				ProtoWriter.WriteInt32((int)3,dest);
 				break;
-			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.CHAMPION_ELITE:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Heal:
 				ProtoWriter.WriteInt32((int)4,dest);
 				break;
-			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.ABYSS:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Ranged:
 				ProtoWriter.WriteInt32((int)5,dest);
 				break;
 			default:
@@ -77,19 +77,19 @@ public sealed partial class MnMSerializer:TypeModel{
 		if(val9 != (global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes)(default(global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes))){
 			ProtoWriter.WriteFieldHeader(10,global::ProtoBuf.WireType.Variant,dest);
 			switch(val9){
-			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.GOLD:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Orbs:
 				ProtoWriter.WriteInt32((int)1,dest);
 				break;
-			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.TOKEN:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold:
 				ProtoWriter.WriteInt32((int)2,dest);
 				break;
-			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.TOME_OF_KNOWLEDGE:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems:
 				ProtoWriter.WriteInt32((int)3,dest);
 				break;
-			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.ELIXIR_OF_LIFE:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Dust:
 				ProtoWriter.WriteInt32((int)4,dest);
 				break;
-			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.PREDATOR_VALIDATION:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Tokens:
 				ProtoWriter.WriteInt32((int)5,dest);
 				break;
 			default:
@@ -126,34 +126,34 @@ public sealed partial class MnMSerializer:TypeModel{
 		if(val14 != (global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces)(default(global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces))){
 			ProtoWriter.WriteFieldHeader(16,global::ProtoBuf.WireType.Variant,dest);
 			switch(val14){
-			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.ADEPT:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Undefined:
 				ProtoWriter.WriteInt32((int)1,dest);
 				break;
-			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.MASTER:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Beast:
 				ProtoWriter.WriteInt32((int)2,dest);
 				break;
-			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.WARRIOR:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Dragon:
 				ProtoWriter.WriteInt32((int)3,dest);
 				break;
-			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.COUNCIL:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Orc:
 				ProtoWriter.WriteInt32((int)4,dest);
 				break;
-			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.DUELIST:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Robot:
 				ProtoWriter.WriteInt32((int)5,dest);
 				break;
-			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.AMBUSHER:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Human:
 				ProtoWriter.WriteInt32((int)6,dest);
 				break;
-			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.VANGUARD:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Magical:
 				ProtoWriter.WriteInt32((int)7,dest);
 				break;
-			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.SUPPORT:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Undefined2:
 				ProtoWriter.WriteInt32((int)8,dest);
 				break;
-			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.ARTILLERIST:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Undefined3:
 				ProtoWriter.WriteInt32((int)9,dest);
 				break;
-			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.COMMANDER:
+			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Undefined4:
 				ProtoWriter.WriteInt32((int)10,dest);
 				break;
 			default:
@@ -240,19 +240,19 @@ public sealed partial class MnMSerializer:TypeModel{
 			int num206 = source.ReadInt32();
 			switch(num206){
 			case 1:
-				val205 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.COMMON;
+				val205 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Tank;
 				break;
 			case 2:
-				val205 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.ELITE;
+				val205 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Speed;
 				break;
 			case 3:
-				val205 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.CHAMPION;
+				val205 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Melee;
 				break;
 			case 4:
-				val205 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.CHAMPION_ELITE;
+				val205 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Heal;
 				break;
 			case 5:
-				val205 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.ABYSS;
+				val205 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Ranged;
 				break;
 			default:
 				source.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes),num206);
@@ -278,19 +278,19 @@ public sealed partial class MnMSerializer:TypeModel{
 			int num210 = source.ReadInt32();
 			switch(num210){
 			case 1:
-				val209 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.GOLD;
+				val209 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Orbs;
 				break;
 			case 2:
-				val209 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.TOKEN;
+				val209 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold;
 				break;
 			case 3:
-				val209 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.TOME_OF_KNOWLEDGE;
+				val209 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems;
 				break;
 			case 4:
-				val209 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.ELIXIR_OF_LIFE;
+				val209 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Dust;
 				break;
 			case 5:
-				val209 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.PREDATOR_VALIDATION;
+				val209 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Tokens;
 				break;
 			default:
 				source.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes),num210);
@@ -328,34 +328,34 @@ public sealed partial class MnMSerializer:TypeModel{
 			int num216 = source.ReadInt32();
 			switch(num216){
 			case 1:
-				val215 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.ADEPT;
+				val215 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Undefined;
 				break;
 			case 2:
-				val215 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.MASTER;
+				val215 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Beast;
 				break;
 			case 3:
-				val215 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.WARRIOR;
+				val215 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Dragon;
 				break;
 			case 4:
-				val215 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.COUNCIL;
+				val215 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Orc;
 				break;
 			case 5:
-				val215 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.DUELIST;
+				val215 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Robot;
 				break;
 			case 6:
-				val215 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.AMBUSHER;
+				val215 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Human;
 				break;
 			case 7:
-				val215 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.VANGUARD;
+				val215 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Magical;
 				break;
 			case 8:
-				val215 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.SUPPORT;
+				val215 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Undefined2;
 				break;
 			case 9:
-				val215 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.ARTILLERIST;
+				val215 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Undefined3;
 				break;
 			case 10:
-				val215 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.COMMANDER;
+				val215 = global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Undefined4;
 				break;
 			default:
 				source.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces),num216);

@@ -33,19 +33,19 @@ using ProtoBuf;
                         _val0 = source.ReadInt32();
                         switch(_val0) { 
                             case 1:
-                                _val4 = TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold;
+                                _val4 = TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Orbs;
                                 break;
                             case 2:
-                                _val4 = TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems;
+                                _val4 = TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold;
                                 break;
                             case 3:
-                                _val4 = TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.RedGems;
+                                _val4 = TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems;
                                 break;
                             case 4:
-                                _val4 = TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.PvpTeam;
+                                _val4 = TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Dust;
                                 break;
                             case 5:
-                                _val4 = TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.PvpSolo;
+                                _val4 = TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Tokens;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes), _val0); break;
@@ -124,11 +124,11 @@ using ProtoBuf;
             if(_val4 != default(TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes)) {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 switch (_val4) {
-                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold: ProtoWriter.WriteInt32(1, dest); break;
-                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems: ProtoWriter.WriteInt32(2, dest); break;
-                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.RedGems: ProtoWriter.WriteInt32(3, dest); break;
-                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.PvpTeam: ProtoWriter.WriteInt32(4, dest); break;
-                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.PvpSolo: ProtoWriter.WriteInt32(5, dest); break;
+                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Orbs: ProtoWriter.WriteInt32(1, dest); break;
+                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold: ProtoWriter.WriteInt32(2, dest); break;
+                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems: ProtoWriter.WriteInt32(3, dest); break;
+                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Dust: ProtoWriter.WriteInt32(4, dest); break;
+                    case TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Tokens: ProtoWriter.WriteInt32(5, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, _val4); break;
                 }
                 
@@ -246,19 +246,19 @@ using ProtoBuf;
                         _val0 = source.ReadInt32();
                         switch(_val0) { 
                             case 1:
-                                _val4 = TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold;
+                                _val4 = TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Orbs;
                                 break;
                             case 2:
-                                _val4 = TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems;
+                                _val4 = TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold;
                                 break;
                             case 3:
-                                _val4 = TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.RedGems;
+                                _val4 = TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems;
                                 break;
                             case 4:
-                                _val4 = TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.PvpTeam;
+                                _val4 = TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Dust;
                                 break;
                             case 5:
-                                _val4 = TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.PvpSolo;
+                                _val4 = TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Tokens;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes), _val0); break;
@@ -384,11 +384,11 @@ _val7 = _val7 == _val5 ? null : _val5;
             if(_val2 != default(TorlaNex.Social.Models.FriendshipTypes)) {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 switch (_val2) {
-                    case TorlaNex.Social.Models.FriendshipTypes.None: ProtoWriter.WriteInt32(1, dest); break;
-                    case TorlaNex.Social.Models.FriendshipTypes.NonFriend: ProtoWriter.WriteInt32(2, dest); break;
-                    case TorlaNex.Social.Models.FriendshipTypes.IncomingRequest: ProtoWriter.WriteInt32(3, dest); break;
-                    case TorlaNex.Social.Models.FriendshipTypes.OutgoingRequest: ProtoWriter.WriteInt32(4, dest); break;
-                    case TorlaNex.Social.Models.FriendshipTypes.Friend: ProtoWriter.WriteInt32(5, dest); break;
+                    case TorlaNex.Social.Models.FriendshipTypes.Friend: ProtoWriter.WriteInt32(1, dest); break;
+                    case TorlaNex.Social.Models.FriendshipTypes.Ignored: ProtoWriter.WriteInt32(2, dest); break;
+                    case TorlaNex.Social.Models.FriendshipTypes.Pending: ProtoWriter.WriteInt32(3, dest); break;
+                    case TorlaNex.Social.Models.FriendshipTypes.PendingSource: ProtoWriter.WriteInt32(4, dest); break;
+                    case TorlaNex.Social.Models.FriendshipTypes.SocialFriend: ProtoWriter.WriteInt32(5, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, _val2); break;
                 }
                 
@@ -426,19 +426,19 @@ _val7 = _val7 == _val5 ? null : _val5;
                         _val1 = source.ReadInt32();
                         switch(_val1) { 
                             case 1:
-                                _val2 = TorlaNex.Social.Models.FriendshipTypes.None;
+                                _val2 = TorlaNex.Social.Models.FriendshipTypes.Friend;
                                 break;
                             case 2:
-                                _val2 = TorlaNex.Social.Models.FriendshipTypes.NonFriend;
+                                _val2 = TorlaNex.Social.Models.FriendshipTypes.Ignored;
                                 break;
                             case 3:
-                                _val2 = TorlaNex.Social.Models.FriendshipTypes.IncomingRequest;
+                                _val2 = TorlaNex.Social.Models.FriendshipTypes.Pending;
                                 break;
                             case 4:
-                                _val2 = TorlaNex.Social.Models.FriendshipTypes.OutgoingRequest;
+                                _val2 = TorlaNex.Social.Models.FriendshipTypes.PendingSource;
                                 break;
                             case 5:
-                                _val2 = TorlaNex.Social.Models.FriendshipTypes.Friend;
+                                _val2 = TorlaNex.Social.Models.FriendshipTypes.SocialFriend;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(TorlaNex.Social.Models.FriendshipTypes), _val1); break;

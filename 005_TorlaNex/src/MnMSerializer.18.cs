@@ -338,20 +338,20 @@ public sealed partial class MnMSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             switch (obj.PurchaseCurrencyTypeID)
             {
+                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Orbs:
+                    ProtoWriter.WriteInt32((int)global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Orbs, writer);
+                    break;
                 case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold:
                     ProtoWriter.WriteInt32((int)global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold, writer);
                     break;
                 case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems:
                     ProtoWriter.WriteInt32((int)global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems, writer);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Reputation:
-                    ProtoWriter.WriteInt32((int)global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Reputation, writer);
+                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Dust:
+                    ProtoWriter.WriteInt32((int)global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Dust, writer);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.CopperCoin:
-                    ProtoWriter.WriteInt32((int)global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.CopperCoin, writer);
-                    break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.SilverCoin:
-                    ProtoWriter.WriteInt32((int)global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.SilverCoin, writer);
+                case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Tokens:
+                    ProtoWriter.WriteInt32((int)global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Tokens, writer);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(writer, obj.PurchaseCurrencyTypeID);
@@ -464,11 +464,11 @@ public sealed partial class MnMSerializer : TypeModel
                     value = reader.ReadInt32();
                     switch (value)
                     {
-                        case 1: currencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold; break;
-                        case 2: currencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems; break;
-                        case 3: currencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Reputation; break;
-                        case 4: currencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.CopperCoin; break;
-                        case 5: currencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.SilverCoin; break;
+                        case 1: currencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Orbs; break;
+                        case 2: currencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold; break;
+                        case 3: currencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems; break;
+                        case 4: currencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Dust; break;
+                        case 5: currencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Tokens; break;
                         default: reader.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes), value); break;
                     }
                     obj.PurchaseCurrencyTypeID = currencyType;

@@ -421,103 +421,103 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
                     switch(num1)
                     {
                         case 1:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.Mail_Delivery_Product;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.STANDARD_CRATE;
                             break;
                         case 2:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.Buy_Shop_Product;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.PREMIUM_CRATE;
                             break;
                         case 3:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.Winloss_Reward;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.ELITE_TOURNAMENT_ENTRY_FEE;
                             break;
                         case 4:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.Starcade_Win_Quest_Completed;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.BUNDLE_ID;
                             break;
                         case 5:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.winloss_reward_item_from_item;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.FLAG_ID;
                             break;
                         case 6:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.winloss_reward_item_from_cosmetic;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.SKIN_ID;
                             break;
                         case 7:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.delivery_item_from_item;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.BATTLE_BOOST_ID;
                             break;
                         case 8:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.delivery_item_from_cosmetic;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.WORLD_EVENT_CONTINUE;
                             break;
                         case 9:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.buy_item_from_item;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.REVIVE_TIME;
                             break;
                         case 10:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.buy_item_from_cosmetic;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.UNUSED_1;
                             break;
                         case 11:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.daily_Mission;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.REVIVE_AND_CONTINUE;
                             break;
                         case 12:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.message;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.ITEM_UNEQUIP;
                             break;
                         case 13:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.friend_action;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.ITEM_UPGRADE;
                             break;
                         case 14:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.shop_update_action;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.CHARACTER_EVOLVE;
                             break;
                         case 15:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.slot_machine_action;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.GOLD_FILL;
                             break;
                         case 16:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.Starcade_Join_Lobby;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.BUNDLE_ALL;
                             break;
                         case 17:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.Starcade_CM_Vote_Reward_Reaction;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.FLAG_ALL;
                             break;
                         case 18:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.Starcade_CM_Vote_Enter_Lobby;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.SKIN_ALL;
                             break;
                         case 19:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.Starcade_Join_Feud_Game;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.BATTLE_BOOST_ALL;
                             break;
                         case 20:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.Starcade_CM_Vote_Choices_From_PM;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.REVIVE_COST;
                             break;
                         case 21:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.Starcade_CM_Vote_Teams_Pre_Game;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.REVIVE_FINISH;
                             break;
                         case 22:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.Starcade_Join_Contestant;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.UNUSED_2;
                             break;
                         case 23:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.Starcade_Join_FeudShowroom;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.BATTLE_BOOST_PACK_ID;
                             break;
                         case 24:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.Starcade_CM_Vote_Quiz_Checkpoint;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.BATTLE_BOOST_PACK_ALL;
                             break;
                         case 25:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.Starcade_CM_Vote_Feud_Checkpoint;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.ALLIANCE_CREATION_COST;
                             break;
                         case 26:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.Starcade_CM_Vote_Board_Game_Checkpoint;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.ALLIANCE_BOOST_ID;
                             break;
                         case 27:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.Starcade_CM_Vote_Personality_Checkpoint;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.ALLIANCE_BOOST_ALL;
                             break;
                         case 28:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.Starcade_CM_Vote_Map_Checkpoint;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.ALLIANCE_RAID_COST;
                             break;
                         case 29:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.Starcade_CM_Said_Going_Next_From_Contestant;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.ALLIANCE_RAID_COOLDOWN;
                             break;
                         case 30:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.Starcade_CM_Said_Going_Next_From_Presenter;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.WORLDEVENT_STANDARD_CRATE;
                             break;
                         case 31:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.Starcade_Read_Text_Tile;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.WORLDEVENT_PREMIUM_CRATE;
                             break;
                         case 32:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.Starcade_Complete_Feud_Game;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.WORLDEVENT_CHARACTER_ID;
                             break;
                         case 33:
-                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.RaidMission_End_CM_Vote;
+                            saleType = global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes.WORLDEVENT_FLAG_ID;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Data.SaleTypes), num1);

@@ -25,583 +25,583 @@ public sealed partial class MnMSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch(effectType)
             {
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eNone:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Undefined:
                     ProtoWriter.WriteInt32((int) 0, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eAttackMove:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Damage:
                     ProtoWriter.WriteInt32((int) 1, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eAttackSpeed:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Heal:
                     ProtoWriter.WriteInt32((int) 2, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eAura:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Poison:
                     ProtoWriter.WriteInt32((int) 3, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eBuff:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Wounded:
                     ProtoWriter.WriteInt32((int) 4, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eCast:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shield:
                     ProtoWriter.WriteInt32((int) 5, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eCrit:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shroud:
                     ProtoWriter.WriteInt32((int) 6, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eCounterAttack:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DamageChance:
                     ProtoWriter.WriteInt32((int) 7, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eDamageReduction:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Stun:
                     ProtoWriter.WriteInt32((int) 8, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eDash:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Exposed:
                     ProtoWriter.WriteInt32((int) 9, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eDebuff:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HealChance:
                     ProtoWriter.WriteInt32((int) 10, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eArea:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shunt:
                     ProtoWriter.WriteInt32((int) 11, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eDot:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FirstStrike:
                     ProtoWriter.WriteInt32((int) 12, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eHeal:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Enrage:
                     ProtoWriter.WriteInt32((int) 13, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eKnockback:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Discharge:
                     ProtoWriter.WriteInt32((int) 14, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eLifesteal:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Counter:
                     ProtoWriter.WriteInt32((int) 15, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eLine:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Guardian:
                     ProtoWriter.WriteInt32((int) 16, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eMagicBlock:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Reanimate:
                     ProtoWriter.WriteInt32((int) 17, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eReflect:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Sacrifice:
                     ProtoWriter.WriteInt32((int) 18, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eRegenerate:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Invigorate:
                     ProtoWriter.WriteInt32((int) 19, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eShield:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Burst:
                     ProtoWriter.WriteInt32((int) 20, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eStun:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Weaken:
                     ProtoWriter.WriteInt32((int) 21, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eTeleport:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Buff:
                     ProtoWriter.WriteInt32((int) 22, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eThreat:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Evade:
                     ProtoWriter.WriteInt32((int) 23, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eThorns:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Disrupt:
                     ProtoWriter.WriteInt32((int) 24, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eGatherDebuffs:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Backlash:
                     ProtoWriter.WriteInt32((int) 25, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictBleed:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Amp:
                     ProtoWriter.WriteInt32((int) 26, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictBurn:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Provoke:
                     ProtoWriter.WriteInt32((int) 27, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictCurse:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Unstoppable:
                     ProtoWriter.WriteInt32((int) 28, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictFear:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Dispel:
                     ProtoWriter.WriteInt32((int) 29, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictFreeze:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Ambush:
                     ProtoWriter.WriteInt32((int) 30, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictMute:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Repulse:
                     ProtoWriter.WriteInt32((int) 31, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictOverheal:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Momentum:
                     ProtoWriter.WriteInt32((int) 32, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictPanic:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Cleanse:
                     ProtoWriter.WriteInt32((int) 33, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictPoison:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Prime:
                     ProtoWriter.WriteInt32((int) 34, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictProtect:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Revive:
                     ProtoWriter.WriteInt32((int) 35, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictRegenerate:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Execute:
                     ProtoWriter.WriteInt32((int) 36, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictRoot:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AmpChance:
                     ProtoWriter.WriteInt32((int) 37, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictShield:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.OffBoost:
                     ProtoWriter.WriteInt32((int) 38, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictSnare:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DefBoost:
                     ProtoWriter.WriteInt32((int) 39, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictSpeed:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.LifeDrain:
                     ProtoWriter.WriteInt32((int) 40, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictStasis:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TimeWarp:
                     ProtoWriter.WriteInt32((int) 41, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictStance:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PoisonDmg:
                     ProtoWriter.WriteInt32((int) 42, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictStun:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.InjuryDmg:
                     ProtoWriter.WriteInt32((int) 43, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictSupremeShield:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Rampage:
                     ProtoWriter.WriteInt32((int) 44, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictSuspend:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Thorns:
                     ProtoWriter.WriteInt32((int) 45, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictSweet:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.WeakenDmg:
                     ProtoWriter.WriteInt32((int) 46, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictVoodoo:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ExposedDmg:
                     ProtoWriter.WriteInt32((int) 47, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictVulnerable:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Adrenaline:
                     ProtoWriter.WriteInt32((int) 48, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictWeaken:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Sleep:
                     ProtoWriter.WriteInt32((int) 49, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictMuddle:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Regeneration:
                     ProtoWriter.WriteInt32((int) 50, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneHeal:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Ascension:
                     ProtoWriter.WriteInt32((int) 51, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictIncHPBar:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Concentrate:
                     ProtoWriter.WriteInt32((int) 52, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictReplenish:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Turtle:
                     ProtoWriter.WriteInt32((int) 53, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmunity:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Slow:
                     ProtoWriter.WriteInt32((int) 54, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictParalyse:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SneakAttack:
                     ProtoWriter.WriteInt32((int) 55, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictScar:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Convert:
                     ProtoWriter.WriteInt32((int) 56, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictRecover:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HealGuardian:
                     ProtoWriter.WriteInt32((int) 57, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictCritical:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Bloodlust:
                     ProtoWriter.WriteInt32((int) 58, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneMagicBlock:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HealOverTime:
                     ProtoWriter.WriteInt32((int) 59, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneTeleport:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SelfDestruct:
                     ProtoWriter.WriteInt32((int) 60, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictDecreasedMagicResist:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Hoard:
                     ProtoWriter.WriteInt32((int) 61, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictMagicResist:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Rally:
                     ProtoWriter.WriteInt32((int) 62, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictDecreasedPhysResist:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DeathDefying:
                     ProtoWriter.WriteInt32((int) 63, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictAttackerBuff:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Haggard:
                     ProtoWriter.WriteInt32((int) 64, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictBloodlust:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Doom:
                     ProtoWriter.WriteInt32((int) 65, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictCatharsis:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Infect:
                     ProtoWriter.WriteInt32((int) 66, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictExitBattle:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Toxic:
                     ProtoWriter.WriteInt32((int) 67, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneBleed:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Fearless:
                     ProtoWriter.WriteInt32((int) 68, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneBurn:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Battery:
                     ProtoWriter.WriteInt32((int) 69, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmunePoison:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Immunity:
                     ProtoWriter.WriteInt32((int) 70, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictMistaken:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Insult:
                     ProtoWriter.WriteInt32((int) 71, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictAttackBoost:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Fester:
                     ProtoWriter.WriteInt32((int) 72, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictAttackDebuff:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.LifeTap:
                     ProtoWriter.WriteInt32((int) 73, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictChill:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Stealth:
                     ProtoWriter.WriteInt32((int) 74, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictCritBoost:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Chicken:
                     ProtoWriter.WriteInt32((int) 75, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictCritDebuff:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Freeze:
                     ProtoWriter.WriteInt32((int) 76, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictDecryption:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Stone:
                     ProtoWriter.WriteInt32((int) 77, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictDefenseBoost:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Werewolf:
                     ProtoWriter.WriteInt32((int) 78, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictDefenseDebuff:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Dragon:
                     ProtoWriter.WriteInt32((int) 79, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictExhausted:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shrink:
                     ProtoWriter.WriteInt32((int) 80, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictFortress:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Cursed:
                     ProtoWriter.WriteInt32((int) 81, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneMute:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Blessed:
                     ProtoWriter.WriteInt32((int) 82, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneStun:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MarkOfLight:
                     ProtoWriter.WriteInt32((int) 83, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneStasis:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Meditate:
                     ProtoWriter.WriteInt32((int) 84, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneScar:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Nightmare:
                     ProtoWriter.WriteInt32((int) 85, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneSnare:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Frog:
                     ProtoWriter.WriteInt32((int) 86, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictInspiration:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SilverBullet:
                     ProtoWriter.WriteInt32((int) 87, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictMagicBoost:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Sunbeam:
                     ProtoWriter.WriteInt32((int) 88, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictMagicDebuff:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DragonsBane:
                     ProtoWriter.WriteInt32((int) 89, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictPacified:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EMP:
                     ProtoWriter.WriteInt32((int) 90, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictPanacea:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Dominion:
                     ProtoWriter.WriteInt32((int) 91, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictPhysicalBoost:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Bitten:
                     ProtoWriter.WriteInt32((int) 92, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictPhysicalDebuff:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RandomMorph:
                     ProtoWriter.WriteInt32((int) 93, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictResistBoost:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Enrager:
                     ProtoWriter.WriteInt32((int) 94, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictResistance:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterInjure:
                     ProtoWriter.WriteInt32((int) 95, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictMissing:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterSlow:
                     ProtoWriter.WriteInt32((int) 96, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictSealTactical:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Cripple:
                     ProtoWriter.WriteInt32((int) 97, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictSealEssential:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Combo:
                     ProtoWriter.WriteInt32((int) 98, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictSealSupreme:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ComboPoison:
                     ProtoWriter.WriteInt32((int) 99, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictSealTotal:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Berserker:
                     ProtoWriter.WriteInt32((int) 100, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictSoulLink:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Parry:
                     ProtoWriter.WriteInt32((int) 101, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictStrengthBoost:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.APBoost:
                     ProtoWriter.WriteInt32((int) 102, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictStrengthDebuff:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Damnation:
                     ProtoWriter.WriteInt32((int) 103, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictRegenBoost:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Necromancy:
                     ProtoWriter.WriteInt32((int) 104, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictRegenDebuff:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.GuardianTarget:
                     ProtoWriter.WriteInt32((int) 105, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictParry:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Clone:
                     ProtoWriter.WriteInt32((int) 106, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictDisarmed:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ComboDamage:
                     ProtoWriter.WriteInt32((int) 107, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictDistortion:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Boss:
                     ProtoWriter.WriteInt32((int) 108, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictHiding:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform:
                     ProtoWriter.WriteInt32((int) 109, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneParalyse:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DischargePoison:
                     ProtoWriter.WriteInt32((int) 110, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneCurse:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RandomDamage:
                     ProtoWriter.WriteInt32((int) 111, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneVoodoo:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RandomHeal:
                     ProtoWriter.WriteInt32((int) 112, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneSuspend:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Random:
                     ProtoWriter.WriteInt32((int) 113, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneVulnerable:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Immunized:
                     ProtoWriter.WriteInt32((int) 114, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictInfused:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DischargeSlow:
                     ProtoWriter.WriteInt32((int) 115, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictIsolated:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DischargeStun:
                     ProtoWriter.WriteInt32((int) 116, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictLinkDamage:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ApplyRandomSENeg:
                     ProtoWriter.WriteInt32((int) 117, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictManaDamage:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ApplyRandomSEPos:
                     ProtoWriter.WriteInt32((int) 118, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictPierceDefense:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Charge:
                     ProtoWriter.WriteInt32((int) 119, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictRage:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_ChickenOrDragon:
                     ProtoWriter.WriteInt32((int) 120, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictResilience:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DefyDeath:
                     ProtoWriter.WriteInt32((int) 121, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictTemporalConstraint:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ChargeDamage:
                     ProtoWriter.WriteInt32((int) 122, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictUnpredictability:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Reincarnate:
                     ProtoWriter.WriteInt32((int) 123, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictManaBoost:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.LifeLeech:
                     ProtoWriter.WriteInt32((int) 124, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictManaDebuff:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Glare:
                     ProtoWriter.WriteInt32((int) 125, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictLifestealBoost:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ApplyRandomSENegMin2:
                     ProtoWriter.WriteInt32((int) 126, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictLifestealDebuff:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_ImpDamage:
                     ProtoWriter.WriteInt32((int) 127, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eSwitchBody:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_DamagePoisoned:
                     ProtoWriter.WriteInt32((int) 128, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eSwitchWeapon:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_BuffPoisoned:
                     ProtoWriter.WriteInt32((int) 129, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eSwitchWheel:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_ApplyRandomSENeg:
                     ProtoWriter.WriteInt32((int) 130, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eTargetCount:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RegrowHead:
                     ProtoWriter.WriteInt32((int) 131, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eActive:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_RobotDamage:
                     ProtoWriter.WriteInt32((int) 132, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eColossus:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Turtle:
                     ProtoWriter.WriteInt32((int) 133, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eConditionalApply:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_DamageStunned:
                     ProtoWriter.WriteInt32((int) 134, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eCorrupt:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Execute:
                     ProtoWriter.WriteInt32((int) 135, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eCurseTactics:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BatteryInstant:
                     ProtoWriter.WriteInt32((int) 136, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eHeadShot:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VoidTether:
                     ProtoWriter.WriteInt32((int) 137, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eImmovable:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Magnetism:
                     ProtoWriter.WriteInt32((int) 138, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eImmutable:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.GuardianShield:
                     ProtoWriter.WriteInt32((int) 139, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInlb:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SummonBot:
                     ProtoWriter.WriteInt32((int) 140, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eMassInfection:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RaceShield:
                     ProtoWriter.WriteInt32((int) 141, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eMirror:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MarkedForDeath:
                     ProtoWriter.WriteInt32((int) 142, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eNoControl:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ChargeKill:
                     ProtoWriter.WriteInt32((int) 143, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eRevive:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VoidRage:
                     ProtoWriter.WriteInt32((int) 144, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eShatter:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ShootKill:
                     ProtoWriter.WriteInt32((int) 146, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eSummon:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Polarize:
                     ProtoWriter.WriteInt32((int) 147, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eSwap:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Dispel:
                     ProtoWriter.WriteInt32((int) 148, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eTargetInfo:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Hologram:
                     ProtoWriter.WriteInt32((int) 149, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eTaunt:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_RandomPos:
                     ProtoWriter.WriteInt32((int) 150, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eTraceShift:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Cleanse:
                     ProtoWriter.WriteInt32((int) 151, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eTrueDamage:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Splinter:
                     ProtoWriter.WriteInt32((int) 152, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eBetaBuff:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Role_Tank:
                     ProtoWriter.WriteInt32((int) 153, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eTransform:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Role_Healer:
                     ProtoWriter.WriteInt32((int) 154, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eFetish:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Role_Damage:
                     ProtoWriter.WriteInt32((int) 155, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eBless:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Hologram:
                     ProtoWriter.WriteInt32((int) 156, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eAffinityDown:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Ionize:
                     ProtoWriter.WriteInt32((int) 157, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eAffinityUp:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Miniboss:
                     ProtoWriter.WriteInt32((int) 158, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eFlee:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Corruption:
                     ProtoWriter.WriteInt32((int) 159, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictBattleIssue:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Immortality:
                     ProtoWriter.WriteInt32((int) 160, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictBroken:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterCleanseStun:
                     ProtoWriter.WriteInt32((int) 161, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictHigh:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterCleansePoison:
                     ProtoWriter.WriteInt32((int) 162, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneAttackBoost:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterCleanseInjury:
                     ProtoWriter.WriteInt32((int) 163, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneAttackDebuff:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterHeal:
                     ProtoWriter.WriteInt32((int) 164, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneAttackerBuff:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.NegStatusDamageMultiplier:
                     ProtoWriter.WriteInt32((int) 165, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneBloodlust:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterPoison:
                     ProtoWriter.WriteInt32((int) 166, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneCatharsis:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterInjury:
                     ProtoWriter.WriteInt32((int) 167, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneChill:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Protect:
                     ProtoWriter.WriteInt32((int) 168, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneCritBoost:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SpeedBoost:
                     ProtoWriter.WriteInt32((int) 169, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneCritDebuff:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ComboAPBoost:
                     ProtoWriter.WriteInt32((int) 170, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneDecreasedMagicResist:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Deadeye:
                     ProtoWriter.WriteInt32((int) 171, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneDecryption:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Regenerate:
                     ProtoWriter.WriteInt32((int) 172, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneDefenseBoost:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Bloodlust:
                     ProtoWriter.WriteInt32((int) 173, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneDefenseDebuff:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_SpeedBoost:
                     ProtoWriter.WriteInt32((int) 174, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneDisarmed:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TimeWarp_Self:
                     ProtoWriter.WriteInt32((int) 175, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneDistortion:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SpeedBoost_OnKill:
                     ProtoWriter.WriteInt32((int) 176, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneExhausted:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Vessel:
                     ProtoWriter.WriteInt32((int) 177, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneExitBattle:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shatter:
                     ProtoWriter.WriteInt32((int) 178, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneFortress:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Protect_StoneBased:
                     ProtoWriter.WriteInt32((int) 179, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneInspiration:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Scavenge:
                     ProtoWriter.WriteInt32((int) 180, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneMagicBoost:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Desecrate:
                     ProtoWriter.WriteInt32((int) 181, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneMagicDebuff:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Subversion:
                     ProtoWriter.WriteInt32((int) 182, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneMistaken:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_GreaterVampire:
                     ProtoWriter.WriteInt32((int) 183, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneMuddle:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_LesserVampire:
                     ProtoWriter.WriteInt32((int) 184, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmunePacified:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EvadeCounter_AllyBased:
                     ProtoWriter.WriteInt32((int) 185, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmunePanacea:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Summon_LesserVampire:
                     ProtoWriter.WriteInt32((int) 186, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmunePhysicalBoost:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.KillAlliesOnDeath:
                     ProtoWriter.WriteInt32((int) 187, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmunePhysicalDebuff:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Bloodbath:
                     ProtoWriter.WriteInt32((int) 188, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmutable:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Enrage_AnyDamage:
                     ProtoWriter.WriteInt32((int) 189, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneResistance:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Invincibility:
                     ProtoWriter.WriteInt32((int) 190, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneSealEssential:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Execute_LowestHP:
                     ProtoWriter.WriteInt32((int) 191, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneSealSupreme:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TimeWarp_OnKill:
                     ProtoWriter.WriteInt32((int) 192, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.eInflictImmuneSealTactical:
+                case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DraculasBlood:
                     ProtoWriter.WriteInt32((int) 193, dest);
                     break;
                 default:
@@ -641,10 +641,10 @@ public sealed partial class MnMSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             switch(affectedStat)
             {
-                case TorlaNex.MightAndMayhem.Client.Models.StatTypes.eMaxHP:
+                case TorlaNex.MightAndMayhem.Client.Models.StatTypes.Offense:
                     ProtoWriter.WriteInt32((int) 0, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.StatTypes.eMaxMP:
+                case TorlaNex.MightAndMayhem.Client.Models.StatTypes.Defense:
                     ProtoWriter.WriteInt32((int) 1, dest);
                     break;
                 default:
@@ -660,43 +660,43 @@ public sealed partial class MnMSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             switch(targetingMethod)
             {
-                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.High:
+                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleEnemy:
                     ProtoWriter.WriteInt32((int) 1, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Low:
+                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleFriendly:
                     ProtoWriter.WriteInt32((int) 2, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Mid:
+                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllEnemies:
                     ProtoWriter.WriteInt32((int) 3, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Random:
+                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllFriendlies:
                     ProtoWriter.WriteInt32((int) 4, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomAlly:
+                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllCharacters:
                     ProtoWriter.WriteInt32((int) 5, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomEnemy:
+                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Self:
                     ProtoWriter.WriteInt32((int) 6, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomPersonal:
+                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomFriendly:
                     ProtoWriter.WriteInt32((int) 7, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Self:
+                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomEnemy:
                     ProtoWriter.WriteInt32((int) 8, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Single:
+                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomAny:
                     ProtoWriter.WriteInt32((int) 9, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleAlly:
+                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomAnyNotSelf:
                     ProtoWriter.WriteInt32((int) 10, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleEnemy:
+                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Any:
                     ProtoWriter.WriteInt32((int) 11, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SinglePersonal:
+                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AnyNotSelf:
                     ProtoWriter.WriteInt32((int) 12, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Customised:
+                case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.FriendlyNotSelf:
                     ProtoWriter.WriteInt32((int) 15, dest);
                     break;
                 default:
@@ -712,13 +712,13 @@ public sealed partial class MnMSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             switch(targetingRestriction)
             {
-                case TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.AllowSelf:
+                case TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.None:
                     ProtoWriter.WriteInt32((int) 1, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.ForceTargetSelf:
+                case TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Active:
                     ProtoWriter.WriteInt32((int) 2, dest);
                     break;
-                case TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.ForceTargetEnemy:
+                case TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Dead:
                     ProtoWriter.WriteInt32((int) 3, dest);
                     break;
                 default:

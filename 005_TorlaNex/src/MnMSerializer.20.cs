@@ -645,7 +645,7 @@ public sealed partial class MnMSerializer : TypeModel
 			ProtoWriter.WriteInt32(purchaseCost, b);
 		}
 		CurrencyTypes currencyTypeID = a.CurrencyTypeID;
-		bool flag6 = currencyTypeID != CurrencyTypes.None;
+		bool flag6 = currencyTypeID != (CurrencyTypes)0;
 		if (flag6)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
@@ -661,10 +661,10 @@ public sealed partial class MnMSerializer : TypeModel
 			case CurrencyTypes.Gems:
 				ProtoWriter.WriteInt32(3, b);
 				break;
-			case CurrencyTypes.CashOrbs:
+			case CurrencyTypes.Dust:
 				ProtoWriter.WriteInt32(4, b);
 				break;
-			case CurrencyTypes.CashGold:
+			case CurrencyTypes.Tokens:
 				ProtoWriter.WriteInt32(5, b);
 				break;
 			default:
@@ -793,14 +793,14 @@ public sealed partial class MnMSerializer : TypeModel
 					currencyTypeID = CurrencyTypes.Gems;
 					break;
 				case 4:
-					currencyTypeID = CurrencyTypes.CashOrbs;
+					currencyTypeID = CurrencyTypes.Dust;
 					break;
 				case 5:
-					currencyTypeID = CurrencyTypes.CashGold;
+					currencyTypeID = CurrencyTypes.Tokens;
 					break;
 				default:
 					b.ThrowEnumException(typeof(CurrencyTypes), num3);
-					currencyTypeID = CurrencyTypes.None;
+					currencyTypeID = (CurrencyTypes)0;
 					break;
 				}
 				a.CurrencyTypeID = currencyTypeID;

@@ -93,19 +93,19 @@ public sealed partial class MnMSerializer:TypeModel
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				switch(val3)
 				{
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.START: ProtoBuf.ProtoWriter.WriteInt32((Int32)(1), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HIGHEST_HEALTH_PERCENT: ProtoBuf.ProtoWriter.WriteInt32((Int32)(2), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HIGHEST_HEALTH_VALUE: ProtoBuf.ProtoWriter.WriteInt32((Int32)(3), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.LOWEST_HEALTH_PERCENT: ProtoBuf.ProtoWriter.WriteInt32((Int32)(4), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.LOWEST_HEALTH_VALUE: ProtoBuf.ProtoWriter.WriteInt32((Int32)(5), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.FARTHEST_FROM_TOWER: ProtoBuf.ProtoWriter.WriteInt32((Int32)(6), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.CLOSEST_TO_TOWER: ProtoBuf.ProtoWriter.WriteInt32((Int32)(7), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HIGHEST_ACCURACY: ProtoBuf.ProtoWriter.WriteInt32((Int32)(8), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.LOWEST_ACCURACY: ProtoBuf.ProtoWriter.WriteInt32((Int32)(9), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HIGHEST_EVASION: ProtoBuf.ProtoWriter.WriteInt32((Int32)(10), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.LOWEST_EVASION: ProtoBuf.ProtoWriter.WriteInt32((Int32)(11), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RANDOM: ProtoBuf.ProtoWriter.WriteInt32((Int32)(12), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.COUNTER: ProtoBuf.ProtoWriter.WriteInt32((Int32)(15), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleEnemy: ProtoBuf.ProtoWriter.WriteInt32((Int32)(1), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleFriendly: ProtoBuf.ProtoWriter.WriteInt32((Int32)(2), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllEnemies: ProtoBuf.ProtoWriter.WriteInt32((Int32)(3), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllFriendlies: ProtoBuf.ProtoWriter.WriteInt32((Int32)(4), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllCharacters: ProtoBuf.ProtoWriter.WriteInt32((Int32)(5), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Self: ProtoBuf.ProtoWriter.WriteInt32((Int32)(6), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomFriendly: ProtoBuf.ProtoWriter.WriteInt32((Int32)(7), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomEnemy: ProtoBuf.ProtoWriter.WriteInt32((Int32)(8), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomAny: ProtoBuf.ProtoWriter.WriteInt32((Int32)(9), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomAnyNotSelf: ProtoBuf.ProtoWriter.WriteInt32((Int32)(10), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Any: ProtoBuf.ProtoWriter.WriteInt32((Int32)(11), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AnyNotSelf: ProtoBuf.ProtoWriter.WriteInt32((Int32)(12), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.FriendlyNotSelf: ProtoBuf.ProtoWriter.WriteInt32((Int32)(15), writer); break;
 					default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val3); break;
 				}
 			}
@@ -140,19 +140,19 @@ public sealed partial class MnMSerializer:TypeModel
 					int enumVal = reader.ReadInt32();
 					switch(enumVal)
 					{
-						case 1: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.START; break;
-						case 2: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HIGHEST_HEALTH_PERCENT; break;
-						case 3: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HIGHEST_HEALTH_VALUE; break;
-						case 4: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.LOWEST_HEALTH_PERCENT; break;
-						case 5: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.LOWEST_HEALTH_VALUE; break;
-						case 6: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.FARTHEST_FROM_TOWER; break;
-						case 7: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.CLOSEST_TO_TOWER; break;
-						case 8: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HIGHEST_ACCURACY; break;
-						case 9: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.LOWEST_ACCURACY; break;
-						case 10: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HIGHEST_EVASION; break;
-						case 11: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.LOWEST_EVASION; break;
-						case 12: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RANDOM; break;
-						case 15: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.COUNTER; break;
+						case 1: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleEnemy; break;
+						case 2: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleFriendly; break;
+						case 3: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllEnemies; break;
+						case 4: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllFriendlies; break;
+						case 5: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllCharacters; break;
+						case 6: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Self; break;
+						case 7: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomFriendly; break;
+						case 8: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomEnemy; break;
+						case 9: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomAny; break;
+						case 10: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomAnyNotSelf; break;
+						case 11: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Any; break;
+						case 12: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AnyNotSelf; break;
+						case 15: val1 = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.FriendlyNotSelf; break;
 						default: reader.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods), enumVal); break;
 					}
 					TorlaNex.MightAndMayhem.Client.Models.TargetingMethods val = val1;
@@ -193,16 +193,16 @@ public sealed partial class MnMSerializer:TypeModel
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				switch(val7)
 				{
-					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.SILVER: ProtoBuf.ProtoWriter.WriteInt32((Int32)(0), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.GOLD: ProtoBuf.ProtoWriter.WriteInt32((Int32)(1), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.BLACK: ProtoBuf.ProtoWriter.WriteInt32((Int32)(2), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.GLASS: ProtoBuf.ProtoWriter.WriteInt32((Int32)(3), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.WOODEN: ProtoBuf.ProtoWriter.WriteInt32((Int32)(4), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.METAL: ProtoBuf.ProtoWriter.WriteInt32((Int32)(5), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.COSMIC: ProtoBuf.ProtoWriter.WriteInt32((Int32)(6), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.PLASMA: ProtoBuf.ProtoWriter.WriteInt32((Int32)(7), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.EVENT: ProtoBuf.ProtoWriter.WriteInt32((Int32)(8), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.VOID: ProtoBuf.ProtoWriter.WriteInt32((Int32)(9), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.EMPTY: ProtoBuf.ProtoWriter.WriteInt32((Int32)(0), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.SMALL: ProtoBuf.ProtoWriter.WriteInt32((Int32)(1), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.NORMAL: ProtoBuf.ProtoWriter.WriteInt32((Int32)(2), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.LARGE: ProtoBuf.ProtoWriter.WriteInt32((Int32)(3), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.LOCKED: ProtoBuf.ProtoWriter.WriteInt32((Int32)(4), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.BOSS: ProtoBuf.ProtoWriter.WriteInt32((Int32)(5), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.CRATE: ProtoBuf.ProtoWriter.WriteInt32((Int32)(6), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.PREMIUM_CRATE: ProtoBuf.ProtoWriter.WriteInt32((Int32)(7), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.GIFT_CHEST: ProtoBuf.ProtoWriter.WriteInt32((Int32)(8), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.EVENT_CHEST: ProtoBuf.ProtoWriter.WriteInt32((Int32)(9), writer); break;
 					default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val7); break;
 				}
 			}
@@ -267,16 +267,16 @@ public sealed partial class MnMSerializer:TypeModel
 					int enumVal = reader.ReadInt32();
 					switch(enumVal)
 					{
-						case 0: val2 = TorlaNex.MightAndMayhem.Client.Models.ChestTypes.SILVER; break;
-						case 1: val2 = TorlaNex.MightAndMayhem.Client.Models.ChestTypes.GOLD; break;
-						case 2: val2 = TorlaNex.MightAndMayhem.Client.Models.ChestTypes.BLACK; break;
-						case 3: val2 = TorlaNex.MightAndMayhem.Client.Models.ChestTypes.GLASS; break;
-						case 4: val2 = TorlaNex.MightAndMayhem.Client.Models.ChestTypes.WOODEN; break;
-						case 5: val2 = TorlaNex.MightAndMayhem.Client.Models.ChestTypes.METAL; break;
-						case 6: val2 = TorlaNex.MightAndMayhem.Client.Models.ChestTypes.COSMIC; break;
-						case 7: val2 = TorlaNex.MightAndMayhem.Client.Models.ChestTypes.PLASMA; break;
-						case 8: val2 = TorlaNex.MightAndMayhem.Client.Models.ChestTypes.EVENT; break;
-						case 9: val2 = TorlaNex.MightAndMayhem.Client.Models.ChestTypes.VOID; break;
+						case 0: val2 = TorlaNex.MightAndMayhem.Client.Models.ChestTypes.EMPTY; break;
+						case 1: val2 = TorlaNex.MightAndMayhem.Client.Models.ChestTypes.SMALL; break;
+						case 2: val2 = TorlaNex.MightAndMayhem.Client.Models.ChestTypes.NORMAL; break;
+						case 3: val2 = TorlaNex.MightAndMayhem.Client.Models.ChestTypes.LARGE; break;
+						case 4: val2 = TorlaNex.MightAndMayhem.Client.Models.ChestTypes.LOCKED; break;
+						case 5: val2 = TorlaNex.MightAndMayhem.Client.Models.ChestTypes.BOSS; break;
+						case 6: val2 = TorlaNex.MightAndMayhem.Client.Models.ChestTypes.CRATE; break;
+						case 7: val2 = TorlaNex.MightAndMayhem.Client.Models.ChestTypes.PREMIUM_CRATE; break;
+						case 8: val2 = TorlaNex.MightAndMayhem.Client.Models.ChestTypes.GIFT_CHEST; break;
+						case 9: val2 = TorlaNex.MightAndMayhem.Client.Models.ChestTypes.EVENT_CHEST; break;
 						default: reader.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.ChestTypes), enumVal); break;
 					}
 					TorlaNex.MightAndMayhem.Client.Models.ChestTypes val1 = val2;

@@ -170,11 +170,11 @@ public sealed partial class MnMSerializer  : TypeModel {
           // listed members through as their numeric values, and any other numeric value stored in
           // the enum throws instead.
           switch (valueMapType) {
-              case TorlaNex.MightAndMayhem.Client.Data.MapTypes.Global: global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.MightAndMayhem.Client.Data.MapTypes.Global, dest); break;
-              case TorlaNex.MightAndMayhem.Client.Data.MapTypes.GlobalAlt: global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.MightAndMayhem.Client.Data.MapTypes.GlobalAlt, dest); break;
-              case TorlaNex.MightAndMayhem.Client.Data.MapTypes.Region: global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.MightAndMayhem.Client.Data.MapTypes.Region, dest); break;
-              case TorlaNex.MightAndMayhem.Client.Data.MapTypes.Unknown: global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.MightAndMayhem.Client.Data.MapTypes.Unknown, dest); break;
-              case TorlaNex.MightAndMayhem.Client.Data.MapTypes.Zone: global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.MightAndMayhem.Client.Data.MapTypes.Zone, dest); break;
+              case TorlaNex.MightAndMayhem.Client.Data.MapTypes.VERTICAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.MightAndMayhem.Client.Data.MapTypes.VERTICAL, dest); break;
+              case TorlaNex.MightAndMayhem.Client.Data.MapTypes.HORIZONTAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.MightAndMayhem.Client.Data.MapTypes.HORIZONTAL, dest); break;
+              case TorlaNex.MightAndMayhem.Client.Data.MapTypes.FREE: global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.MightAndMayhem.Client.Data.MapTypes.FREE, dest); break;
+              case TorlaNex.MightAndMayhem.Client.Data.MapTypes.LOCKED: global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.MightAndMayhem.Client.Data.MapTypes.LOCKED, dest); break;
+              case TorlaNex.MightAndMayhem.Client.Data.MapTypes.DISABLED: global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.MightAndMayhem.Client.Data.MapTypes.DISABLED, dest); break;
               default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, valueMapType); break;
           }
       }
@@ -272,11 +272,11 @@ public sealed partial class MnMSerializer  : TypeModel {
                       // MapTypes members. Only a matching value is stored.
                       int value = source.ReadInt32();
                       switch (value) {
-                          case (int)TorlaNex.MightAndMayhem.Client.Data.MapTypes.Global: instance.MapType = TorlaNex.MightAndMayhem.Client.Data.MapTypes.Global; break;
-                          case (int)TorlaNex.MightAndMayhem.Client.Data.MapTypes.GlobalAlt: instance.MapType = TorlaNex.MightAndMayhem.Client.Data.MapTypes.GlobalAlt; break;
-                          case (int)TorlaNex.MightAndMayhem.Client.Data.MapTypes.Region: instance.MapType = TorlaNex.MightAndMayhem.Client.Data.MapTypes.Region; break;
-                          case (int)TorlaNex.MightAndMayhem.Client.Data.MapTypes.Unknown: instance.MapType = TorlaNex.MightAndMayhem.Client.Data.MapTypes.Unknown; break;
-                          case (int)TorlaNex.MightAndMayhem.Client.Data.MapTypes.Zone: instance.MapType = TorlaNex.MightAndMayhem.Client.Data.MapTypes.Zone; break;
+                          case (int)TorlaNex.MightAndMayhem.Client.Data.MapTypes.VERTICAL: instance.MapType = TorlaNex.MightAndMayhem.Client.Data.MapTypes.VERTICAL; break;
+                          case (int)TorlaNex.MightAndMayhem.Client.Data.MapTypes.HORIZONTAL: instance.MapType = TorlaNex.MightAndMayhem.Client.Data.MapTypes.HORIZONTAL; break;
+                          case (int)TorlaNex.MightAndMayhem.Client.Data.MapTypes.FREE: instance.MapType = TorlaNex.MightAndMayhem.Client.Data.MapTypes.FREE; break;
+                          case (int)TorlaNex.MightAndMayhem.Client.Data.MapTypes.LOCKED: instance.MapType = TorlaNex.MightAndMayhem.Client.Data.MapTypes.LOCKED; break;
+                          case (int)TorlaNex.MightAndMayhem.Client.Data.MapTypes.DISABLED: instance.MapType = TorlaNex.MightAndMayhem.Client.Data.MapTypes.DISABLED; break;
 
                           // A value outside the known members throws instead of being cast into
                           // the enum. A stream from a writer that knows more map types therefore
@@ -424,11 +424,11 @@ public sealed partial class MnMSerializer  : TypeModel {
           // Only the five listed AccountRewardConditions members are written. Any other non-zero
           // numeric value throws after the field-5 header has already gone out.
           switch (valueRewardCondition) {
-              case TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.ClaimedFreeRewards: global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.ClaimedFreeRewards, dest); break;
-              case TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.ClaimedPaidRewards: global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.ClaimedPaidRewards, dest); break;
-              case TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.LifetimeAchievementLevel: global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.LifetimeAchievementLevel, dest); break;
-              case TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.LifetimeNumberHeroes: global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.LifetimeNumberHeroes, dest); break;
-              case TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.LifetimeNumberHeroLevel: global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.LifetimeNumberHeroLevel, dest); break;
+              case TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.RAF_Castle3: global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.RAF_Castle3, dest); break;
+              case TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.RAF_Castle5: global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.RAF_Castle5, dest); break;
+              case TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.RAF_Castle7: global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.RAF_Castle7, dest); break;
+              case TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.RAF_Castle9: global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.RAF_Castle9, dest); break;
+              case TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.ArenaSeasonReward: global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.ArenaSeasonReward, dest); break;
 
               default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, valueRewardCondition); break;
           }
@@ -471,11 +471,11 @@ public sealed partial class MnMSerializer  : TypeModel {
                       // numbers throw rather than being stored.
                       int value = source.ReadInt32();
                       switch (value) {
-                          case (int)TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.ClaimedFreeRewards: instance.RewardCondition = TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.ClaimedFreeRewards; break;
-                          case (int)TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.ClaimedPaidRewards: instance.RewardCondition = TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.ClaimedPaidRewards; break;
-                          case (int)TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.LifetimeAchievementLevel: instance.RewardCondition = TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.LifetimeAchievementLevel; break;
-                          case (int)TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.LifetimeNumberHeroes: instance.RewardCondition = TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.LifetimeNumberHeroes; break;
-                          case (int)TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.LifetimeNumberHeroLevel: instance.RewardCondition = TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.LifetimeNumberHeroLevel; break;
+                          case (int)TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.RAF_Castle3: instance.RewardCondition = TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.RAF_Castle3; break;
+                          case (int)TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.RAF_Castle5: instance.RewardCondition = TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.RAF_Castle5; break;
+                          case (int)TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.RAF_Castle7: instance.RewardCondition = TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.RAF_Castle7; break;
+                          case (int)TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.RAF_Castle9: instance.RewardCondition = TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.RAF_Castle9; break;
+                          case (int)TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.ArenaSeasonReward: instance.RewardCondition = TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions.ArenaSeasonReward; break;
 
                           default: source.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.AccountRewardConditions), value); break;
                       }

@@ -347,41 +347,41 @@ public sealed partial class MnMSerializer : TypeModel {
                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 var tmp8 = tmp7;
                 switch(tmp8) {
-                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Tutorial:
+                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.None:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Story:
+                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Arena:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Haunting:
+                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Duel:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Challenge:
+                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.WorldEvent:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.PVE:
+                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Sandbox:
                         ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.PVP_Ranked:
+                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Custom:
                         ProtoWriter.WriteInt32(5, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.PVP_Normal:
+                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Draft:
                         ProtoWriter.WriteInt32(6, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Friendly:
+                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.HordeEncounter:
                         ProtoWriter.WriteInt32(7, writer);
                         break;
                     
-                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Training:
+                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Tutorial:
                         ProtoWriter.WriteInt32(8, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Debug:
+                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.BossEncounter:
                         ProtoWriter.WriteInt32(9, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Trial:
+                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.SoloEncounter:
                         ProtoWriter.WriteInt32(10, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.BossRush:
+                    case TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Campaign:
                         ProtoWriter.WriteInt32(11, writer);
                         break;
                     default:

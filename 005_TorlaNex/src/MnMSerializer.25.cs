@@ -143,40 +143,40 @@ public sealed partial class MnMSerializer : TypeModel {
         num3 = source.ReadInt32();
         if (num3 == 0) {
           r_BattleType = global::TorlaNex.MightAndMayhem
-             .Client.Models.BattleSystem.BattleTypes.ST;
+             .Client.Models.BattleSystem.BattleTypes.None;
         } else if (num3 == 1) {
           r_BattleType = global::TorlaNex.MightAndMayhem
-             .Client.Models.BattleSystem.BattleTypes.PvP;
+             .Client.Models.BattleSystem.BattleTypes.Arena;
         } else if (num3 == 2) {
           r_BattleType = global::TorlaNex.MightAndMayhem
-             .Client.Models.BattleSystem.BattleTypes.Adventure;
+             .Client.Models.BattleSystem.BattleTypes.Duel;
         } else if (num3 == 3) {
           r_BattleType = global::TorlaNex.MightAndMayhem
-             .Client.Models.BattleSystem.BattleTypes.Arena;
+             .Client.Models.BattleSystem.BattleTypes.WorldEvent;
         } else if (num3 == 4) {
           r_BattleType = global::TorlaNex.MightAndMayhem
-             .Client.Models.BattleSystem.BattleTypes.PvE;
+             .Client.Models.BattleSystem.BattleTypes.Sandbox;
         } else if (num3 == 5) {
           r_BattleType = global::TorlaNex.MightAndMayhem
-             .Client.Models.BattleSystem.BattleTypes.Gauntlet;
+             .Client.Models.BattleSystem.BattleTypes.Custom;
         } else if (num3 == 6) {
           r_BattleType = global::TorlaNex.MightAndMayhem
-             .Client.Models.BattleSystem.BattleTypes.Raid;
+             .Client.Models.BattleSystem.BattleTypes.Draft;
         } else if (num3 == 7) {
           r_BattleType = global::TorlaNex.MightAndMayhem
-             .Client.Models.BattleSystem.BattleTypes.Colosseum;
+             .Client.Models.BattleSystem.BattleTypes.HordeEncounter;
         } else if (num3 == 8) {
           r_BattleType = global::TorlaNex.MightAndMayhem
-             .Client.Models.BattleSystem.BattleTypes.Raydro;
+             .Client.Models.BattleSystem.BattleTypes.Tutorial;
         } else if (num3 == 9) {
           r_BattleType = global::TorlaNex.MightAndMayhem
-             .Client.Models.BattleSystem.BattleTypes.DragonSlayer;
+             .Client.Models.BattleSystem.BattleTypes.BossEncounter;
         } else if (num3 == 10) {
           r_BattleType = global::TorlaNex.MightAndMayhem
-             .Client.Models.BattleSystem.BattleTypes.SoulDungeon;
+             .Client.Models.BattleSystem.BattleTypes.SoloEncounter;
         } else if (num3 == 11) {
           r_BattleType = global::TorlaNex.MightAndMayhem
-             .Client.Models.BattleSystem.BattleTypes.Prologue;
+             .Client.Models.BattleSystem.BattleTypes.Campaign;
         } else {
           source.ThrowEnumException(typeof(
               TorlaNex.MightAndMayhem.Client.Models.BattleSystem.
@@ -342,48 +342,48 @@ public sealed partial class MnMSerializer : TypeModel {
     global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleEventTypes r_EventType = value.EventType;
     if (r_EventType !=
         global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.
-            BattleEventTypes.Damage) {
+            BattleEventTypes.UseAbility) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(
           1, global::ProtoBuf.WireType.Variant, dest);
       switch (r_EventType) {
         case global::TorlaNex.MightAndMayhem.Client.Models.
-           BattleSystem.BattleEventTypes.Damage:
+           BattleSystem.BattleEventTypes.UseAbility:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
         case global::TorlaNex.MightAndMayhem.Client.Models.
-           BattleSystem.BattleEventTypes.Heal:
+           BattleSystem.BattleEventTypes.UseBattleBoost:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         case global::TorlaNex.MightAndMayhem.Client.Models.
-           BattleSystem.BattleEventTypes.Buff:
+           BattleSystem.BattleEventTypes.EndRound:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         case global::TorlaNex.MightAndMayhem.Client.Models.
-           BattleSystem.BattleEventTypes.Debuff:
+           BattleSystem.BattleEventTypes.ForefeitMatch:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
         case global::TorlaNex.MightAndMayhem.Client.Models.
-           BattleSystem.BattleEventTypes.Miss:
+           BattleSystem.BattleEventTypes.DisplayEmote:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
         case global::TorlaNex.MightAndMayhem.Client.Models.
-           BattleSystem.BattleEventTypes.DOT_Damage:
+           BattleSystem.BattleEventTypes.BeginRound:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
         case global::TorlaNex.MightAndMayhem.Client.Models.
-           BattleSystem.BattleEventTypes.DOT_Heal:
+           BattleSystem.BattleEventTypes.BeginTurn:
           global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
           break;
         case global::TorlaNex.MightAndMayhem.Client.Models.
-           BattleSystem.BattleEventTypes.AttackStart:
+           BattleSystem.BattleEventTypes.PlayerDisconnected:
           global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
           break;
         case global::TorlaNex.MightAndMayhem.Client.Models.
-           BattleSystem.BattleEventTypes.AttackEnd:
+           BattleSystem.BattleEventTypes.PlayerReconnecting:
           global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
           break;
         case global::TorlaNex.MightAndMayhem.Client.Models.
-           BattleSystem.BattleEventTypes.ResurrectionComplete:
+           BattleSystem.BattleEventTypes.PlayerReconnected:
           global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
           break;
         default:
@@ -444,43 +444,43 @@ public sealed partial class MnMSerializer : TypeModel {
         if (num2 == 0) {
           r_EventType = global::TorlaNex
              .MightAndMayhem.Client.Models.BattleSystem.
-                BattleEventTypes.Damage;
+                BattleEventTypes.UseAbility;
         } else if (num2 == 1) {
           r_EventType = global::TorlaNex
              .MightAndMayhem.Client.Models.BattleSystem.
-                BattleEventTypes.Heal;
+                BattleEventTypes.UseBattleBoost;
         } else if (num2 == 2) {
           r_EventType = global::TorlaNex
              .MightAndMayhem.Client.Models.BattleSystem.
-                BattleEventTypes.Buff;
+                BattleEventTypes.EndRound;
         } else if (num2 == 3) {
           r_EventType = global::TorlaNex
              .MightAndMayhem.Client.Models.BattleSystem.
-                BattleEventTypes.Debuff;
+                BattleEventTypes.ForefeitMatch;
         } else if (num2 == 4) {
           r_EventType = global::TorlaNex
              .MightAndMayhem.Client.Models.BattleSystem.
-                BattleEventTypes.Miss;
+                BattleEventTypes.DisplayEmote;
         } else if (num2 == 5) {
           r_EventType = global::TorlaNex
              .MightAndMayhem.Client.Models.BattleSystem.
-                BattleEventTypes.DOT_Damage;
+                BattleEventTypes.BeginRound;
         } else if (num2 == 6) {
           r_EventType = global::TorlaNex
              .MightAndMayhem.Client.Models.BattleSystem.
-                BattleEventTypes.DOT_Heal;
+                BattleEventTypes.BeginTurn;
         } else if (num2 == 7) {
           r_EventType = global::TorlaNex
              .MightAndMayhem.Client.Models.BattleSystem.
-                BattleEventTypes.AttackStart;
+                BattleEventTypes.PlayerDisconnected;
         } else if (num2 == 8) {
           r_EventType = global::TorlaNex
              .MightAndMayhem.Client.Models.BattleSystem.
-                BattleEventTypes.AttackEnd;
+                BattleEventTypes.PlayerReconnecting;
         } else if (num2 == 9) {
           r_EventType = global::TorlaNex
              .MightAndMayhem.Client.Models.BattleSystem.
-                BattleEventTypes.ResurrectionComplete;
+                BattleEventTypes.PlayerReconnected;
         } else {
           source.ThrowEnumException(typeof(
               TorlaNex.MightAndMayhem.Client.Models.BattleSystem.

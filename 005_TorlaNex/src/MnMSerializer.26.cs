@@ -119,68 +119,68 @@ public sealed partial class MnMSerializer : TypeModel
             global::ProtoBuf.BclHelpers.WriteGuid(value, dest);
         }
         var value2 = instance.BattleType;
-        if (value2 != BattleTypes.PVN)
+        if (value2 != BattleTypes.None)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             var battleTypes = value2;
             switch (battleTypes)
             {
-                case BattleTypes.PVN:
+                case BattleTypes.None:
                     {
                         ProtoWriter.WriteInt32(0, dest);
                         break;
                     }
-                case BattleTypes.PVP_RANKED:
+                case BattleTypes.Arena:
                     {
                         ProtoWriter.WriteInt32(1, dest);
                         break;
                     }
-                case BattleTypes.PVE:
+                case BattleTypes.Duel:
                     {
                         ProtoWriter.WriteInt32(2, dest);
                         break;
                     }
-                case BattleTypes.PVP_UNRANKED:
+                case BattleTypes.WorldEvent:
                     {
                         ProtoWriter.WriteInt32(3, dest);
                         break;
                     }
-                case BattleTypes.PVP_DEMO:
+                case BattleTypes.Sandbox:
                     {
                         ProtoWriter.WriteInt32(4, dest);
                         break;
                     }
-                case BattleTypes.T5:
+                case BattleTypes.Custom:
                     {
                         ProtoWriter.WriteInt32(5, dest);
                         break;
                     }
-                case BattleTypes.Training:
+                case BattleTypes.Draft:
                     {
                         ProtoWriter.WriteInt32(6, dest);
                         break;
                     }
-                case BattleTypes.Stronghold:
+                case BattleTypes.HordeEncounter:
                     {
                         ProtoWriter.WriteInt32(7, dest);
                         break;
                     }
-                case BattleTypes.Raid:
+                case BattleTypes.Tutorial:
                     {
                         ProtoWriter.WriteInt32(8, dest);
                         break;
                     }
-                case BattleTypes.Special:
+                case BattleTypes.BossEncounter:
                     {
                         ProtoWriter.WriteInt32(9, dest);
                         break;
                     }
-                case BattleTypes.GuildWar:
+                case BattleTypes.SoloEncounter:
                     {
                         ProtoWriter.WriteInt32(10, dest);
                         break;
                     }
-                case BattleTypes.WorldBoss:
+                case BattleTypes.Campaign:
                     {
                         ProtoWriter.WriteInt32(11, dest);
                         break;
@@ -250,62 +250,62 @@ public sealed partial class MnMSerializer : TypeModel
                         {
                             case 0:
                                 {
-                                    battleType = BattleTypes.PVN;
+                                    battleType = BattleTypes.None;
                                     break;
                                 }
                             case 1:
                                 {
-                                    battleType = BattleTypes.PVP_RANKED;
+                                    battleType = BattleTypes.Arena;
                                     break;
                                 }
                             case 2:
                                 {
-                                    battleType = BattleTypes.PVE;
+                                    battleType = BattleTypes.Duel;
                                     break;
                                 }
                             case 3:
                                 {
-                                    battleType = BattleTypes.PVP_UNRANKED;
+                                    battleType = BattleTypes.WorldEvent;
                                     break;
                                 }
                             case 4:
                                 {
-                                    battleType = BattleTypes.PVP_DEMO;
+                                    battleType = BattleTypes.Sandbox;
                                     break;
                                 }
                             case 5:
                                 {
-                                    battleType = BattleTypes.T5;
+                                    battleType = BattleTypes.Custom;
                                     break;
                                 }
                             case 6:
                                 {
-                                    battleType = BattleTypes.Training;
+                                    battleType = BattleTypes.Draft;
                                     break;
                                 }
                             case 7:
                                 {
-                                    battleType = BattleTypes.Stronghold;
+                                    battleType = BattleTypes.HordeEncounter;
                                     break;
                                 }
                             case 8:
                                 {
-                                    battleType = BattleTypes.Raid;
+                                    battleType = BattleTypes.Tutorial;
                                     break;
                                 }
                             case 9:
                                 {
-                                    battleType = BattleTypes.Special;
+                                    battleType = BattleTypes.BossEncounter;
                                     break;
                                 }
                             case 10:
                                 {
-                                    battleType = BattleTypes.GuildWar;
+                                    battleType = BattleTypes.SoloEncounter;
                                     break;
                                 }
                             case 11:
                                 {
-                                    battleType = BattleTypes.WorldBoss;
+                                    battleType = BattleTypes.Campaign;
                                     break;
                                 }
                             default:

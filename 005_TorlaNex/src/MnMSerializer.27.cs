@@ -24,583 +24,583 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 switch (value)
                 {
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AbilityBlock:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Undefined:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Bolster:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Damage:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterProtect:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Heal:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Damned:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Poison:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DamageProtect:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Wounded:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DamageReceivedScale:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shield:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DamageTransfer:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shroud:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Disarmed:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DamageChance:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Dodge:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Stun:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Enfeeble:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Exposed:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.GiftOfTime:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HealChance:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Glide:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shunt:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Goad:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FirstStrike:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.GrowingPower:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Enrage:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HealingScale:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Discharge:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Hide:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Counter:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ImbueEnergy:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Guardian:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.LinkedLight:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Reanimate:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.LuckyStrikes:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Sacrifice:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PhysicalScale:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Invigorate:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Poison:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Burst:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PowerThief:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Weaken:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Pray:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Buff:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Protect:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Evade:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Reflect:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Disrupt:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Reversal:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Backlash:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ShieldCharacter:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Amp:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ShieldParty:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Provoke:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Silenced:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Unstoppable:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Spiked:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Dispel:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Stagger:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Ambush:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Starlight:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Repulse:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Stealth:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Momentum:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Stunned:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Cleanse:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TargetingScale:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Prime:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.UnholyPact:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Revive:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BlackskinBolster:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Execute:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Boil:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AmpChance:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EvilDispute:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.OffBoost:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HolyJustice:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DefBoost:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Kiyalaka:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.LifeDrain:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Moisturize:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TimeWarp:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MoistureDrain:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PoisonDmg:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MoistureGain:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.InjuryDmg:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.OwakanForm:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Rampage:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RarakeColdForm:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Thorns:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Riptide:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.WeakenDmg:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RoflansFryingFriends:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ExposedDmg:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Solekernel:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Adrenaline:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SongOfTheSyrensEmpowerment:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Sleep:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SongOfTheSyrensEntwinement:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Regeneration:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SongOfTheSyrensExhaustion:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Ascension:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SongOfTheSyrensMemory:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Concentrate:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Steam:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Turtle:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TreadingLight:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Slow:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.UnholyMight:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SneakAttack:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.WaterForm:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Convert:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.WilipeepRidersHorn:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HealGuardian:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.WyrmBlood:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Bloodlust:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Ally:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HealOverTime:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Breath:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SelfDestruct:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Bugle:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Hoard:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BurningLight:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Rally:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ControlledMemory:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DeathDefying:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterForm:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Haggard:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Crabform:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Doom:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Crosshairs:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Infect:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DragonForm:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Toxic:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Empower:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Fearless:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Fairy:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Battery:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FairyFolk:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Immunity:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Favor:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Insult:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FireForm:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Fester:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.IceTalons:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.LifeTap:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Inspiration:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Stealth:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Insurgent:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Chicken:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Lacuna:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Freeze:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Locket:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Stone:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Mimic:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Werewolf:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Miraj:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Dragon:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MoltenForm:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shrink:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Nightmare:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Cursed:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Nourish:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Blessed:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Passion:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MarkOfLight:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Prank:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Meditate:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PrehensileTail:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Nightmare:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PseudoDestruction:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Frog:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Pupa:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SilverBullet:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PygmyForm:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Sunbeam:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Rage:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DragonsBane:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Reagent:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EMP:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ReboundingLight:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Dominion:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Reconstruct:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Bitten:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SecretForm:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RandomMorph:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ShadowForm:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Enrager:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Sing:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterInjure:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SolidForm:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterSlow:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Turnabout:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Cripple:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TurboForm:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Combo:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.UltraForm:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ComboPoison:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.UnstopableMight:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Berserker:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.UnravelingForm:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Parry:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)101, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transported:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.APBoost:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)102, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.NarcissisticBolster:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Damnation:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)103, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Bleed:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Necromancy:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)104, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CommonCold:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.GuardianTarget:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)105, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CripplingProperties:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Clone:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)106, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Cringe:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ComboDamage:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)107, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Crossroads:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Boss:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)108, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Delinquent:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)109, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Devour:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DischargePoison:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)110, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DirtyTrick:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RandomDamage:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)111, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DiversificationFraud:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RandomHeal:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)112, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Grenade:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Random:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)113, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.GrenadeAbc:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Immunized:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)114, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PoisonedIntricacies:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DischargeSlow:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)115, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shimmer:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DischargeStun:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)116, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shred:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ApplyRandomSENeg:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)117, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Spontaneous:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ApplyRandomSEPos:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)118, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TacticalRetreat:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Charge:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)119, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.UnnaturalSelection:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_ChickenOrDragon:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)120, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.WaysideLure:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DefyDeath:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)121, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Acclimation:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ChargeDamage:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)122, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AngelicLight:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Reincarnate:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)123, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Cleanse:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.LifeLeech:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)124, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Escalate:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Glare:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)125, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Exalt:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ApplyRandomSENegMin2:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)126, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Force:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_ImpDamage:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)127, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HelpingHand:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_DamagePoisoned:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)128, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HoracleCommunion:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_BuffPoisoned:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)129, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.NutritiousMeal:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_ApplyRandomSENeg:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)130, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Provoke:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RegrowHead:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)131, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Rejuvenate:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_RobotDamage:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)132, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Reprise:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Turtle:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)133, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Restore:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_DamageStunned:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)134, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Sarcasm:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Execute:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)135, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Sustain:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BatteryInstant:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)136, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Synergy:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VoidTether:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)137, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BareHandedSkill:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Magnetism:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)138, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CapteOmnisAoe:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.GuardianShield:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)139, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CastBlocker:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SummonBot:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)140, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CastSlower:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RaceShield:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)141, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EvilTacticsDisembowel:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MarkedForDeath:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)142, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HeavyHitter:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ChargeKill:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)143, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HolyTacticsSanctuary:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VoidRage:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)144, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.KillAlert:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ShootKill:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)146, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Kinetologist:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Polarize:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)147, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RangedTacticsBlind:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Dispel:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)148, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RogueTacticsEnsnare:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Hologram:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)149, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SoldierTacticsGuard:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_RandomPos:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)150, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.StrategicCharge:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Cleanse:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)151, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.StrikeBlocker:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Splinter:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)152, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.StrikeSlower:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Role_Tank:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)153, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Tipped:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Role_Healer:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)154, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ToattleSolo:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Role_Damage:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)155, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ToxicityControl:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Hologram:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)156, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.UnholyTacticsMarkForDeath:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Ionize:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)157, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Unlucky:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Miniboss:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)158, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Vox:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Corruption:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)159, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.WeakenResolve:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Immortality:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)160, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Bile:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterCleanseStun:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)161, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Cannibal:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterCleansePoison:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)162, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Corrupt:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterCleanseInjury:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)163, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CycleConductor:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterHeal:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)164, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Defile:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.NegStatusDamageMultiplier:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)165, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Dissentery:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterPoison:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)166, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Eclipse:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterInjury:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)167, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EnergyEater:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Protect:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)168, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Exude:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SpeedBoost:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)169, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Flail:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ComboAPBoost:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)170, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Influence:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Deadeye:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)171, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Lash:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Regenerate:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)172, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Malice:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Bloodlust:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)173, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Malnourish:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_SpeedBoost:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)174, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Mandible:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TimeWarp_Self:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)175, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Morass:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SpeedBoost_OnKill:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)176, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Nullify:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Vessel:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)177, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Parasite:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shatter:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)178, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Poisined:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Protect_StoneBased:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)179, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Sepsis:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Scavenge:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)180, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Simian:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Desecrate:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)181, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SoulTransfer:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Subversion:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)182, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Sporul:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_GreaterVampire:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)183, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Sting:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_LesserVampire:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)184, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Syzygy:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EvadeCounter_AllyBased:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)185, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Viral:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Summon_LesserVampire:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)186, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Voracity:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.KillAlliesOnDeath:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)187, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Corpsefire:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Bloodbath:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)188, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DeathBlooms:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Enrage_AnyDamage:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)189, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Necromance:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Invincibility:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)190, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PhantomPays:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Execute_LowestHP:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)191, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Dissolution:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TimeWarp_OnKill:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)192, writer);
                         break;
-                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.NemeanHide:
+                    case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DraculasBlood:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)193, writer);
                         break;
                     default:

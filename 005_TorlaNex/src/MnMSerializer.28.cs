@@ -24,775 +24,775 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel {
                 i = source.ReadInt32();
                 switch (i) {
                     case 0: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.UNKNOWN;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Undefined;
                         break;
                     }
                     case 1: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PURIFICATION;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Damage;
                         break;
                     }
                     case 2: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FOCUS;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Heal;
                         break;
                     }
                     case 3: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CONFUSION;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Poison;
                         break;
                     }
                     case 4: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BLIND;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Wounded;
                         break;
                     }
                     case 5: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.STUN;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shield;
                         break;
                     }
                     case 6: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CHARM;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shroud;
                         break;
                     }
                     case 7: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TAUNT;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DamageChance;
                         break;
                     }
                     case 8: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ENRAGE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Stun;
                         break;
                     }
                     case 9: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SILENCE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Exposed;
                         break;
                     }
                     case 10: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SLOW;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HealChance;
                         break;
                     }
                     case 11: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HASTE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shunt;
                         break;
                     }
                     case 12: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BERSERK;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FirstStrike;
                         break;
                     }
                     case 13: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PARALYSIS;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Enrage;
                         break;
                     }
                     case 14: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SNARE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Discharge;
                         break;
                     }
                     case 15: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ROOT;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Counter;
                         break;
                     }
                     case 16: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BLEED;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Guardian;
                         break;
                     }
                     case 17: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.POISON;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Reanimate;
                         break;
                     }
                     case 18: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BURN;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Sacrifice;
                         break;
                     }
                     case 19: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CORRODE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Invigorate;
                         break;
                     }
                     case 20: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CURSE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Burst;
                         break;
                     }
                     case 21: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.WOUND;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Weaken;
                         break;
                     }
                     case 22: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FREEZE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Buff;
                         break;
                     }
                     case 23: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CHILL;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Evade;
                         break;
                     }
                     case 24: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SHOCK;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Disrupt;
                         break;
                     }
                     case 25: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.KNOCK_DOWN;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Backlash;
                         break;
                     }
                     case 26: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.KNOCK_BACK;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Amp;
                         break;
                     }
                     case 27: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.KILL;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Provoke;
                         break;
                     }
                     case 28: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.IMMORTALIZE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Unstoppable;
                         break;
                     }
                     case 29: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BLINK;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Dispel;
                         break;
                     }
                     case 30: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.INVULNERABLE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Ambush;
                         break;
                     }
                     case 31: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CLEAVE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Repulse;
                         break;
                     }
                     case 32: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CANNOT_HEAL;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Momentum;
                         break;
                     }
                     case 33: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DECREASE_HEALING_EFFECTIVENESS;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Cleanse;
                         break;
                     }
                     case 34: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.INCREASE_HEALING_EFFECTIVENESS;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Prime;
                         break;
                     }
                     case 35: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EQUALIZE_HEALING_EFFECTIVENESS;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Revive;
                         break;
                     }
                     case 36: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_DAMAGE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Execute;
                         break;
                     }
                     case 37: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_DAMAGE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AmpChance;
                         break;
                     }
                     case 38: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EQUALIZE_DAMAGE_EFFECTIVENESS;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.OffBoost;
                         break;
                     }
                     case 39: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_POISON;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DefBoost;
                         break;
                     }
                     case 40: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_FIRE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.LifeDrain;
                         break;
                     }
                     case 41: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_ACID;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TimeWarp;
                         break;
                     }
                     case 42: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_COLD;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PoisonDmg;
                         break;
                     }
                     case 43: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_ELECTRIC;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.InjuryDmg;
                         break;
                     }
                     case 44: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_SLASH;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Rampage;
                         break;
                     }
                     case 45: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_STAB;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Thorns;
                         break;
                     }
                     case 46: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_BLUNT;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.WeakenDmg;
                         break;
                     }
                     case 47: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_MIND;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ExposedDmg;
                         break;
                     }
                     case 48: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_DECAY;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Adrenaline;
                         break;
                     }
                     case 49: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_ENDURING;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Sleep;
                         break;
                     }
                     case 50: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_VITAL;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Regeneration;
                         break;
                     }
                     case 51: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_DIVINE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Ascension;
                         break;
                     }
                     case 52: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_POISON;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Concentrate;
                         break;
                     }
                     case 53: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_FIRE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Turtle;
                         break;
                     }
                     case 54: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_ACID;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Slow;
                         break;
                     }
                     case 55: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_COLD;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SneakAttack;
                         break;
                     }
                     case 56: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_ELECTRIC;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Convert;
                         break;
                     }
                     case 57: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_SLASH;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HealGuardian;
                         break;
                     }
                     case 58: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_STAB;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Bloodlust;
                         break;
                     }
                     case 59: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_BLUNT;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HealOverTime;
                         break;
                     }
                     case 60: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_MIND;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SelfDestruct;
                         break;
                     }
                     case 61: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_DECAY;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Hoard;
                         break;
                     }
                     case 62: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_ENDURING;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Rally;
                         break;
                     }
                     case 63: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_VITAL;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DeathDefying;
                         break;
                     }
                     case 64: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_DIVINE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Haggard;
                         break;
                     }
                     case 65: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_STATUS_EFFECT;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Doom;
                         break;
                     }
                     case 66: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_STATUS_EFFECT;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Infect;
                         break;
                     }
                     case 67: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EQUALIZE_STATUS_EFFECT_EFFECTIVENESS;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Toxic;
                         break;
                     }
                     case 68: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_CURSE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Fearless;
                         break;
                     }
                     case 69: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_WOUND;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Battery;
                         break;
                     }
                     case 70: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_BLEED;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Immunity;
                         break;
                     }
                     case 71: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_CORRODE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Insult;
                         break;
                     }
                     case 72: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_BURN;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Fester;
                         break;
                     }
                     case 73: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_BLIND;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.LifeTap;
                         break;
                     }
                     case 74: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_STUN;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Stealth;
                         break;
                     }
                     case 75: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_SILENCE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Chicken;
                         break;
                     }
                     case 76: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_CHARM;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Freeze;
                         break;
                     }
                     case 77: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_CONFUSION;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Stone;
                         break;
                     }
                     case 78: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_ENRAGE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Werewolf;
                         break;
                     }
                     case 79: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_FEAR;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Dragon;
                         break;
                     }
                     case 80: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_TAUNT;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shrink;
                         break;
                     }
                     case 81: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_SHOCK;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Cursed;
                         break;
                     }
                     case 82: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_CHILL;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Blessed;
                         break;
                     }
                     case 83: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_FREEZE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MarkOfLight;
                         break;
                     }
                     case 84: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_PARALYSIS;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Meditate;
                         break;
                     }
                     case 85: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_SNARE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Nightmare;
                         break;
                     }
                     case 86: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_ROOT;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Frog;
                         break;
                     }
                     case 87: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_SLOW;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SilverBullet;
                         break;
                     }
                     case 88: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_HASTE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Sunbeam;
                         break;
                     }
                     case 89: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_KNOCK_DOWN;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DragonsBane;
                         break;
                     }
                     case 90: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_CURSE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EMP;
                         break;
                     }
                     case 91: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_WOUND;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Dominion;
                         break;
                     }
                     case 92: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_BLEED;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Bitten;
                         break;
                     }
                     case 93: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_CORRODE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RandomMorph;
                         break;
                     }
                     case 94: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_BURN;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Enrager;
                         break;
                     }
                     case 95: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_BLIND;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterInjure;
                         break;
                     }
                     case 96: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_STUN;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterSlow;
                         break;
                     }
                     case 97: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_SILENCE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Cripple;
                         break;
                     }
                     case 98: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_CHARM;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Combo;
                         break;
                     }
                     case 99: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_CONFUSION;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ComboPoison;
                         break;
                     }
                     case 100: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_ENRAGE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Berserker;
                         break;
                     }
                     case 101: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_FEAR;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Parry;
                         break;
                     }
                     case 102: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_TAUNT;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.APBoost;
                         break;
                     }
                     case 103: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_SHOCK;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Damnation;
                         break;
                     }
                     case 104: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_CHILL;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Necromancy;
                         break;
                     }
                     case 105: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_FREEZE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.GuardianTarget;
                         break;
                     }
                     case 106: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_PARALYSIS;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Clone;
                         break;
                     }
                     case 107: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_SNARE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ComboDamage;
                         break;
                     }
                     case 108: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_ROOT;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Boss;
                         break;
                     }
                     case 109: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_SLOW;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform;
                         break;
                     }
                     case 110: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_HASTE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DischargePoison;
                         break;
                     }
                     case 111: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_KNOCK_DOWN;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RandomDamage;
                         break;
                     }
                     case 112: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_CANNOT_HEAL;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RandomHeal;
                         break;
                     }
                     case 113: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_DECREASE_HEALING_EFFECTIVENESS;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Random;
                         break;
                     }
                     case 114: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_INCREASE_HEALING_EFFECTIVENESS;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Immunized;
                         break;
                     }
                     case 115: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_CANNOT_HEAL;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DischargeSlow;
                         break;
                     }
                     case 116: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_DECREASE_HEALING_EFFECTIVENESS;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DischargeStun;
                         break;
                     }
                     case 117: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_INCREASE_HEALING_EFFECTIVENESS;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ApplyRandomSENeg;
                         break;
                     }
                     case 118: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RESIST_DEATHS_DIVINE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ApplyRandomSEPos;
                         break;
                     }
                     case 119: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VULNERABLE_TO_DEATHS_DIVINE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Charge;
                         break;
                     }
                     case 120: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HUNTERS_FAMILIAR;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_ChickenOrDragon;
                         break;
                     }
                     case 121: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.GHOSTLY_DEFENSE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DefyDeath;
                         break;
                     }
                     case 122: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.GHOSTLY_AMBUSH;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ChargeDamage;
                         break;
                     }
                     case 123: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.WEB_OF_BULLETS;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Reincarnate;
                         break;
                     }
                     case 124: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FORESIGHTED_VOLLEY;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.LifeLeech;
                         break;
                     }
                     case 125: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EXPLOSIVE_BULLETS;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Glare;
                         break;
                     }
                     case 126: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ARCANE_EXPLOSIVE_BULLETS;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ApplyRandomSENegMin2;
                         break;
                     }
                     case 127: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CODE_RED_n0b0d1n6;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_ImpDamage;
                         break;
                     }
                     case 128: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ARCANE_GUIDANCE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_DamagePoisoned;
                         break;
                     }
                     case 129: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.STEEL_GUIDANCE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_BuffPoisoned;
                         break;
                     }
                     case 130: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FALSE_STEEL_GUIDANCE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_ApplyRandomSENeg;
                         break;
                     }
                     case 131: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.POP_CHARM_c0n0r4n;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RegrowHead;
                         break;
                     }
                     case 132: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FIRE_IN_THE_HOLE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_RobotDamage;
                         break;
                     }
                     case 133: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SONIC_BOOM;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Turtle;
                         break;
                     }
                     case 134: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FAKE_OUT;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_DamageStunned;
                         break;
                     }
                     case 135: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VISION_AIDED_SHOT;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Execute;
                         break;
                     }
                     case 136: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FLASH;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BatteryInstant;
                         break;
                     }
                     case 137: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.NOISE_LURE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VoidTether;
                         break;
                     }
                     case 138: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SEEKING_SHOT;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Magnetism;
                         break;
                     }
                     case 139: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.GRAVEL_SHOWER;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.GuardianShield;
                         break;
                     }
                     case 140: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CONFOUND;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SummonBot;
                         break;
                     }
                     case 141: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SMOKE_CLOUD;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RaceShield;
                         break;
                     }
                     case 142: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DISENGAGE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MarkedForDeath;
                         break;
                     }
                     case 143: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FLOOR_EXPLOSIVES;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ChargeKill;
                         break;
                     }
                     case 144: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DYNAMITCH;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VoidRage;
                         break;
                     }
                     case 146: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DETONATE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ShootKill;
                         break;
                     }
                     case 147: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MAD_SCIENCE_c7r4y;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Polarize;
                         break;
                     }
                     case 148: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.KABOOM;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Dispel;
                         break;
                     }
                     case 149: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CONCUSSIVE_BLAST;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Hologram;
                         break;
                     }
                     case 150: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.LIFE_GRENADE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_RandomPos;
                         break;
                     }
                     case 151: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BANG_THERAPY;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Cleanse;
                         break;
                     }
                     case 152: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EXPLODE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Splinter;
                         break;
                     }
                     case 153: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.IGNITION;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Role_Tank;
                         break;
                     }
                     case 154: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PROPELLENT_TONIC;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Role_Healer;
                         break;
                     }
                     case 155: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.REPULSE_OR_REPEL;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Role_Damage;
                         break;
                     }
                     case 156: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CHAIN_REACTION;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Hologram;
                         break;
                     }
                     case 157: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BUNNY_HOP;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Ionize;
                         break;
                     }
                     case 158: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MOLOTOVISION;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Miniboss;
                         break;
                     }
                     case 159: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TIME_BOMB_WITH_BENNY;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Corruption;
                         break;
                     }
                     case 160: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EXPLOSIVE_REACTION;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Immortality;
                         break;
                     }
                     case 161: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EXPLOSIVE_MASTERY;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterCleanseStun;
                         break;
                     }
                     case 162: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DOUBLE_DETONATE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterCleansePoison;
                         break;
                     }
                     case 163: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.LINGERING_RESIDUE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterCleanseInjury;
                         break;
                     }
                     case 164: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TRIP_WIRE_TRAP;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterHeal;
                         break;
                     }
                     case 165: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HEALING_LIGHT;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.NegStatusDamageMultiplier;
                         break;
                     }
                     case 166: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MINOR_HEALING_LIGHT;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterPoison;
                         break;
                     }
                     case 167: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MAJOR_HEALING_LIGHT;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterInjury;
                         break;
                     }
                     case 168: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HEAL;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Protect;
                         break;
                     }
                     case 169: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DIVINE_CURE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SpeedBoost;
                         break;
                     }
                     case 170: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VAMPIRIC_LIFE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ComboAPBoost;
                         break;
                     }
                     case 171: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SUMMON_FAMILIAR;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Deadeye;
                         break;
                     }
                     case 172: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TRIBUTE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Regenerate;
                         break;
                     }
                     case 173: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SACRIFICIAL_SHIELD;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Bloodlust;
                         break;
                     }
                     case 174: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RAPID_RECUPERATION;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_SpeedBoost;
                         break;
                     }
                     case 175: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HEALING_WARD;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TimeWarp_Self;
                         break;
                     }
                     case 176: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HEALING_RAIN;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SpeedBoost_OnKill;
                         break;
                     }
                     case 177: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SOOTHING_BALM;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Vessel;
                         break;
                     }
                     case 178: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FAMILIAR_LEECH;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shatter;
                         break;
                     }
                     case 179: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ABILITY_LEECH;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Protect_StoneBased;
                         break;
                     }
                     case 180: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.POTION_LEECH;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Scavenge;
                         break;
                     }
                     case 181: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.WEAPON_LEECH;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Desecrate;
                         break;
                     }
                     case 182: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RED_SHIFT;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Subversion;
                         break;
                     }
                     case 183: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.LIFE_BEAM;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_GreaterVampire;
                         break;
                     }
                     case 184: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HEAVENLY_RAINBOW_ARROW;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_LesserVampire;
                         break;
                     }
                     case 185: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BLUE_SHIFT;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EvadeCounter_AllyBased;
                         break;
                     }
                     case 186: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.IMMOBILIZING_WAVE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Summon_LesserVampire;
                         break;
                     }
                     case 187: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ARCANE_SHIELD;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.KillAlliesOnDeath;
                         break;
                     }
                     case 188: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MAJOR_ARCANE_SHIELD;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Bloodbath;
                         break;
                     }
                     case 189: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PROTECTIVE_EMBRACE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Enrage_AnyDamage;
                         break;
                     }
                     case 190: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.IGNORE_PAIN;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Invincibility;
                         break;
                     }
                     case 191: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FORTIFICATION_THROUGH_FAITH;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Execute_LowestHP;
                         break;
                     }
                     case 192: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PHANTASMAL_DISGUISE;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TimeWarp_OnKill;
                         break;
                     }
                     case 193: {
-                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CELESTIAL_HEALING;
+                        value_1 = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DraculasBlood;
                         break;
                     }
                     default: {

@@ -50,40 +50,40 @@ public sealed partial class MnMSerializer : TypeModel {
         {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch(value.BattleType){
-				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Tutorial:
+				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.None:
 					ProtoWriter.WriteInt32((global::System.Int32)0, dest);
 					break;
-				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.TutorialDone:
+				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Arena:
 					ProtoWriter.WriteInt32((global::System.Int32)1, dest);
 					break;
-				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.MissionGoldRoad:
+				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Duel:
 					ProtoWriter.WriteInt32((global::System.Int32)2, dest);
 					break;
-				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.MissionAbandoned:
+				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.WorldEvent:
 					ProtoWriter.WriteInt32((global::System.Int32)3, dest);
 					break;
-				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.MissionShadowTemple:
+				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Sandbox:
 					ProtoWriter.WriteInt32((global::System.Int32)4, dest);
 					break;
-				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.MissionDesertRuins:
+				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Custom:
 					ProtoWriter.WriteInt32((global::System.Int32)5, dest);
 					break;
-				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.MissionCursedMine:
+				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Draft:
 					ProtoWriter.WriteInt32((global::System.Int32)6, dest);
 					break;
-				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.MissionFinal:
+				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.HordeEncounter:
 					ProtoWriter.WriteInt32((global::System.Int32)7, dest);
 					break;
-				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.RankedVsBot:
+				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Tutorial:
 					ProtoWriter.WriteInt32((global::System.Int32)8, dest);
 					break;
-				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.FriendlyParty:
+				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.BossEncounter:
 					ProtoWriter.WriteInt32((global::System.Int32)9, dest);
 					break;
-				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.RankedVsPlayer:
+				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.SoloEncounter:
 					ProtoWriter.WriteInt32((global::System.Int32)10, dest);
 					break;
-				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.QuickMatch:
+				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Campaign:
 					ProtoWriter.WriteInt32((global::System.Int32)11, dest);
 					break;
 				default:
@@ -126,13 +126,13 @@ public sealed partial class MnMSerializer : TypeModel {
 				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.None:
 					ProtoWriter.WriteInt32((global::System.Int32)0, dest);
 					break;
-				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Challenger:
+				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Tank:
 					ProtoWriter.WriteInt32((global::System.Int32)1, dest);
 					break;
-				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Challenged:
+				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Healer:
 					ProtoWriter.WriteInt32((global::System.Int32)2, dest);
 					break;
-				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Leader:
+				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Damage:
 					ProtoWriter.WriteInt32((global::System.Int32)3, dest);
 					break;
 				default:
@@ -154,29 +154,29 @@ public sealed partial class MnMSerializer : TypeModel {
                         global::System.Int32 rawEnumVal = source.ReadInt32();
                         switch(rawEnumVal)
                         {
-                            case 0: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Tutorial;
+                            case 0: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.None;
                                 break;
-                            case 1: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.TutorialDone;
+                            case 1: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Arena;
                                 break;
-                            case 2: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.MissionGoldRoad;
+                            case 2: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Duel;
                                 break;
-                            case 3: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.MissionAbandoned;
+                            case 3: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.WorldEvent;
                                 break;
-                            case 4: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.MissionShadowTemple;
+                            case 4: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Sandbox;
                                 break;
-                            case 5: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.MissionDesertRuins;
+                            case 5: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Custom;
                                 break;
-                            case 6: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.MissionCursedMine;
+                            case 6: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Draft;
                                 break;
-                            case 7: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.MissionFinal;
+                            case 7: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.HordeEncounter;
                                 break;
-                            case 8: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.RankedVsBot;
+                            case 8: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Tutorial;
                                 break;
-                            case 9: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.FriendlyParty;
+                            case 9: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.BossEncounter;
                                 break;
-                            case 10: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.RankedVsPlayer;
+                            case 10: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.SoloEncounter;
                                 break;
-                            case 11: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.QuickMatch;
+                            case 11: value.BattleType = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Campaign;
                                 break;
                             default: source.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes), rawEnumVal); break;
 						} }
@@ -234,11 +234,11 @@ public sealed partial class MnMSerializer : TypeModel {
                         {
                             case 0: value.Role = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.None;
                                 break;
-                            case 1: value.Role = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Challenger;
+                            case 1: value.Role = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Tank;
                                 break;
-                            case 2: value.Role = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Challenged;
+                            case 2: value.Role = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Healer;
                                 break;
-                            case 3: value.Role = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Leader;
+                            case 3: value.Role = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Damage;
                                 break;
                             default: source.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles), rawEnumVal); break;
 						} }

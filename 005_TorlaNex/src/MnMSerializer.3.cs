@@ -31,583 +31,583 @@ public sealed partial class MnMSerializer
 					intValue = reader.ReadInt32();
 					switch (intValue) {
 						case 0:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.None;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Undefined;
 							break;
 						case 1:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Block;
-							break;
-						case 2:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Defect;
-							break;
-						case 3:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Status;
-							break;
-						case 4:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Stat;
-							break;
-						case 5:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Heal;
-							break;
-						case 6:
 							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Damage;
 							break;
+						case 2:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Heal;
+							break;
+						case 3:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Poison;
+							break;
+						case 4:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Wounded;
+							break;
+						case 5:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shield;
+							break;
+						case 6:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shroud;
+							break;
 						case 7:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Dash;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DamageChance;
 							break;
 						case 8:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Push;
-							break;
-						case 9:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Swap;
-							break;
-						case 10:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Execute;
-							break;
-						case 11:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Intercept;
-							break;
-						case 12:
 							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Stun;
 							break;
+						case 9:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Exposed;
+							break;
+						case 10:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HealChance;
+							break;
+						case 11:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shunt;
+							break;
+						case 12:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FirstStrike;
+							break;
 						case 13:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Taunt;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Enrage;
 							break;
 						case 14:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Snare;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Discharge;
 							break;
 						case 15:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Distract;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Counter;
 							break;
 						case 16:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Summon;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Guardian;
 							break;
 						case 17:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Remove;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Reanimate;
 							break;
 						case 18:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Barrier;
-							break;
-						case 19:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Dispel;
-							break;
-						case 20:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Create;
-							break;
-						case 21:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Pull;
-							break;
-						case 22:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Trigger;
-							break;
-						case 23:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Teleport;
-							break;
-						case 24:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Banish;
-							break;
-						case 25:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Crush;
-							break;
-						case 26:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Drain;
-							break;
-						case 27:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Siphon;
-							break;
-						case 28:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Link;
-							break;
-						case 29:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transfer;
-							break;
-						case 30:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Plunder;
-							break;
-						case 31:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Reaction;
-							break;
-						case 32:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Cover;
-							break;
-						case 33:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Assist;
-							break;
-						case 34:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Copy;
-							break;
-						case 35:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Redirect;
-							break;
-						case 36:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Store;
-							break;
-						case 37:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Energize;
-							break;
-						case 38:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Remote;
-							break;
-						case 39:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Rest;
-							break;
-						case 40:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Race;
-							break;
-						case 41:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Result;
-							break;
-						case 42:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Tick;
-							break;
-						case 43:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Carry;
-							break;
-						case 44:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Familiar;
-							break;
-						case 45:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Haste;
-							break;
-						case 46:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Glance;
-							break;
-						case 47:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Miss;
-							break;
-						case 48:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Selfish;
-							break;
-						case 49:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Intention;
-							break;
-						case 50:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Outcome;
-							break;
-						case 51:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item;
-							break;
-						case 52:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Move;
-							break;
-						case 53:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Cooldown;
-							break;
-						case 54:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Recharge;
-							break;
-						case 55:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Death;
-							break;
-						case 56:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Causality;
-							break;
-						case 57:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Karma;
-							break;
-						case 58:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Misstep;
-							break;
-						case 59:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Action;
-							break;
-						case 60:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Merge;
-							break;
-						case 61:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Bump;
-							break;
-						case 62:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Illusion;
-							break;
-						case 63:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Phantom;
-							break;
-						case 64:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Parry;
-							break;
-						case 65:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Multiply;
-							break;
-						case 66:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Fail;
-							break;
-						case 67:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Mistake;
-							break;
-						case 68:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Invincible;
-							break;
-						case 69:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Invulnerable;
-							break;
-						case 70:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Detoriate;
-							break;
-						case 71:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Build;
-							break;
-						case 72:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Drag;
-							break;
-						case 73:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Repel;
-							break;
-						case 74:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Loop;
-							break;
-						case 75:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Immovable;
-							break;
-						case 76:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Immune;
-							break;
-						case 77:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Resist;
-							break;
-						case 78:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Overpower;
-							break;
-						case 79:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Relocate;
-							break;
-						case 80:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Exile;
-							break;
-						case 81:
 							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Sacrifice;
 							break;
-						case 82:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Explode;
+						case 19:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Invigorate;
 							break;
-						case 83:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Implode;
+						case 20:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Burst;
 							break;
-						case 84:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Ward;
+						case 21:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Weaken;
 							break;
-						case 85:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Bind;
+						case 22:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Buff;
 							break;
-						case 86:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Future;
+						case 23:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Evade;
 							break;
-						case 87:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Past;
+						case 24:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Disrupt;
 							break;
-						case 88:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Present;
+						case 25:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Backlash;
 							break;
-						case 89:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Salvage;
+						case 26:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Amp;
 							break;
-						case 90:
+						case 27:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Provoke;
+							break;
+						case 28:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Unstoppable;
+							break;
+						case 29:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Dispel;
+							break;
+						case 30:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Ambush;
+							break;
+						case 31:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Repulse;
+							break;
+						case 32:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Momentum;
+							break;
+						case 33:
 							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Cleanse;
 							break;
+						case 34:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Prime;
+							break;
+						case 35:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Revive;
+							break;
+						case 36:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Execute;
+							break;
+						case 37:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AmpChance;
+							break;
+						case 38:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.OffBoost;
+							break;
+						case 39:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DefBoost;
+							break;
+						case 40:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.LifeDrain;
+							break;
+						case 41:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TimeWarp;
+							break;
+						case 42:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PoisonDmg;
+							break;
+						case 43:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.InjuryDmg;
+							break;
+						case 44:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Rampage;
+							break;
+						case 45:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Thorns;
+							break;
+						case 46:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.WeakenDmg;
+							break;
+						case 47:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ExposedDmg;
+							break;
+						case 48:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Adrenaline;
+							break;
+						case 49:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Sleep;
+							break;
+						case 50:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Regeneration;
+							break;
+						case 51:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Ascension;
+							break;
+						case 52:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Concentrate;
+							break;
+						case 53:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Turtle;
+							break;
+						case 54:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Slow;
+							break;
+						case 55:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SneakAttack;
+							break;
+						case 56:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Convert;
+							break;
+						case 57:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HealGuardian;
+							break;
+						case 58:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Bloodlust;
+							break;
+						case 59:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HealOverTime;
+							break;
+						case 60:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SelfDestruct;
+							break;
+						case 61:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Hoard;
+							break;
+						case 62:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Rally;
+							break;
+						case 63:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DeathDefying;
+							break;
+						case 64:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Haggard;
+							break;
+						case 65:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Doom;
+							break;
+						case 66:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Infect;
+							break;
+						case 67:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Toxic;
+							break;
+						case 68:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Fearless;
+							break;
+						case 69:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Battery;
+							break;
+						case 70:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Immunity;
+							break;
+						case 71:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Insult;
+							break;
+						case 72:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Fester;
+							break;
+						case 73:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.LifeTap;
+							break;
+						case 74:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Stealth;
+							break;
+						case 75:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Chicken;
+							break;
+						case 76:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Freeze;
+							break;
+						case 77:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Stone;
+							break;
+						case 78:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Werewolf;
+							break;
+						case 79:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Dragon;
+							break;
+						case 80:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shrink;
+							break;
+						case 81:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Cursed;
+							break;
+						case 82:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Blessed;
+							break;
+						case 83:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MarkOfLight;
+							break;
+						case 84:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Meditate;
+							break;
+						case 85:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Nightmare;
+							break;
+						case 86:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Frog;
+							break;
+						case 87:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SilverBullet;
+							break;
+						case 88:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Sunbeam;
+							break;
+						case 89:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DragonsBane;
+							break;
+						case 90:
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EMP;
+							break;
 						case 91:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Disarm;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Dominion;
 							break;
 						case 92:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Mark;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Bitten;
 							break;
 						case 93:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Hide;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RandomMorph;
 							break;
 						case 94:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Coop;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Enrager;
 							break;
 						case 95:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Crit;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterInjure;
 							break;
 						case 96:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Invert;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterSlow;
 							break;
 						case 97:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Swing;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Cripple;
 							break;
 						case 98:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Follow;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Combo;
 							break;
 						case 99:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Imitate;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ComboPoison;
 							break;
 						case 100:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Charge;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Berserker;
 							break;
 						case 101:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Unwind;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Parry;
 							break;
 						case 102:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Float;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.APBoost;
 							break;
 						case 103:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Buoy;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Damnation;
 							break;
 						case 104:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Encourage;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Necromancy;
 							break;
 						case 105:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Reset;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.GuardianTarget;
 							break;
 						case 106:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Brace;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Clone;
 							break;
 						case 107:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Hold;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ComboDamage;
 							break;
 						case 108:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Adjust;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Boss;
 							break;
 						case 109:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Calm;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform;
 							break;
 						case 110:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Lash;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DischargePoison;
 							break;
 						case 111:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Prepare;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RandomDamage;
 							break;
 						case 112:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Focus;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RandomHeal;
 							break;
 						case 113:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Focused;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Random;
 							break;
 						case 114:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Spin;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Immunized;
 							break;
 						case 115:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Flip;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DischargeSlow;
 							break;
 						case 116:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Reverse;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DischargeStun;
 							break;
 						case 117:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Direction;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ApplyRandomSENeg;
 							break;
 						case 118:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Speed;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ApplyRandomSEPos;
 							break;
 						case 119:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Delay;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Charge;
 							break;
 						case 120:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Condition;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_ChickenOrDragon;
 							break;
 						case 121:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Conditional;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DefyDeath;
 							break;
 						case 122:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Condense;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ChargeDamage;
 							break;
 						case 123:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Bundle;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Reincarnate;
 							break;
 						case 124:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Separate;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.LifeLeech;
 							break;
 						case 125:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Unveil;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Glare;
 							break;
 						case 126:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Appear;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ApplyRandomSENegMin2;
 							break;
 						case 127:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Replace;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_ImpDamage;
 							break;
 						case 128:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Disappear;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_DamagePoisoned;
 							break;
 						case 129:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Appease;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_BuffPoisoned;
 							break;
 						case 130:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Pacify;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_ApplyRandomSENeg;
 							break;
 						case 131:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Control;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RegrowHead;
 							break;
 						case 132:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Reputaion;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_RobotDamage;
 							break;
 						case 133:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.World;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Turtle;
 							break;
 						case 134:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Universe;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_DamageStunned;
 							break;
 						case 135:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Upgrade;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Execute;
 							break;
 						case 136:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Rank;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BatteryInstant;
 							break;
 						case 137:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Level;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VoidTether;
 							break;
 						case 138:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Experience;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Magnetism;
 							break;
 						case 139:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Loot;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.GuardianShield;
 							break;
 						case 140:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Balance;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SummonBot;
 							break;
 						case 141:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Exhaustion;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RaceShield;
 							break;
 						case 142:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Consequence;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MarkedForDeath;
 							break;
 						case 143:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Reaping;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ChargeKill;
 							break;
 						case 144:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Tether;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VoidRage;
 							break;
 						case 146:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Magicking;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ShootKill;
 							break;
 						case 147:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.True;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Polarize;
 							break;
 						case 148:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Pure;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Dispel;
 							break;
 						case 149:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Terrain;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Hologram;
 							break;
 						case 150:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Weather;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_RandomPos;
 							break;
 						case 151:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Dimentional;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Cleanse;
 							break;
 						case 152:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PushPull;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Splinter;
 							break;
 						case 153:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Challenge;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Role_Tank;
 							break;
 						case 154:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Group;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Role_Healer;
 							break;
 						case 155:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Client;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Role_Damage;
 							break;
 						case 156:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Server;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Hologram;
 							break;
 						case 157:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.WebSocket;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Ionize;
 							break;
 						case 158:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Networking;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Miniboss;
 							break;
 						case 159:
 							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Corruption;
 							break;
 						case 160:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Degrade;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Immortality;
 							break;
 						case 161:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Mimic;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterCleanseStun;
 							break;
 						case 162:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Proc;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterCleansePoison;
 							break;
 						case 163:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Procedure;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterCleanseInjury;
 							break;
 						case 164:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Release;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterHeal;
 							break;
 						case 165:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Microfluidics;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.NegStatusDamageMultiplier;
 							break;
 						case 166:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BitFlip;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterPoison;
 							break;
 						case 167:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Licq;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterInjury;
 							break;
 						case 168:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Genesis;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Protect;
 							break;
 						case 169:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Void;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SpeedBoost;
 							break;
 						case 170:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Provoke;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ComboAPBoost;
 							break;
 						case 171:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Awake;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Deadeye;
 							break;
 						case 172:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Limbo;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Regenerate;
 							break;
 						case 173:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Limit;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Bloodlust;
 							break;
 						case 174:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Replicate;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_SpeedBoost;
 							break;
 						case 175:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Doll;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TimeWarp_Self;
 							break;
 						case 176:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Infest;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SpeedBoost_OnKill;
 							break;
 						case 177:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Roots;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Vessel;
 							break;
 						case 178:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Vines;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shatter;
 							break;
 						case 179:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Jump;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Protect_StoneBased;
 							break;
 						case 180:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.run;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Scavenge;
 							break;
 						case 181:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Crawl;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Desecrate;
 							break;
 						case 182:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BarellRoll;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Subversion;
 							break;
 						case 183:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Send;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_GreaterVampire;
 							break;
 						case 184:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Receive;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_LesserVampire;
 							break;
 						case 185:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Mail;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EvadeCounter_AllyBased;
 							break;
 						case 186:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Watch;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Summon_LesserVampire;
 							break;
 						case 187:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Read;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.KillAlliesOnDeath;
 							break;
 						case 188:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Write;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Bloodbath;
 							break;
 						case 189:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Gain;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Enrage_AnyDamage;
 							break;
 						case 190:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Lose;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Invincibility;
 							break;
 						case 191:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Set;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Execute_LowestHP;
 							break;
 						case 192:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Single;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TimeWarp_OnKill;
 							break;
 						case 193:
-							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Multiple;
+							effectType = TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DraculasBlood;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.EffectTypes), intValue);
@@ -656,10 +656,10 @@ public sealed partial class MnMSerializer
 					intValue = reader.ReadInt32();
 					switch (intValue) {
 						case 0:
-							affectedStat = TorlaNex.MightAndMayhem.Client.Models.StatTypes.Static;
+							affectedStat = TorlaNex.MightAndMayhem.Client.Models.StatTypes.Offense;
 							break;
 						case 1:
-							affectedStat = TorlaNex.MightAndMayhem.Client.Models.StatTypes.Dynamic;
+							affectedStat = TorlaNex.MightAndMayhem.Client.Models.StatTypes.Defense;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.StatTypes), intValue);
@@ -677,43 +677,43 @@ public sealed partial class MnMSerializer
 					intValue = reader.ReadInt32();
 					switch (intValue) {
 						case 1:
-							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Self;
+							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleEnemy;
 							break;
 						case 2:
-							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Point;
+							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleFriendly;
 							break;
 						case 3:
-							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Target;
+							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllEnemies;
 							break;
 						case 4:
-							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Unit;
+							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllFriendlies;
 							break;
 						case 5:
-							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Group;
+							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllCharacters;
 							break;
 						case 6:
-							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Area;
+							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Self;
 							break;
 						case 7:
-							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Project;
+							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomFriendly;
 							break;
 						case 8:
-							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Path;
+							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomEnemy;
 							break;
 						case 9:
-							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Random;
+							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomAny;
 							break;
 						case 10:
-							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.List;
+							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomAnyNotSelf;
 							break;
 						case 11:
-							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Node;
+							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Any;
 							break;
 						case 12:
-							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Reach;
+							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AnyNotSelf;
 							break;
 						case 15:
-							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Social;
+							targetingMethod = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.FriendlyNotSelf;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods), intValue);
@@ -731,13 +731,13 @@ public sealed partial class MnMSerializer
 					intValue = reader.ReadInt32();
 					switch (intValue) {
 						case 1:
-							targetingRestriction = TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Friendlies;
+							targetingRestriction = TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.None;
 							break;
 						case 2:
-							targetingRestriction = TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Enemies;
+							targetingRestriction = TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Active;
 							break;
 						case 3:
-							targetingRestriction = TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Creatures;
+							targetingRestriction = TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Dead;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions), intValue);

@@ -154,7 +154,7 @@ public sealed partial class @MnMSerializer : TypeModel {
 		TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes leaderboardType = value.LeaderboardType;
 		if (leaderboardType != default(TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes)) {	ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes type = leaderboardType;
 		switch (type) {
-		case TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Chaos_Urban_Default: ProtoWriter.WriteInt32(1, writer); break; case TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Chaos_Urban_Assault: ProtoWriter.WriteInt32(2, writer); break; case TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Chaos_Urban_Domination: ProtoWriter.WriteInt32(3, writer); break; case TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Chaos_Desert_Default: ProtoWriter.WriteInt32(4, writer); break; case TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Chaos_Desert_Assault: ProtoWriter.WriteInt32(5, writer); break; case TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Chaos_Desert_Domination: ProtoWriter.WriteInt32(6, writer); break; case TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Alliances: ProtoWriter.WriteInt32(7, writer); break;
+		case TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Account_Now: ProtoWriter.WriteInt32(1, writer); break; case TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Account_Recent: ProtoWriter.WriteInt32(2, writer); break; case TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Account_AllTime: ProtoWriter.WriteInt32(3, writer); break; case TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Alliance_Now: ProtoWriter.WriteInt32(4, writer); break; case TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Alliance_Recent: ProtoWriter.WriteInt32(5, writer); break; case TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Alliance_AllTime: ProtoWriter.WriteInt32(6, writer); break; case TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Account_Friends: ProtoWriter.WriteInt32(7, writer); break;
 		default: ProtoWriter.ThrowEnumException(writer, type); break;
 		}
 		}
@@ -184,7 +184,7 @@ public sealed partial class @MnMSerializer : TypeModel {
 		} continue; case 2: {
 		if (value == null) { TorlaNex.MightAndMayhem.Client.Models.LeaderboardDataModel created = new TorlaNex.MightAndMayhem.Client.Models.LeaderboardDataModel(); ProtoReader.NoteObject(created, reader); value = created; }
 		int number = reader.ReadInt32(); switch (number) {
-		case 1: leaderboardType = TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Chaos_Urban_Default; break; case 2: leaderboardType = TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Chaos_Urban_Assault; break; case 3: leaderboardType = TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Chaos_Urban_Domination; break; case 4: leaderboardType = TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Chaos_Desert_Default; break; case 5: leaderboardType = TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Chaos_Desert_Assault; break; case 6: leaderboardType = TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Chaos_Desert_Domination; break; case 7: leaderboardType = TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Alliances; break;
+		case 1: leaderboardType = TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Account_Now; break; case 2: leaderboardType = TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Account_Recent; break; case 3: leaderboardType = TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Account_AllTime; break; case 4: leaderboardType = TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Alliance_Now; break; case 5: leaderboardType = TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Alliance_Recent; break; case 6: leaderboardType = TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Alliance_AllTime; break; case 7: leaderboardType = TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes.Account_Friends; break;
 		default: reader.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.LeaderboardTypes), number); break;
 		}
 		value.LeaderboardType = leaderboardType;
@@ -210,7 +210,7 @@ public sealed partial class @MnMSerializer : TypeModel {
 		TorlaNex.MightAndMayhem.Client.Models.CharacterTypes charType = value.CharType;
 		if (charType != default(TorlaNex.MightAndMayhem.Client.Models.CharacterTypes)) {	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); TorlaNex.MightAndMayhem.Client.Models.CharacterTypes type = charType;
 		switch (type) {
-		case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Commander: ProtoWriter.WriteInt32(1, writer); break; case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Soldier: ProtoWriter.WriteInt32(2, writer); break; case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Sniper: ProtoWriter.WriteInt32(3, writer); break; case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.SWAT: ProtoWriter.WriteInt32(4, writer); break; case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Ranger: ProtoWriter.WriteInt32(5, writer); break;
+		case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Tank: ProtoWriter.WriteInt32(1, writer); break; case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Speed: ProtoWriter.WriteInt32(2, writer); break; case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Melee: ProtoWriter.WriteInt32(3, writer); break; case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Heal: ProtoWriter.WriteInt32(4, writer); break; case TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Ranged: ProtoWriter.WriteInt32(5, writer); break;
 		default: ProtoWriter.ThrowEnumException(writer, type); break;
 		}
 		}
@@ -227,7 +227,7 @@ public sealed partial class @MnMSerializer : TypeModel {
 		case 1: {
 		if (value == null) { TorlaNex.MightAndMayhem.Client.Models.MissionSuggestionModel created = new TorlaNex.MightAndMayhem.Client.Models.MissionSuggestionModel(); ProtoReader.NoteObject(created, reader); value = created; }
 		number = reader.ReadInt32(); switch (number) {
-		case 1: charType = TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Commander; break; case 2: charType = TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Soldier; break; case 3: charType = TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Sniper; break; case 4: charType = TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.SWAT; break; case 5: charType = TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Ranger; break;
+		case 1: charType = TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Tank; break; case 2: charType = TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Speed; break; case 3: charType = TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Melee; break; case 4: charType = TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Heal; break; case 5: charType = TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Ranged; break;
 		default: reader.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.CharacterTypes), number); break;
 		}
 		value.CharType = charType;
@@ -254,7 +254,7 @@ public sealed partial class @MnMSerializer : TypeModel {
 		TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes rewardType = value.RewardType;
 		if (rewardType != default(TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes)) {	ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes type = rewardType;
 		switch (type) {
-		case TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.GOLD: ProtoWriter.WriteInt32(0, writer); break; case TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.RESOURCE: ProtoWriter.WriteInt32(1, writer); break; case TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.PRODUCT: ProtoWriter.WriteInt32(2, writer); break; case TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.PUNCTUAL: ProtoWriter.WriteInt32(3, writer); break; case TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.TRAINER: ProtoWriter.WriteInt32(4, writer); break;
+		case TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.Character: ProtoWriter.WriteInt32(0, writer); break; case TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.Item: ProtoWriter.WriteInt32(1, writer); break; case TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.BattleBoost: ProtoWriter.WriteInt32(2, writer); break; case TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.BattleFlag: ProtoWriter.WriteInt32(3, writer); break; case TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.Gems: ProtoWriter.WriteInt32(4, writer); break;
 		default: ProtoWriter.ThrowEnumException(writer, type); break;
 		}
 		}

@@ -30,15 +30,15 @@ public sealed partial class MnMSerializer : TypeModel
             switch (rawRewardType)
             {
               case 0:
-                RewardType = global::TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.Realms; break;
+                RewardType = global::TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.Character; break;
               case 1:
-                RewardType = global::TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.Chest; break;
+                RewardType = global::TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.Item; break;
               case 2:
-                RewardType = global::TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.Level; break;
+                RewardType = global::TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.BattleBoost; break;
               case 3:
-                RewardType = global::TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.Titles; break;
+                RewardType = global::TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.BattleFlag; break;
               case 4:
-                RewardType = global::TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.PremiumMembership; break;
+                RewardType = global::TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes.Gems; break;
               default:
                 source.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.AccountRewardTypes), rawRewardType);
                 break;

@@ -15,719 +15,719 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel {
 						}
 						TorlaNex.MightAndMayhem.Client.Models.GameServerOps operation = (TorlaNex.MightAndMayhem.Client.Models.GameServerOps)source.ReadInt32();
 						switch (operation) {
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DefaultQueueName:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.ServerError:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DefaultQueueName;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.ServerError;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DefaultExchangeName:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.SessionEstablished:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DefaultExchangeName;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.SessionEstablished;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DefaultExchangeBindingKey:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AccessDenied:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DefaultExchangeBindingKey;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AccessDenied;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.MaxPlayers:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.SessionExpired:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.MaxPlayers;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.SessionExpired;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerActivateGameOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.GameSyncError:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerActivateGameOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.GameSyncError;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerDeactivateGameOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.SessionInvalid:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerDeactivateGameOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.SessionInvalid;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerQueueCheckOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AccountAuthenticated:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerQueueCheckOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AccountAuthenticated;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerQueueDeclareOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AuthenticationFailed:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerQueueDeclareOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AuthenticationFailed;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerBindToExchangeOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AccountRegistered:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerBindToExchangeOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AccountRegistered;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerLeaveGameOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AccountRegistrationError:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerLeaveGameOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AccountRegistrationError;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCreatePartyOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.GameValidation:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCreatePartyOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.GameValidation;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUserJoinedOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.SystemAnnouncement:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUserJoinedOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.SystemAnnouncement;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUserLeftOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.SystemMessage:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUserLeftOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.SystemMessage;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUserChatMessageOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.SystemMailbox:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUserChatMessageOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.SystemMailbox;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUserSystemMsgOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AdBanner:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUserSystemMsgOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AdBanner;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUserUploadPlayerStateOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.EmailVerified:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUserUploadPlayerStateOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.EmailVerified;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUserUploadProjectileOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.EmailChanged:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUserUploadProjectileOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.EmailChanged;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUserApplyDamageOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DisplayNameChanged:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUserApplyDamageOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DisplayNameChanged;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUserIonStormOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.TitleAdded:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUserIonStormOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.TitleAdded;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUserSimulatedIonStormOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.TitleRemoved:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUserSimulatedIonStormOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.TitleRemoved;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerNetworkObjectCreatedOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.TitleActivated:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerNetworkObjectCreatedOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.TitleActivated;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerNetworkObjectDestroyedOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DailyRewardReceived:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerNetworkObjectDestroyedOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DailyRewardReceived;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCreatePowerUpOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DailyQuestsReceived:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCreatePowerUpOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DailyQuestsReceived;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerDestroyPowerUpOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DailyQuestRewardReceived:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerDestroyPowerUpOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DailyQuestRewardReceived;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPowerUpCollectedOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.ArenaQuestRewardReceived:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPowerUpCollectedOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.ArenaQuestRewardReceived;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTeleportOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DailyQuestProgressModified:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTeleportOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DailyQuestProgressModified;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPackResourceOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AccountRewardsReceived:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPackResourceOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AccountRewardsReceived;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerBroadcastSpeakingPresenceOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AccountRewardRedeemed:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerBroadcastSpeakingPresenceOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AccountRewardRedeemed;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerBroadcastProjectileCollisionOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AccountRewardNotification:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerBroadcastProjectileCollisionOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AccountRewardNotification;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSyncPartyStatsOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AchievementProgressModified:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSyncPartyStatsOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AchievementProgressModified;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCreateNPCOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.LocalAnalyticsBundle:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCreateNPCOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.LocalAnalyticsBundle;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSyncNPCStateOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.LocalAnalytic:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSyncNPCStateOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.LocalAnalytic;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerBeginDialogueSquenceOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.ExternalBarracksDataRetrieved:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerBeginDialogueSquenceOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.ExternalBarracksDataRetrieved;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPlayDialogueEntryOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.BarracksCapacityUpgraded:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPlayDialogueEntryOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.BarracksCapacityUpgraded;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerStopDialogueSequenceOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.CharacterAdded:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerStopDialogueSequenceOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.CharacterAdded;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCountdownStartOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.CharacterModified:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCountdownStartOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.CharacterModified;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCountdownStopOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.CharacterDestroyed:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCountdownStopOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.CharacterDestroyed;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTavCoinPickedUpOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.ExperienceModified:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTavCoinPickedUpOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.ExperienceModified;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTavCoinTransferedOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.MissionUnlocked:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTavCoinTransferedOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.MissionUnlocked;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerResourceRefinedOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.MissionResults:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerResourceRefinedOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.MissionResults;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSuitLevelledOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.QuestStarted:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSuitLevelledOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.QuestStarted;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCrystalCollectedOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.QuestEnded:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCrystalCollectedOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.QuestEnded;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerQuestCompletedOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.CurrencyModified:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerQuestCompletedOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.CurrencyModified;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerQuestFailedOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.TransactionComplete:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerQuestFailedOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.TransactionComplete;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerQuestObjectiveCompletedOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.TransactionError:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerQuestObjectiveCompletedOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.TransactionError;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerEnemyKilledOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.TransactionInformation:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerEnemyKilledOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.TransactionInformation;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPlayerDiedOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.TreasureChestReceived:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPlayerDiedOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.TreasureChestReceived;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerQuestHuntCompletedOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.PurchaseStarted:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerQuestHuntCompletedOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.PurchaseStarted;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerObtainedPowerUpOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.PurchaseVerified:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerObtainedPowerUpOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.PurchaseVerified;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerObtainedResourceOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.GemsModified:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerObtainedResourceOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.GemsModified;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerObtainedWealthOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.GoldModified:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerObtainedWealthOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.GoldModified;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerQuestIntelCompletedOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.OrbsModified:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerQuestIntelCompletedOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.OrbsModified;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCrystalCapacityUpdatedOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DustModified:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCrystalCapacityUpdatedOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DustModified;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerGodFavorUpdatedOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.ChestBundleReceived:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerGodFavorUpdatedOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.ChestBundleReceived;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerHealthUpdatedOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.TokensModified:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerHealthUpdatedOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.TokensModified;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSuitBatteryUpdatedOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.ShopBundlePurchased:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSuitBatteryUpdatedOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.ShopBundlePurchased;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerStartMatchingMiniGameOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.TrophiesModified:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerStartMatchingMiniGameOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.TrophiesModified;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerStopMatchingMiniGameOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.LeaderboardData:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerStopMatchingMiniGameOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.LeaderboardData;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerMatchingMiniGameTileTappedOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.TournamentInfo:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerMatchingMiniGameTileTappedOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.TournamentInfo;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerDangerStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.ChatLog:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerDangerStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.ChatLog;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTimeStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.ChatMessage:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTimeStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.ChatMessage;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTimeTravelStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.ChatInbox:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTimeTravelStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.ChatInbox;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerDreamIsleStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.PrivateMessage:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerDreamIsleStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.PrivateMessage;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSwimlaneStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.PrivateMessageUpdated:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSwimlaneStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.PrivateMessageUpdated;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerDreamMiresStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FriendRequestSent:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerDreamMiresStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FriendRequestSent;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerNorthBayouStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FriendRequestAccepted:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerNorthBayouStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FriendRequestAccepted;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerIonStormStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FriendRequestRejected:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerIonStormStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FriendRequestRejected;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerDreamBayouStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.RemoveFriend:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerDreamBayouStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.RemoveFriend;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerRoseblightStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FriendsList:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerRoseblightStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FriendsList;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerStackHubStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FriendOnline:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerStackHubStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FriendOnline;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerGreenGateJunctionStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FriendOffline:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerGreenGateJunctionStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FriendOffline;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUrbanOutskirtsStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FriendRequestRecieved:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUrbanOutskirtsStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FriendRequestRecieved;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSubwayStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FriendIgnored:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSubwayStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FriendIgnored;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTenementRowStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.PrivateMessageDeleted:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTenementRowStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.PrivateMessageDeleted;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerWestCentralStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FriendStatsUpdated:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerWestCentralStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FriendStatsUpdated;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPaganHighLandsStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DailyGiftsReceived:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPaganHighLandsStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DailyGiftsReceived;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTonicRowStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DailyGiftNotification:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTonicRowStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DailyGiftNotification;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSouthFarmStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DailyChestRedeemed:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSouthFarmStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DailyChestRedeemed;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerKNJStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.ReferAFriendRequestResponse:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerKNJStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.ReferAFriendRequestResponse;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerChaosMazeStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.StartBattle:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerChaosMazeStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.StartBattle;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerWatchtowerStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.BattleResults:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerWatchtowerStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.BattleResults;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTheKingsHandStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.SetBattleData:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTheKingsHandStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.SetBattleData;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerStackCraftInterfaceStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.StartMatch:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerStackCraftInterfaceStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.StartMatch;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCatFilterInterfaceStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.TerminateBattleOps:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCatFilterInterfaceStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.TerminateBattleOps;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerMininigStationStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllBattleAssetsLoaded:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerMininigStationStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllBattleAssetsLoaded;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerForgeStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DuelRequested:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerForgeStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DuelRequested;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerArtistGuildStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DuelRequestRejected:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerArtistGuildStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DuelRequestRejected;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerITTStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DuelRequestAccepted:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerITTStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DuelRequestAccepted;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUYRStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DuelCanceled:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUYRStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.DuelCanceled;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSunstoneSocietyStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.BattleCanceled:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSunstoneSocietyStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.BattleCanceled;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSSGrotoStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.ReceiveBattleEvent:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSSGrotoStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.ReceiveBattleEvent;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTwinSpringsStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.BattleEnded:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTwinSpringsStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.BattleEnded;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerRouletteStationStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NotifyCharactersDamaged:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerRouletteStationStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NotifyCharactersDamaged;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCGMStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NotifyCharactersDefeated:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCGMStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NotifyCharactersDefeated;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerRelictExotechStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.RaidBattleCompleted:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerRelictExotechStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.RaidBattleCompleted;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerBountyBoardStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.RaidBattleFailed:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerBountyBoardStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.RaidBattleFailed;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSaintPatriksCollegeStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NotifyRemoteAccountStatusUpdated:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSaintPatriksCollegeStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NotifyRemoteAccountStatusUpdated;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPenitentiaryStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.UpdateAllRemoteAccountStatuses:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPenitentiaryStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.UpdateAllRemoteAccountStatuses;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCrackerExchangeStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.PurchaseReviveAndContinueSuccess:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCrackerExchangeStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.PurchaseReviveAndContinueSuccess;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerStackTrainingStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.PurchaseReviveAndContinueFailed:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerStackTrainingStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.PurchaseReviveAndContinueFailed;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerGentlemansVehicleStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.EliteTournamentEntered:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerGentlemansVehicleStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.EliteTournamentEntered;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerBasilicaStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.EliteTournamentRewardReceived:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerBasilicaStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.EliteTournamentRewardReceived;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerGhibilisStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.CharacterDraftOptionsReceived:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerGhibilisStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.CharacterDraftOptionsReceived;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerXenovoreStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceListReceived:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerXenovoreStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceListReceived;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerRosetinoStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceCreated:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerRosetinoStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceCreated;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerDelphinoStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceDataReceived:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerDelphinoStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceDataReceived;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPetunoStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceMembershipRequestAccepted:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPetunoStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceMembershipRequestAccepted;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTarcoolStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceMembershipRequestRejected:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTarcoolStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceMembershipRequestRejected;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSalmonStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceMemberLoggedIn:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSalmonStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceMemberLoggedIn;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCordStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceMemberLoggedOff:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCordStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceMemberLoggedOff;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerLPCStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceMemberAdded:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerLPCStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceMemberAdded;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerGreytSandStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceMemberLeftAlliance:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerGreytSandStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceMemberLeftAlliance;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerAIPoolStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceMemberPromoted:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerAIPoolStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceMemberPromoted;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPerditaStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceMemberDemoted:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPerditaStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceMemberDemoted;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerAbsoluteValeStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceAnnouncementReceived:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerAbsoluteValeStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceAnnouncementReceived;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPotterWestStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceChatLogModified:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPotterWestStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceChatLogModified;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPotterEastStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceActivityLogModified:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPotterEastStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceActivityLogModified;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPiezoStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceRaidLogModified:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPiezoStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceRaidLogModified;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerQuartzStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceGemStorageModified:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerQuartzStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceGemStorageModified;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerOpalStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceGoldStorageModified:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerOpalStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceGoldStorageModified;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerBerylStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceRaidStarted:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerBerylStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceRaidStarted;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTopazStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceRaidCompleted:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTopazStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceRaidCompleted;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSapphireStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceRaidEncounterStarted:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerSapphireStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceRaidEncounterStarted;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerRubyStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceRaidEncounterCompleted:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerRubyStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceRaidEncounterCompleted;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerEmeraldStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceNameAlreadyTaken:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerEmeraldStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceNameAlreadyTaken;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerDiamondStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceMembershipRequested:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerDiamondStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceMembershipRequested;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCharoiteStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceLeaderboardData:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCharoiteStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceLeaderboardData;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerMuenStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceAchievementProgressModified:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerMuenStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceAchievementProgressModified;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPapilio3StatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceAchievementCompleted:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPapilio3StatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceAchievementCompleted;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPilumnus3StatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceBoostActivated:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPilumnus3StatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceBoostActivated;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerMirrorAnubisStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceRewardReceived:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerMirrorAnubisStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceRewardReceived;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerBumbleBombStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceRewardAvailable:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerBumbleBombStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceRewardAvailable;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerLeedsOldManStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceRaidEncounterResults:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerLeedsOldManStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceRaidEncounterResults;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUnexpectedNepentheStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceSoloEncounterResults:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerUnexpectedNepentheStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceSoloEncounterResults;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerBoogalAcresStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceLevelModified:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerBoogalAcresStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceLevelModified;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerWonderlandStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceTransactionLogModified:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerWonderlandStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.AllianceTransactionLogModified;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPredictingManStatusOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.HackAllianceListReceived:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerPredictingManStatusOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.HackAllianceListReceived;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCoinTossGameOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FullGameMetadata:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerCoinTossGameOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FullGameMetadata;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerDiceGameOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.PatchGameMetadata:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerDiceGameOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.PatchGameMetadata;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerFastestClickOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FullAccountData:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerFastestClickOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FullAccountData;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTreasureHuntOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FullCharacterData:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTreasureHuntOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FullCharacterData;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerAsteroidsOperation:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FullCurrencyData:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerAsteroidsOperation;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FullCurrencyData;
 								break;
 							}
-							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTreasureStranded:
+							case TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FullMissionData:
 							{
-								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.NRServerTreasureStranded;
+								operation = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.FullMissionData;
 								break;
 							}
 							default:

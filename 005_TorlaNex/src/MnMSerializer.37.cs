@@ -23,41 +23,41 @@ public sealed partial class MnMSerializer : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             switch(messageType)
             {
-                case TorlaNex.Network.Models.NetworkMessageTypes.Connection:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.Connection, dest);
+                case TorlaNex.Network.Models.NetworkMessageTypes.GameLogic:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.GameLogic, dest);
                     break;
                 case TorlaNex.Network.Models.NetworkMessageTypes.Heartbeat:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.Heartbeat, dest);
                     break;
-                case TorlaNex.Network.Models.NetworkMessageTypes.PlayerTime:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.PlayerTime, dest);
+                case TorlaNex.Network.Models.NetworkMessageTypes.GameLogicResponse:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.GameLogicResponse, dest);
                     break;
-                case TorlaNex.Network.Models.NetworkMessageTypes.UnRegisteredConnection:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.UnRegisteredConnection, dest);
+                case TorlaNex.Network.Models.NetworkMessageTypes.Authentication:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.Authentication, dest);
                     break;
-                case TorlaNex.Network.Models.NetworkMessageTypes.AuthenticateUser:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.AuthenticateUser, dest);
+                case TorlaNex.Network.Models.NetworkMessageTypes.Social:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.Social, dest);
                     break;
-                case TorlaNex.Network.Models.NetworkMessageTypes.AuthErrorResponse:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.AuthErrorResponse, dest);
+                case TorlaNex.Network.Models.NetworkMessageTypes.Analytics:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.Analytics, dest);
                     break;
-                case TorlaNex.Network.Models.NetworkMessageTypes.DeviceLogin:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.DeviceLogin, dest);
+                case TorlaNex.Network.Models.NetworkMessageTypes.Battle:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.Battle, dest);
                     break;
-                case TorlaNex.Network.Models.NetworkMessageTypes.DeviceRegistration:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.DeviceRegistration, dest);
+                case TorlaNex.Network.Models.NetworkMessageTypes.Chat:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.Chat, dest);
                     break;
-                case TorlaNex.Network.Models.NetworkMessageTypes.RegisterUser:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.RegisterUser, dest);
+                case TorlaNex.Network.Models.NetworkMessageTypes.ClientErrorLog:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.ClientErrorLog, dest);
                     break;
-                case TorlaNex.Network.Models.NetworkMessageTypes.ValidateSession:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.ValidateSession, dest);
+                case TorlaNex.Network.Models.NetworkMessageTypes.IPCAccountManager:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.IPCAccountManager, dest);
                     break;
-                case TorlaNex.Network.Models.NetworkMessageTypes.GameMessage:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.GameMessage, dest);
+                case TorlaNex.Network.Models.NetworkMessageTypes.IPCRouting:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.IPCRouting, dest);
                     break;
-                case TorlaNex.Network.Models.NetworkMessageTypes.Custom:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.Custom, dest);
+                case TorlaNex.Network.Models.NetworkMessageTypes.IPCServerControl:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.IPCServerControl, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, messageType);
@@ -103,17 +103,17 @@ public sealed partial class MnMSerializer : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             switch(deviceType)
             {
-                case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Registered:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Registered, dest);
+                case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Apple:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Apple, dest);
                     break;
-                case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.UnregisteredIos:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.UnregisteredIos, dest);
+                case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Android:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Android, dest);
                     break;
-                case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.UnregisteredFacebook:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.UnregisteredFacebook, dest);
+                case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Windows:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Windows, dest);
                     break;
-                case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.UnregisteredGuest:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.UnregisteredGuest, dest);
+                case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.WebPlayer:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.WebPlayer, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, deviceType);

@@ -13,10 +13,10 @@ public sealed partial class MnMSerializer : TypeModel {
 		case TorlaNex.Social.Models.SocialNetworkProviders.GooglePlus:
 			ProtoWriter.WriteInt32((int)value, dest);
 			break;
-		case TorlaNex.Social.Models.SocialNetworkProviders.LinkedIn:
+		case TorlaNex.Social.Models.SocialNetworkProviders.Selrolin:
 			ProtoWriter.WriteInt32((int)value, dest);
 			break;
-		case TorlaNex.Social.Models.SocialNetworkProviders.Twitter:
+		case TorlaNex.Social.Models.SocialNetworkProviders.AppleGameCenter:
 			ProtoWriter.WriteInt32((int)value, dest);
 			break;
 		default:
@@ -30,8 +30,8 @@ public sealed partial class MnMSerializer : TypeModel {
 		switch(num) {
 		case (int)TorlaNex.Social.Models.SocialNetworkProviders.Facebook: value = TorlaNex.Social.Models.SocialNetworkProviders.Facebook; break;
 		case (int)TorlaNex.Social.Models.SocialNetworkProviders.GooglePlus: value = TorlaNex.Social.Models.SocialNetworkProviders.GooglePlus; break;
-		case (int)TorlaNex.Social.Models.SocialNetworkProviders.LinkedIn: value = TorlaNex.Social.Models.SocialNetworkProviders.LinkedIn; break;
-		case (int)TorlaNex.Social.Models.SocialNetworkProviders.Twitter: value = TorlaNex.Social.Models.SocialNetworkProviders.Twitter; break;
+		case (int)TorlaNex.Social.Models.SocialNetworkProviders.Selrolin: value = TorlaNex.Social.Models.SocialNetworkProviders.Selrolin; break;
+		case (int)TorlaNex.Social.Models.SocialNetworkProviders.AppleGameCenter: value = TorlaNex.Social.Models.SocialNetworkProviders.AppleGameCenter; break;
 		default:
 			source.ThrowEnumException(typeof(TorlaNex.Social.Models.SocialNetworkProviders), num);
 			break;
@@ -42,10 +42,10 @@ public sealed partial class MnMSerializer : TypeModel {
 	private static void Write(TorlaNex.MightAndMayhem.Client.Models.AbilityTypes value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(value) {
-		case TorlaNex.MightAndMayhem.Client.Models.AbilityTypes.Skill:
+		case TorlaNex.MightAndMayhem.Client.Models.AbilityTypes.Active:
 			ProtoWriter.WriteInt32((int)value, dest);
 			break;
-		case TorlaNex.MightAndMayhem.Client.Models.AbilityTypes.Technique:
+		case TorlaNex.MightAndMayhem.Client.Models.AbilityTypes.Passive:
 			ProtoWriter.WriteInt32((int)value, dest);
 			break;
 		default:
@@ -57,8 +57,8 @@ public sealed partial class MnMSerializer : TypeModel {
 	private static TorlaNex.MightAndMayhem.Client.Models.AbilityTypes Read(TorlaNex.MightAndMayhem.Client.Models.AbilityTypes value, ProtoReader source) {
 		int num = source.ReadInt32();
 		switch(num) {
-		case (int)TorlaNex.MightAndMayhem.Client.Models.AbilityTypes.Skill: value = TorlaNex.MightAndMayhem.Client.Models.AbilityTypes.Skill; break;
-		case (int)TorlaNex.MightAndMayhem.Client.Models.AbilityTypes.Technique: value = TorlaNex.MightAndMayhem.Client.Models.AbilityTypes.Technique; break;
+		case (int)TorlaNex.MightAndMayhem.Client.Models.AbilityTypes.Active: value = TorlaNex.MightAndMayhem.Client.Models.AbilityTypes.Active; break;
+		case (int)TorlaNex.MightAndMayhem.Client.Models.AbilityTypes.Passive: value = TorlaNex.MightAndMayhem.Client.Models.AbilityTypes.Passive; break;
 		default:
 			source.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.AbilityTypes), num);
 			break;

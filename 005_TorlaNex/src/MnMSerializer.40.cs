@@ -592,10 +592,10 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(TorlaNex.MightAndMayhem.Client.Models.StatTypes value, global::ProtoBuf.ProtoWriter dest) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value) {
-            case TorlaNex.MightAndMayhem.Client.Models.StatTypes.Int:
+            case TorlaNex.MightAndMayhem.Client.Models.StatTypes.Offense:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case TorlaNex.MightAndMayhem.Client.Models.StatTypes.Long:
+            case TorlaNex.MightAndMayhem.Client.Models.StatTypes.Defense:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             default:

@@ -221,17 +221,17 @@ public sealed partial class MnMSerializer : TypeModel
 	private static void Write(AllianceFlagIconTypes obj, ProtoBuf.ProtoWriter dest)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		if (obj == AllianceFlagIconTypes.Skull)
+		if (obj == AllianceFlagIconTypes.Primary)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (obj == AllianceFlagIconTypes.Chains)
+		if (obj == AllianceFlagIconTypes.Secondary)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		if (obj == AllianceFlagIconTypes.Crown)
+		if (obj == AllianceFlagIconTypes.Tertiary)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			return;
@@ -245,15 +245,15 @@ public sealed partial class MnMSerializer : TypeModel
 		int num = source.ReadInt32();
 		if (num == 0)
 		{
-			result = AllianceFlagIconTypes.Skull;
+			result = AllianceFlagIconTypes.Primary;
 		}
 		else if (num == 1)
 		{
-			result = AllianceFlagIconTypes.Chains;
+			result = AllianceFlagIconTypes.Secondary;
 		}
 		else if (num == 2)
 		{
-			result = AllianceFlagIconTypes.Crown;
+			result = AllianceFlagIconTypes.Tertiary;
 		}
 		else
 		{
@@ -265,17 +265,17 @@ public sealed partial class MnMSerializer : TypeModel
 	private static void Write(AllianceRanks obj, ProtoBuf.ProtoWriter dest)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		if (obj == AllianceRanks.Leader)
+		if (obj == AllianceRanks.Member)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (obj == AllianceRanks.Officer)
+		if (obj == AllianceRanks.Captain)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		if (obj == AllianceRanks.Member)
+		if (obj == AllianceRanks.Leader)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			return;
@@ -289,15 +289,15 @@ public sealed partial class MnMSerializer : TypeModel
 		int num = source.ReadInt32();
 		if (num == 0)
 		{
-			result = AllianceRanks.Leader;
+			result = AllianceRanks.Member;
 		}
 		else if (num == 1)
 		{
-			result = AllianceRanks.Officer;
+			result = AllianceRanks.Captain;
 		}
 		else if (num == 2)
 		{
-			result = AllianceRanks.Member;
+			result = AllianceRanks.Leader;
 		}
 		else
 		{
@@ -309,27 +309,27 @@ public sealed partial class MnMSerializer : TypeModel
 	private static void Write(CurrencyTypes obj, ProtoBuf.ProtoWriter dest)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		if (obj == CurrencyTypes.Gold)
+		if (obj == CurrencyTypes.Orbs)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		if (obj == CurrencyTypes.Gems)
+		if (obj == CurrencyTypes.Gold)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		if (obj == CurrencyTypes.Experience)
+		if (obj == CurrencyTypes.Gems)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			return;
 		}
-		if (obj == CurrencyTypes.Trophies)
+		if (obj == CurrencyTypes.Dust)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			return;
 		}
-		if (obj == CurrencyTypes.Tickets)
+		if (obj == CurrencyTypes.Tokens)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			return;
@@ -343,23 +343,23 @@ public sealed partial class MnMSerializer : TypeModel
 		int num = source.ReadInt32();
 		if (num == 1)
 		{
-			result = CurrencyTypes.Gold;
+			result = CurrencyTypes.Orbs;
 		}
 		else if (num == 2)
 		{
-			result = CurrencyTypes.Gems;
+			result = CurrencyTypes.Gold;
 		}
 		else if (num == 3)
 		{
-			result = CurrencyTypes.Experience;
+			result = CurrencyTypes.Gems;
 		}
 		else if (num == 4)
 		{
-			result = CurrencyTypes.Trophies;
+			result = CurrencyTypes.Dust;
 		}
 		else if (num == 5)
 		{
-			result = CurrencyTypes.Tickets;
+			result = CurrencyTypes.Tokens;
 		}
 		else
 		{
@@ -371,12 +371,12 @@ public sealed partial class MnMSerializer : TypeModel
 	private static void Write(AllianceTransactionTypes obj, ProtoBuf.ProtoWriter dest)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		if (obj == AllianceTransactionTypes.Deposit)
+		if (obj == AllianceTransactionTypes.Purchase)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (obj == AllianceTransactionTypes.Withdraw)
+		if (obj == AllianceTransactionTypes.Donation)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
@@ -390,11 +390,11 @@ public sealed partial class MnMSerializer : TypeModel
 		int num = source.ReadInt32();
 		if (num == 0)
 		{
-			result = AllianceTransactionTypes.Deposit;
+			result = AllianceTransactionTypes.Purchase;
 		}
 		else if (num == 1)
 		{
-			result = AllianceTransactionTypes.Withdraw;
+			result = AllianceTransactionTypes.Donation;
 		}
 		else
 		{
@@ -406,62 +406,62 @@ public sealed partial class MnMSerializer : TypeModel
 	private static void Write(BattleTypes obj, ProtoBuf.ProtoWriter dest)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		if (obj == BattleTypes.Normal)
+		if (obj == BattleTypes.None)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (obj == BattleTypes.Ranked)
+		if (obj == BattleTypes.Arena)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		if (obj == BattleTypes.Quest)
+		if (obj == BattleTypes.Duel)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		if (obj == BattleTypes.Arena)
+		if (obj == BattleTypes.WorldEvent)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			return;
 		}
-		if (obj == BattleTypes.Raid)
+		if (obj == BattleTypes.Sandbox)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			return;
 		}
-		if (obj == BattleTypes.PvpTournament)
+		if (obj == BattleTypes.Custom)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			return;
 		}
-		if (obj == BattleTypes.DuelBond)
+		if (obj == BattleTypes.Draft)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			return;
 		}
-		if (obj == BattleTypes.VersusBond)
+		if (obj == BattleTypes.HordeEncounter)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			return;
 		}
-		if (obj == BattleTypes.VersusOfTheGoddess)
+		if (obj == BattleTypes.Tutorial)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			return;
 		}
-		if (obj == BattleTypes.VersusOfTheGoddessHard)
+		if (obj == BattleTypes.BossEncounter)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			return;
 		}
-		if (obj == BattleTypes.SkrithPrime)
+		if (obj == BattleTypes.SoloEncounter)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			return;
 		}
-		if (obj == BattleTypes.SkrithPrimeHard)
+		if (obj == BattleTypes.Campaign)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			return;
@@ -475,51 +475,51 @@ public sealed partial class MnMSerializer : TypeModel
 		int num = source.ReadInt32();
 		if (num == 0)
 		{
-			result = BattleTypes.Normal;
+			result = BattleTypes.None;
 		}
 		else if (num == 1)
 		{
-			result = BattleTypes.Ranked;
+			result = BattleTypes.Arena;
 		}
 		else if (num == 2)
 		{
-			result = BattleTypes.Quest;
+			result = BattleTypes.Duel;
 		}
 		else if (num == 3)
 		{
-			result = BattleTypes.Arena;
+			result = BattleTypes.WorldEvent;
 		}
 		else if (num == 4)
 		{
-			result = BattleTypes.Raid;
+			result = BattleTypes.Sandbox;
 		}
 		else if (num == 5)
 		{
-			result = BattleTypes.PvpTournament;
+			result = BattleTypes.Custom;
 		}
 		else if (num == 6)
 		{
-			result = BattleTypes.DuelBond;
+			result = BattleTypes.Draft;
 		}
 		else if (num == 7)
 		{
-			result = BattleTypes.VersusBond;
+			result = BattleTypes.HordeEncounter;
 		}
 		else if (num == 8)
 		{
-			result = BattleTypes.VersusOfTheGoddess;
+			result = BattleTypes.Tutorial;
 		}
 		else if (num == 9)
 		{
-			result = BattleTypes.VersusOfTheGoddessHard;
+			result = BattleTypes.BossEncounter;
 		}
 		else if (num == 10)
 		{
-			result = BattleTypes.SkrithPrime;
+			result = BattleTypes.SoloEncounter;
 		}
 		else if (num == 11)
 		{
-			result = BattleTypes.SkrithPrimeHard;
+			result = BattleTypes.Campaign;
 		}
 		else
 		{
@@ -531,52 +531,52 @@ public sealed partial class MnMSerializer : TypeModel
 	private static void Write(ChestTypes obj, ProtoBuf.ProtoWriter dest)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		if (obj == ChestTypes.Daily)
+		if (obj == ChestTypes.EMPTY)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (obj == ChestTypes.Copper)
+		if (obj == ChestTypes.SMALL)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		if (obj == ChestTypes.Silver)
+		if (obj == ChestTypes.NORMAL)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		if (obj == ChestTypes.Gold)
+		if (obj == ChestTypes.LARGE)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			return;
 		}
-		if (obj == ChestTypes.Diamond)
+		if (obj == ChestTypes.LOCKED)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			return;
 		}
-		if (obj == ChestTypes.Giant)
+		if (obj == ChestTypes.BOSS)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			return;
 		}
-		if (obj == ChestTypes.Magical)
+		if (obj == ChestTypes.CRATE)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			return;
 		}
-		if (obj == ChestTypes.Epic)
+		if (obj == ChestTypes.PREMIUM_CRATE)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			return;
 		}
-		if (obj == ChestTypes.Shopping)
+		if (obj == ChestTypes.GIFT_CHEST)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			return;
 		}
-		if (obj == ChestTypes.Gift)
+		if (obj == ChestTypes.EVENT_CHEST)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			return;
@@ -590,43 +590,43 @@ public sealed partial class MnMSerializer : TypeModel
 		int num = source.ReadInt32();
 		if (num == 0)
 		{
-			result = ChestTypes.Daily;
+			result = ChestTypes.EMPTY;
 		}
 		else if (num == 1)
 		{
-			result = ChestTypes.Copper;
+			result = ChestTypes.SMALL;
 		}
 		else if (num == 2)
 		{
-			result = ChestTypes.Silver;
+			result = ChestTypes.NORMAL;
 		}
 		else if (num == 3)
 		{
-			result = ChestTypes.Gold;
+			result = ChestTypes.LARGE;
 		}
 		else if (num == 4)
 		{
-			result = ChestTypes.Diamond;
+			result = ChestTypes.LOCKED;
 		}
 		else if (num == 5)
 		{
-			result = ChestTypes.Giant;
+			result = ChestTypes.BOSS;
 		}
 		else if (num == 6)
 		{
-			result = ChestTypes.Magical;
+			result = ChestTypes.CRATE;
 		}
 		else if (num == 7)
 		{
-			result = ChestTypes.Epic;
+			result = ChestTypes.PREMIUM_CRATE;
 		}
 		else if (num == 8)
 		{
-			result = ChestTypes.Shopping;
+			result = ChestTypes.GIFT_CHEST;
 		}
 		else if (num == 9)
 		{
-			result = ChestTypes.Gift;
+			result = ChestTypes.EVENT_CHEST;
 		}
 		else
 		{
@@ -713,17 +713,17 @@ public sealed partial class MnMSerializer : TypeModel
 	private static void Write(ApplePurchase.ApplePurchaseState obj, ProtoBuf.ProtoWriter dest)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		if (obj == ApplePurchase.ApplePurchaseState.Unconsumed)
+		if (obj == ApplePurchase.ApplePurchaseState.Purchased)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (obj == ApplePurchase.ApplePurchaseState.NoResponse)
+		if (obj == ApplePurchase.ApplePurchaseState.Cancelled)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		if (obj == ApplePurchase.ApplePurchaseState.Consumed)
+		if (obj == ApplePurchase.ApplePurchaseState.Restored)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			return;
@@ -737,15 +737,15 @@ public sealed partial class MnMSerializer : TypeModel
 		int num = source.ReadInt32();
 		if (num == 0)
 		{
-			result = ApplePurchase.ApplePurchaseState.Unconsumed;
+			result = ApplePurchase.ApplePurchaseState.Purchased;
 		}
 		else if (num == 1)
 		{
-			result = ApplePurchase.ApplePurchaseState.NoResponse;
+			result = ApplePurchase.ApplePurchaseState.Cancelled;
 		}
 		else if (num == 2)
 		{
-			result = ApplePurchase.ApplePurchaseState.Consumed;
+			result = ApplePurchase.ApplePurchaseState.Restored;
 		}
 		else
 		{

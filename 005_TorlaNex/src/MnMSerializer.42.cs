@@ -31,39 +31,39 @@ public sealed partial class MnMSerializer : TypeModel
         // A value that matches no branch, such as an integer cast to SaleTypes outside the listed
         // members, falls through to ThrowEnumException after the header, and no code is written
         // for it.
-        if (a == SaleTypes.Item) ProtoWriter.WriteInt32(1, b);
-        else if (a == SaleTypes.Key) ProtoWriter.WriteInt32(2, b);
-        else if (a == SaleTypes.Card) ProtoWriter.WriteInt32(3, b);
-        else if (a == SaleTypes.Battlepass) ProtoWriter.WriteInt32(4, b);
-        else if (a == SaleTypes.Promotion) ProtoWriter.WriteInt32(5, b);
-        else if (a == SaleTypes.Hat) ProtoWriter.WriteInt32(6, b);
-        else if (a == SaleTypes.Sight) ProtoWriter.WriteInt32(7, b);
-        else if (a == SaleTypes.Sticker) ProtoWriter.WriteInt32(8, b);
-        else if (a == SaleTypes.Clothes) ProtoWriter.WriteInt32(9, b);
-        else if (a == SaleTypes.Cord) ProtoWriter.WriteInt32(10, b);
-        else if (a == SaleTypes.Bandana) ProtoWriter.WriteInt32(11, b);
-        else if (a == SaleTypes.Backpack) ProtoWriter.WriteInt32(12, b);
-        else if (a == SaleTypes.Attachment) ProtoWriter.WriteInt32(13, b);
-        else if (a == SaleTypes.MaskLevel) ProtoWriter.WriteInt32(14, b);
-        else if (a == SaleTypes.MaskClown) ProtoWriter.WriteInt32(15, b);
-        else if (a == SaleTypes.MaskSkiBoots) ProtoWriter.WriteInt32(16, b);
-        else if (a == SaleTypes.MaskSkiBig) ProtoWriter.WriteInt32(17, b);
-        else if (a == SaleTypes.MaskSkiSmall) ProtoWriter.WriteInt32(18, b);
-        else if (a == SaleTypes.MaskDigMask) ProtoWriter.WriteInt32(19, b);
-        else if (a == SaleTypes.WeaponMelee) ProtoWriter.WriteInt32(20, b);
-        else if (a == SaleTypes.WeaponThrowable) ProtoWriter.WriteInt32(21, b);
-        else if (a == SaleTypes.WeaponEquipment) ProtoWriter.WriteInt32(22, b);
-        else if (a == SaleTypes.WeaponMGun) ProtoWriter.WriteInt32(23, b);
-        else if (a == SaleTypes.WeaponPistol) ProtoWriter.WriteInt32(24, b);
-        else if (a == SaleTypes.WeaponShotgun) ProtoWriter.WriteInt32(25, b);
-        else if (a == SaleTypes.WeaponSniper) ProtoWriter.WriteInt32(26, b);
-        else if (a == SaleTypes.WeaponSubmachinegun) ProtoWriter.WriteInt32(27, b);
-        else if (a == SaleTypes.WeaponHandgun) ProtoWriter.WriteInt32(28, b);
-        else if (a == SaleTypes.WeaponStandart) ProtoWriter.WriteInt32(29, b);
-        else if (a == SaleTypes.Item30) ProtoWriter.WriteInt32(30, b);
-        else if (a == SaleTypes.Item31) ProtoWriter.WriteInt32(31, b);
-        else if (a == SaleTypes.Item32) ProtoWriter.WriteInt32(32, b);
-        else if (a == SaleTypes.Item33) ProtoWriter.WriteInt32(33, b);
+        if (a == SaleTypes.STANDARD_CRATE) ProtoWriter.WriteInt32(1, b);
+        else if (a == SaleTypes.PREMIUM_CRATE) ProtoWriter.WriteInt32(2, b);
+        else if (a == SaleTypes.ELITE_TOURNAMENT_ENTRY_FEE) ProtoWriter.WriteInt32(3, b);
+        else if (a == SaleTypes.BUNDLE_ID) ProtoWriter.WriteInt32(4, b);
+        else if (a == SaleTypes.FLAG_ID) ProtoWriter.WriteInt32(5, b);
+        else if (a == SaleTypes.SKIN_ID) ProtoWriter.WriteInt32(6, b);
+        else if (a == SaleTypes.BATTLE_BOOST_ID) ProtoWriter.WriteInt32(7, b);
+        else if (a == SaleTypes.WORLD_EVENT_CONTINUE) ProtoWriter.WriteInt32(8, b);
+        else if (a == SaleTypes.REVIVE_TIME) ProtoWriter.WriteInt32(9, b);
+        else if (a == SaleTypes.UNUSED_1) ProtoWriter.WriteInt32(10, b);
+        else if (a == SaleTypes.REVIVE_AND_CONTINUE) ProtoWriter.WriteInt32(11, b);
+        else if (a == SaleTypes.ITEM_UNEQUIP) ProtoWriter.WriteInt32(12, b);
+        else if (a == SaleTypes.ITEM_UPGRADE) ProtoWriter.WriteInt32(13, b);
+        else if (a == SaleTypes.CHARACTER_EVOLVE) ProtoWriter.WriteInt32(14, b);
+        else if (a == SaleTypes.GOLD_FILL) ProtoWriter.WriteInt32(15, b);
+        else if (a == SaleTypes.BUNDLE_ALL) ProtoWriter.WriteInt32(16, b);
+        else if (a == SaleTypes.FLAG_ALL) ProtoWriter.WriteInt32(17, b);
+        else if (a == SaleTypes.SKIN_ALL) ProtoWriter.WriteInt32(18, b);
+        else if (a == SaleTypes.BATTLE_BOOST_ALL) ProtoWriter.WriteInt32(19, b);
+        else if (a == SaleTypes.REVIVE_COST) ProtoWriter.WriteInt32(20, b);
+        else if (a == SaleTypes.REVIVE_FINISH) ProtoWriter.WriteInt32(21, b);
+        else if (a == SaleTypes.UNUSED_2) ProtoWriter.WriteInt32(22, b);
+        else if (a == SaleTypes.BATTLE_BOOST_PACK_ID) ProtoWriter.WriteInt32(23, b);
+        else if (a == SaleTypes.BATTLE_BOOST_PACK_ALL) ProtoWriter.WriteInt32(24, b);
+        else if (a == SaleTypes.ALLIANCE_CREATION_COST) ProtoWriter.WriteInt32(25, b);
+        else if (a == SaleTypes.ALLIANCE_BOOST_ID) ProtoWriter.WriteInt32(26, b);
+        else if (a == SaleTypes.ALLIANCE_BOOST_ALL) ProtoWriter.WriteInt32(27, b);
+        else if (a == SaleTypes.ALLIANCE_RAID_COST) ProtoWriter.WriteInt32(28, b);
+        else if (a == SaleTypes.ALLIANCE_RAID_COOLDOWN) ProtoWriter.WriteInt32(29, b);
+        else if (a == SaleTypes.WORLDEVENT_STANDARD_CRATE) ProtoWriter.WriteInt32(30, b);
+        else if (a == SaleTypes.WORLDEVENT_PREMIUM_CRATE) ProtoWriter.WriteInt32(31, b);
+        else if (a == SaleTypes.WORLDEVENT_CHARACTER_ID) ProtoWriter.WriteInt32(32, b);
+        else if (a == SaleTypes.WORLDEVENT_FLAG_ID) ProtoWriter.WriteInt32(33, b);
         else ProtoWriter.ThrowEnumException(b, a);
     }
 
@@ -78,39 +78,39 @@ public sealed partial class MnMSerializer : TypeModel
         Int32 i = b.ReadInt32();
         // Code 0 matches nothing here, so a zero on the wire is rejected rather than read as the
         // enum's default; code 7 yields Sight.
-        if (i == 1) z = SaleTypes.Item;
-        else if (i == 2) z = SaleTypes.Key;
-        else if (i == 3) z = SaleTypes.Card;
-        else if (i == 4) z = SaleTypes.Battlepass;
-        else if (i == 5) z = SaleTypes.Promotion;
-        else if (i == 6) z = SaleTypes.Hat;
-        else if (i == 7) z = SaleTypes.Sight;
-        else if (i == 8) z = SaleTypes.Sticker;
-        else if (i == 9) z = SaleTypes.Clothes;
-        else if (i == 10) z = SaleTypes.Cord;
-        else if (i == 11) z = SaleTypes.Bandana;
-        else if (i == 12) z = SaleTypes.Backpack;
-        else if (i == 13) z = SaleTypes.Attachment;
-        else if (i == 14) z = SaleTypes.MaskLevel;
-        else if (i == 15) z = SaleTypes.MaskClown;
-        else if (i == 16) z = SaleTypes.MaskSkiBoots;
-        else if (i == 17) z = SaleTypes.MaskSkiBig;
-        else if (i == 18) z = SaleTypes.MaskSkiSmall;
-        else if (i == 19) z = SaleTypes.MaskDigMask;
-        else if (i == 20) z = SaleTypes.WeaponMelee;
-        else if (i == 21) z = SaleTypes.WeaponThrowable;
-        else if (i == 22) z = SaleTypes.WeaponEquipment;
-        else if (i == 23) z = SaleTypes.WeaponMGun;
-        else if (i == 24) z = SaleTypes.WeaponPistol;
-        else if (i == 25) z = SaleTypes.WeaponShotgun;
-        else if (i == 26) z = SaleTypes.WeaponSniper;
-        else if (i == 27) z = SaleTypes.WeaponSubmachinegun;
-        else if (i == 28) z = SaleTypes.WeaponHandgun;
-        else if (i == 29) z = SaleTypes.WeaponStandart;
-        else if (i == 30) z = SaleTypes.Item30;
-        else if (i == 31) z = SaleTypes.Item31;
-        else if (i == 32) z = SaleTypes.Item32;
-        else if (i == 33) z = SaleTypes.Item33;
+        if (i == 1) z = SaleTypes.STANDARD_CRATE;
+        else if (i == 2) z = SaleTypes.PREMIUM_CRATE;
+        else if (i == 3) z = SaleTypes.ELITE_TOURNAMENT_ENTRY_FEE;
+        else if (i == 4) z = SaleTypes.BUNDLE_ID;
+        else if (i == 5) z = SaleTypes.FLAG_ID;
+        else if (i == 6) z = SaleTypes.SKIN_ID;
+        else if (i == 7) z = SaleTypes.BATTLE_BOOST_ID;
+        else if (i == 8) z = SaleTypes.WORLD_EVENT_CONTINUE;
+        else if (i == 9) z = SaleTypes.REVIVE_TIME;
+        else if (i == 10) z = SaleTypes.UNUSED_1;
+        else if (i == 11) z = SaleTypes.REVIVE_AND_CONTINUE;
+        else if (i == 12) z = SaleTypes.ITEM_UNEQUIP;
+        else if (i == 13) z = SaleTypes.ITEM_UPGRADE;
+        else if (i == 14) z = SaleTypes.CHARACTER_EVOLVE;
+        else if (i == 15) z = SaleTypes.GOLD_FILL;
+        else if (i == 16) z = SaleTypes.BUNDLE_ALL;
+        else if (i == 17) z = SaleTypes.FLAG_ALL;
+        else if (i == 18) z = SaleTypes.SKIN_ALL;
+        else if (i == 19) z = SaleTypes.BATTLE_BOOST_ALL;
+        else if (i == 20) z = SaleTypes.REVIVE_COST;
+        else if (i == 21) z = SaleTypes.REVIVE_FINISH;
+        else if (i == 22) z = SaleTypes.UNUSED_2;
+        else if (i == 23) z = SaleTypes.BATTLE_BOOST_PACK_ID;
+        else if (i == 24) z = SaleTypes.BATTLE_BOOST_PACK_ALL;
+        else if (i == 25) z = SaleTypes.ALLIANCE_CREATION_COST;
+        else if (i == 26) z = SaleTypes.ALLIANCE_BOOST_ID;
+        else if (i == 27) z = SaleTypes.ALLIANCE_BOOST_ALL;
+        else if (i == 28) z = SaleTypes.ALLIANCE_RAID_COST;
+        else if (i == 29) z = SaleTypes.ALLIANCE_RAID_COOLDOWN;
+        else if (i == 30) z = SaleTypes.WORLDEVENT_STANDARD_CRATE;
+        else if (i == 31) z = SaleTypes.WORLDEVENT_PREMIUM_CRATE;
+        else if (i == 32) z = SaleTypes.WORLDEVENT_CHARACTER_ID;
+        else if (i == 33) z = SaleTypes.WORLDEVENT_FLAG_ID;
         else b.ThrowEnumException(typeof(SaleTypes), i);
         return z;
     }
@@ -122,11 +122,11 @@ public sealed partial class MnMSerializer : TypeModel
     private static void Write(MapTypes a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == MapTypes.Breakout) ProtoWriter.WriteInt32(0, b);
-        else if (a == MapTypes.SuburbOs) ProtoWriter.WriteInt32(1, b);
-        else if (a == MapTypes.Canyon) ProtoWriter.WriteInt32(2, b);
-        else if (a == MapTypes.Lake) ProtoWriter.WriteInt32(3, b);
-        else if (a == MapTypes.School) ProtoWriter.WriteInt32(4, b);
+        if (a == MapTypes.VERTICAL) ProtoWriter.WriteInt32(0, b);
+        else if (a == MapTypes.HORIZONTAL) ProtoWriter.WriteInt32(1, b);
+        else if (a == MapTypes.FREE) ProtoWriter.WriteInt32(2, b);
+        else if (a == MapTypes.LOCKED) ProtoWriter.WriteInt32(3, b);
+        else if (a == MapTypes.DISABLED) ProtoWriter.WriteInt32(4, b);
         else ProtoWriter.ThrowEnumException(b, a);
     }
 
@@ -136,11 +136,11 @@ public sealed partial class MnMSerializer : TypeModel
         Int32 i = b.ReadInt32();
         // This is the reverse of the Write table: 3 gives Lake, while 5 or any negative number is
         // rejected.
-        if (i == 0) z = MapTypes.Breakout;
-        else if (i == 1) z = MapTypes.SuburbOs;
-        else if (i == 2) z = MapTypes.Canyon;
-        else if (i == 3) z = MapTypes.Lake;
-        else if (i == 4) z = MapTypes.School;
+        if (i == 0) z = MapTypes.VERTICAL;
+        else if (i == 1) z = MapTypes.HORIZONTAL;
+        else if (i == 2) z = MapTypes.FREE;
+        else if (i == 3) z = MapTypes.LOCKED;
+        else if (i == 4) z = MapTypes.DISABLED;
         else b.ThrowEnumException(typeof(MapTypes), i);
         return z;
     }
@@ -152,11 +152,11 @@ public sealed partial class MnMSerializer : TypeModel
     private static void Write(AccountRewardConditions a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == AccountRewardConditions.None) ProtoWriter.WriteInt32(0, b);
-        else if (a == AccountRewardConditions.LevelMore) ProtoWriter.WriteInt32(1, b);
-        else if (a == AccountRewardConditions.CoinsPurchasesMore) ProtoWriter.WriteInt32(2, b);
-        else if (a == AccountRewardConditions.RealCoinsPurchasesMore) ProtoWriter.WriteInt32(3, b);
-        else if (a == AccountRewardConditions.BattlepassExists) ProtoWriter.WriteInt32(4, b);
+        if (a == AccountRewardConditions.RAF_Castle3) ProtoWriter.WriteInt32(0, b);
+        else if (a == AccountRewardConditions.RAF_Castle5) ProtoWriter.WriteInt32(1, b);
+        else if (a == AccountRewardConditions.RAF_Castle7) ProtoWriter.WriteInt32(2, b);
+        else if (a == AccountRewardConditions.RAF_Castle9) ProtoWriter.WriteInt32(3, b);
+        else if (a == AccountRewardConditions.ArenaSeasonReward) ProtoWriter.WriteInt32(4, b);
         else ProtoWriter.ThrowEnumException(b, a);
     }
 
@@ -165,11 +165,11 @@ public sealed partial class MnMSerializer : TypeModel
         AccountRewardConditions z = default(AccountRewardConditions);
         Int32 i = b.ReadInt32();
         // 0 decodes to None, so a zero written by the Write above reads back as the same member.
-        if (i == 0) z = AccountRewardConditions.None;
-        else if (i == 1) z = AccountRewardConditions.LevelMore;
-        else if (i == 2) z = AccountRewardConditions.CoinsPurchasesMore;
-        else if (i == 3) z = AccountRewardConditions.RealCoinsPurchasesMore;
-        else if (i == 4) z = AccountRewardConditions.BattlepassExists;
+        if (i == 0) z = AccountRewardConditions.RAF_Castle3;
+        else if (i == 1) z = AccountRewardConditions.RAF_Castle5;
+        else if (i == 2) z = AccountRewardConditions.RAF_Castle7;
+        else if (i == 3) z = AccountRewardConditions.RAF_Castle9;
+        else if (i == 4) z = AccountRewardConditions.ArenaSeasonReward;
         else b.ThrowEnumException(typeof(AccountRewardConditions), i);
         return z;
     }
@@ -181,8 +181,8 @@ public sealed partial class MnMSerializer : TypeModel
     private static void Write(AnalyticTypes a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == AnalyticTypes.Common) ProtoWriter.WriteInt32(0, b);
-        else if (a == AnalyticTypes.UniqueToDay) ProtoWriter.WriteInt32(1, b);
+        if (a == AnalyticTypes.USER) ProtoWriter.WriteInt32(0, b);
+        else if (a == AnalyticTypes.SYSTEM) ProtoWriter.WriteInt32(1, b);
         else ProtoWriter.ThrowEnumException(b, a);
     }
 
@@ -190,8 +190,8 @@ public sealed partial class MnMSerializer : TypeModel
     {
         AnalyticTypes z = default(AnalyticTypes);
         Int32 i = b.ReadInt32();
-        if (i == 0) z = AnalyticTypes.Common;
-        else if (i == 1) z = AnalyticTypes.UniqueToDay;
+        if (i == 0) z = AnalyticTypes.USER;
+        else if (i == 1) z = AnalyticTypes.SYSTEM;
         else b.ThrowEnumException(typeof(AnalyticTypes), i);
         return z;
     }
@@ -200,9 +200,9 @@ public sealed partial class MnMSerializer : TypeModel
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // PvP, Raid and Zombie are written as 0, 1 and 2, in that order.
-        if (a == AITypes.PvP) ProtoWriter.WriteInt32(0, b);
-        else if (a == AITypes.Raid) ProtoWriter.WriteInt32(1, b);
-        else if (a == AITypes.Zombie) ProtoWriter.WriteInt32(2, b);
+        if (a == AITypes.Simple) ProtoWriter.WriteInt32(0, b);
+        else if (a == AITypes.Smart) ProtoWriter.WriteInt32(1, b);
+        else if (a == AITypes.Tutorial) ProtoWriter.WriteInt32(2, b);
         else ProtoWriter.ThrowEnumException(b, a);
     }
 
@@ -211,9 +211,9 @@ public sealed partial class MnMSerializer : TypeModel
         AITypes z = default(AITypes);
         Int32 i = b.ReadInt32();
         // The reverse table is 0 for PvP, 1 for Raid and 2 for Zombie.
-        if (i == 0) z = AITypes.PvP;
-        else if (i == 1) z = AITypes.Raid;
-        else if (i == 2) z = AITypes.Zombie;
+        if (i == 0) z = AITypes.Simple;
+        else if (i == 1) z = AITypes.Smart;
+        else if (i == 2) z = AITypes.Tutorial;
         else b.ThrowEnumException(typeof(AITypes), i);
         return z;
     }
@@ -279,16 +279,16 @@ public sealed partial class MnMSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // Battle event codes 0 to 9 follow the listed order from AddPlayer to Finish, so Damage is
         // 6 and DamageNpc is 8.
-        if (a == BattleEventTypes.AddPlayer) ProtoWriter.WriteInt32(0, b);
-        else if (a == BattleEventTypes.RemovePlayer) ProtoWriter.WriteInt32(1, b);
-        else if (a == BattleEventTypes.DisconnectPlayer) ProtoWriter.WriteInt32(2, b);
-        else if (a == BattleEventTypes.Deploy) ProtoWriter.WriteInt32(3, b);
-        else if (a == BattleEventTypes.Retreat) ProtoWriter.WriteInt32(4, b);
-        else if (a == BattleEventTypes.Synchronization) ProtoWriter.WriteInt32(5, b);
-        else if (a == BattleEventTypes.Damage) ProtoWriter.WriteInt32(6, b);
-        else if (a == BattleEventTypes.SyncNpcHealth) ProtoWriter.WriteInt32(7, b);
-        else if (a == BattleEventTypes.DamageNpc) ProtoWriter.WriteInt32(8, b);
-        else if (a == BattleEventTypes.Finish) ProtoWriter.WriteInt32(9, b);
+        if (a == BattleEventTypes.UseAbility) ProtoWriter.WriteInt32(0, b);
+        else if (a == BattleEventTypes.UseBattleBoost) ProtoWriter.WriteInt32(1, b);
+        else if (a == BattleEventTypes.EndRound) ProtoWriter.WriteInt32(2, b);
+        else if (a == BattleEventTypes.ForefeitMatch) ProtoWriter.WriteInt32(3, b);
+        else if (a == BattleEventTypes.DisplayEmote) ProtoWriter.WriteInt32(4, b);
+        else if (a == BattleEventTypes.BeginRound) ProtoWriter.WriteInt32(5, b);
+        else if (a == BattleEventTypes.BeginTurn) ProtoWriter.WriteInt32(6, b);
+        else if (a == BattleEventTypes.PlayerDisconnected) ProtoWriter.WriteInt32(7, b);
+        else if (a == BattleEventTypes.PlayerReconnecting) ProtoWriter.WriteInt32(8, b);
+        else if (a == BattleEventTypes.PlayerReconnected) ProtoWriter.WriteInt32(9, b);
         else ProtoWriter.ThrowEnumException(b, a);
     }
 
@@ -298,16 +298,16 @@ public sealed partial class MnMSerializer : TypeModel
         Int32 i = b.ReadInt32();
         // The reverse chain keeps the same codes, so a 9 on the wire gives Finish and a 10 is
         // rejected.
-        if (i == 0) z = BattleEventTypes.AddPlayer;
-        else if (i == 1) z = BattleEventTypes.RemovePlayer;
-        else if (i == 2) z = BattleEventTypes.DisconnectPlayer;
-        else if (i == 3) z = BattleEventTypes.Deploy;
-        else if (i == 4) z = BattleEventTypes.Retreat;
-        else if (i == 5) z = BattleEventTypes.Synchronization;
-        else if (i == 6) z = BattleEventTypes.Damage;
-        else if (i == 7) z = BattleEventTypes.SyncNpcHealth;
-        else if (i == 8) z = BattleEventTypes.DamageNpc;
-        else if (i == 9) z = BattleEventTypes.Finish;
+        if (i == 0) z = BattleEventTypes.UseAbility;
+        else if (i == 1) z = BattleEventTypes.UseBattleBoost;
+        else if (i == 2) z = BattleEventTypes.EndRound;
+        else if (i == 3) z = BattleEventTypes.ForefeitMatch;
+        else if (i == 4) z = BattleEventTypes.DisplayEmote;
+        else if (i == 5) z = BattleEventTypes.BeginRound;
+        else if (i == 6) z = BattleEventTypes.BeginTurn;
+        else if (i == 7) z = BattleEventTypes.PlayerDisconnected;
+        else if (i == 8) z = BattleEventTypes.PlayerReconnecting;
+        else if (i == 9) z = BattleEventTypes.PlayerReconnected;
         else b.ThrowEnumException(typeof(BattleEventTypes), i);
         return z;
     }
@@ -316,12 +316,12 @@ public sealed partial class MnMSerializer : TypeModel
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // Duel states use codes 0 to 5, with None as 0 and Canceled as 5.
-        if (a == DuelStates.None) ProtoWriter.WriteInt32(0, b);
-        else if (a == DuelStates.Offered) ProtoWriter.WriteInt32(1, b);
-        else if (a == DuelStates.OfferDeclined) ProtoWriter.WriteInt32(2, b);
-        else if (a == DuelStates.FindingOpponent) ProtoWriter.WriteInt32(3, b);
-        else if (a == DuelStates.Matched) ProtoWriter.WriteInt32(4, b);
-        else if (a == DuelStates.Canceled) ProtoWriter.WriteInt32(5, b);
+        if (a == DuelStates.PENDING) ProtoWriter.WriteInt32(0, b);
+        else if (a == DuelStates.ACCEPTED) ProtoWriter.WriteInt32(1, b);
+        else if (a == DuelStates.REJECTED_TARGETDECLINED) ProtoWriter.WriteInt32(2, b);
+        else if (a == DuelStates.REJECTED_TARGETINBATTLE) ProtoWriter.WriteInt32(3, b);
+        else if (a == DuelStates.REJECTED_TARGETOFFLINE) ProtoWriter.WriteInt32(4, b);
+        else if (a == DuelStates.COMPLETED) ProtoWriter.WriteInt32(5, b);
         else ProtoWriter.ThrowEnumException(b, a);
     }
 
@@ -331,12 +331,12 @@ public sealed partial class MnMSerializer : TypeModel
         Int32 i = b.ReadInt32();
         // A valid code maps back to the member written with it, so 4 returns Matched, while an
         // out-of-range code such as 6 is rejected.
-        if (i == 0) z = DuelStates.None;
-        else if (i == 1) z = DuelStates.Offered;
-        else if (i == 2) z = DuelStates.OfferDeclined;
-        else if (i == 3) z = DuelStates.FindingOpponent;
-        else if (i == 4) z = DuelStates.Matched;
-        else if (i == 5) z = DuelStates.Canceled;
+        if (i == 0) z = DuelStates.PENDING;
+        else if (i == 1) z = DuelStates.ACCEPTED;
+        else if (i == 2) z = DuelStates.REJECTED_TARGETDECLINED;
+        else if (i == 3) z = DuelStates.REJECTED_TARGETINBATTLE;
+        else if (i == 4) z = DuelStates.REJECTED_TARGETOFFLINE;
+        else if (i == 5) z = DuelStates.COMPLETED;
         else b.ThrowEnumException(typeof(DuelStates), i);
         return z;
     }

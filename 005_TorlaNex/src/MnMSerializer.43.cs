@@ -11,7 +11,7 @@ public sealed partial class MnMSerializer : TypeModel
     private static void Write(GameClientOps a, ProtoWriter b)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		if (a != GameClientOps.Ping)
+		if (a != GameClientOps.ReloadAccountData)
 		{
 		}
 		else
@@ -19,7 +19,7 @@ public sealed partial class MnMSerializer : TypeModel
 			ProtoWriter.WriteInt32(1, b);
 			return;
 		}
-		if (a != GameClientOps.ReqSceneJoin)
+		if (a != GameClientOps.GameValidation)
 		{
 		}
 		else
@@ -27,7 +27,7 @@ public sealed partial class MnMSerializer : TypeModel
 			ProtoWriter.WriteInt32(2, b);
 			return;
 		}
-		if (a != GameClientOps.ReqSceneLeave)
+		if (a != GameClientOps.LoadGameMetadata)
 		{
 		}
 		else
@@ -35,7 +35,7 @@ public sealed partial class MnMSerializer : TypeModel
 			ProtoWriter.WriteInt32(3, b);
 			return;
 		}
-		if (a != GameClientOps.ReqCreateAccount)
+		if (a != GameClientOps.AuthenticateUser)
 		{
 		}
 		else
@@ -43,7 +43,7 @@ public sealed partial class MnMSerializer : TypeModel
 			ProtoWriter.WriteInt32(4, b);
 			return;
 		}
-		if (a != GameClientOps.ReqLogin)
+		if (a != GameClientOps.RegisterUser)
 		{
 		}
 		else
@@ -51,7 +51,7 @@ public sealed partial class MnMSerializer : TypeModel
 			ProtoWriter.WriteInt32(5, b);
 			return;
 		}
-		if (a != GameClientOps.ReqSceneRooms)
+		if (a != GameClientOps.RegisterDevice)
 		{
 		}
 		else
@@ -59,7 +59,7 @@ public sealed partial class MnMSerializer : TypeModel
 			ProtoWriter.WriteInt32(6, b);
 			return;
 		}
-		if (a != GameClientOps.ReqLogout)
+		if (a != GameClientOps.LogClientError)
 		{
 		}
 		else

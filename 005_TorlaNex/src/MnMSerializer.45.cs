@@ -10,16 +10,16 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-            case GameOpPriorities.Default:
+            case GameOpPriorities.Background:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case GameOpPriorities.CPU:
+            case GameOpPriorities.Normal:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case GameOpPriorities.Memory:
+            case GameOpPriorities.High:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case GameOpPriorities.Network:
+            case GameOpPriorities.Immediate:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             default:               
@@ -34,25 +34,25 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         int num = source.ReadInt32();
         if (num == 0)
         {
-            result = GameOpPriorities.Default;
+            result = GameOpPriorities.Background;
         }
         else
         {
             if (num == 1)
             {
-                result = GameOpPriorities.CPU;
+                result = GameOpPriorities.Normal;
             }
             else
             {
                 if (num == 2)
                 {
-                    result = GameOpPriorities.Memory;
+                    result = GameOpPriorities.High;
                 }
                 else
                 {
                     if (num == 3)
                     {
-                        result = GameOpPriorities.Network;
+                        result = GameOpPriorities.Immediate;
                     }
                     else
                     {
@@ -70,10 +70,10 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-            case DailyGiftTypes.GameGold:
+            case DailyGiftTypes.Chest:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case DailyGiftTypes.Gold:
+            case DailyGiftTypes.AdminChest:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             default:               
@@ -88,13 +88,13 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         int num = source.ReadInt32();
         if (num == 0)
         {
-            result = DailyGiftTypes.GameGold;
+            result = DailyGiftTypes.Chest;
         }
         else
         {
             if (num == 1)
             {
-                result = DailyGiftTypes.Gold;
+                result = DailyGiftTypes.AdminChest;
             }
             else
             {
@@ -110,22 +110,22 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-            case DailyRewardTypes.Gold:
+            case DailyRewardTypes.Orbs:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case DailyRewardTypes.Iron:
+            case DailyRewardTypes.Gold:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case DailyRewardTypes.Stamina:
+            case DailyRewardTypes.Gems:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case DailyRewardTypes.Wood:
+            case DailyRewardTypes.Item:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case DailyRewardTypes.Gold_Coin:
+            case DailyRewardTypes.BattleBoost:
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
-            case DailyRewardTypes.Silver_Coin:
+            case DailyRewardTypes.Chest:
                 ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
             default:               
@@ -140,37 +140,37 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         int num = source.ReadInt32();
         if (num == 0)
         {
-            result = DailyRewardTypes.Gold;
+            result = DailyRewardTypes.Orbs;
         }
         else
         {
             if (num == 1)
             {
-                result = DailyRewardTypes.Iron;
+                result = DailyRewardTypes.Gold;
             }
             else
             {
                 if (num == 2)
                 {
-                    result = DailyRewardTypes.Stamina;
+                    result = DailyRewardTypes.Gems;
                 }
                 else
                 {
                     if (num == 3)
                     {
-                        result = DailyRewardTypes.Wood;
+                        result = DailyRewardTypes.Item;
                     }
                     else
                     {
                         if (num == 4)
                         {
-                            result = DailyRewardTypes.Gold_Coin;
+                            result = DailyRewardTypes.BattleBoost;
                         }
                         else
                         {
                             if (num == 5)
                             {
-                                result = DailyRewardTypes.Silver_Coin;
+                                result = DailyRewardTypes.Chest;
                             }
                             else
                             {
@@ -244,67 +244,67 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (key)
         {
-            case AccountStatistics.Experience:
+            case AccountStatistics.OrbsCollected:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case AccountStatistics.GameGold:
+            case AccountStatistics.GemsCollected:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case AccountStatistics.Gold:
+            case AccountStatistics.GoldCollected:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case AccountStatistics.Iron:
+            case AccountStatistics.GoldSpent:
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
-            case AccountStatistics.Ranking:
+            case AccountStatistics.OrbsSpent:
                 ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
-            case AccountStatistics.Stamina:
+            case AccountStatistics.GemsSpent:
                 ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
-            case AccountStatistics.Victories:
+            case AccountStatistics.TotalPvpKnockouts:
                 ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
-            case AccountStatistics.Wood:
+            case AccountStatistics.TotalPveKnockouts:
                 ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
-            case AccountStatistics.Dungeon_Cost_Gold:
+            case AccountStatistics.TotalPvpTroopsLost:
                 ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
-            case AccountStatistics.Dungeon_Cost_Iron:
+            case AccountStatistics.TotalPveTroopsLost:
                 ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
-            case AccountStatistics.Dungeon_Cost_Wood:
+            case AccountStatistics.TotalPvpWins:
                 ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
-            case AccountStatistics.Dungeon_Equip_Cost_EquipMult:
+            case AccountStatistics.UpgradePartsFound:
                 ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                 break;
-            case AccountStatistics.Dungeon_Equip_Cost_ItemMult:
+            case AccountStatistics.BattleBoostsUsed:
                 ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                 break;
-            case AccountStatistics.Dungeon_Equip_Cost_StatInc:
+            case AccountStatistics.LootBagsCollected:
                 ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                 break;
-            case AccountStatistics.Gold_Coin:
+            case AccountStatistics.GoldFromLootBags:
                 ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                 break;
-            case AccountStatistics.Mall_Cost_LQueue_Salve:
+            case AccountStatistics.FlawlessPvpVictories:
                 ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                 break;
-            case AccountStatistics.Mall_Cost_LQueue_VigorPowder:
+            case AccountStatistics.ChestsGifted:
                 ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                 break;
-            case AccountStatistics.Mall_Cost_Respec50:
+            case AccountStatistics.TotalPvpBattles:
                 ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                 break;
-            case AccountStatistics.Mall_Cost_Reset6:
+            case AccountStatistics.ChestsReceived:
                 ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                 break;
-            case AccountStatistics.Mall_Cost_Reset50:
+            case AccountStatistics.FlawlessPveVictories:
                 ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                 break;
-            case AccountStatistics.Silver_Coin:
+            case AccountStatistics.MaxTrophies:
                 ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                 break;
             default:               
@@ -332,127 +332,127 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
                         AccountStatistics key2;
                         if (num2 == 1)
                         {
-                            key2 = AccountStatistics.Experience;
+                            key2 = AccountStatistics.OrbsCollected;
                         }
                         else
                         {
                             if (num2 == 2)
                             {
-                                key2 = AccountStatistics.GameGold;
+                                key2 = AccountStatistics.GemsCollected;
                             }
                             else
                             {
                                 if (num2 == 3)
                                 {
-                                    key2 = AccountStatistics.Gold;
+                                    key2 = AccountStatistics.GoldCollected;
                                 }
                                 else
                                 {
                                     if (num2 == 4)
                                     {
-                                        key2 = AccountStatistics.Iron;
+                                        key2 = AccountStatistics.GoldSpent;
                                     }
                                     else
                                     {
                                         if (num2 == 5)
                                         {
-                                            key2 = AccountStatistics.Ranking;
+                                            key2 = AccountStatistics.OrbsSpent;
                                         }
                                         else
                                         {
                                             if (num2 == 6)
                                             {
-                                                key2 = AccountStatistics.Stamina;
+                                                key2 = AccountStatistics.GemsSpent;
                                             }
                                             else
                                             {
                                                 if (num2 == 7)
                                                 {
-                                                    key2 = AccountStatistics.Victories;
+                                                    key2 = AccountStatistics.TotalPvpKnockouts;
                                                 }
                                                 else
                                                 {
                                                     if (num2 == 8)
                                                     {
-                                                        key2 = AccountStatistics.Wood;
+                                                        key2 = AccountStatistics.TotalPveKnockouts;
                                                     }
                                                     else
                                                     {
                                                         if (num2 == 9)
                                                         {
-                                                            key2 = AccountStatistics.Dungeon_Cost_Gold;
+                                                            key2 = AccountStatistics.TotalPvpTroopsLost;
                                                         }
                                                         else
                                                         {
                                                             if (num2 == 10)
                                                             {
-                                                                key2 = AccountStatistics.Dungeon_Cost_Iron;
+                                                                key2 = AccountStatistics.TotalPveTroopsLost;
                                                             }
                                                             else
                                                             {
                                                                 if (num2 == 11)
                                                                 {
-                                                                    key2 = AccountStatistics.Dungeon_Cost_Wood;
+                                                                    key2 = AccountStatistics.TotalPvpWins;
                                                                 }
                                                                 else
                                                                 {
                                                                     if (num2 == 12)
                                                                     {
-                                                                        key2 = AccountStatistics.Dungeon_Equip_Cost_EquipMult;
+                                                                        key2 = AccountStatistics.UpgradePartsFound;
                                                                     }
                                                                     else
                                                                     {
                                                                         if (num2 == 13)
                                                                         {
-                                                                            key2 = AccountStatistics.Dungeon_Equip_Cost_ItemMult;
+                                                                            key2 = AccountStatistics.BattleBoostsUsed;
                                                                         }
                                                                         else
                                                                         {
                                                                             if (num2 == 14)
                                                                             {
-                                                                                key2 = AccountStatistics.Dungeon_Equip_Cost_StatInc;
+                                                                                key2 = AccountStatistics.LootBagsCollected;
                                                                             }
                                                                             else
                                                                             {
                                                                                 if (num2 == 15)
                                                                                 {
-                                                                                    key2 = AccountStatistics.Gold_Coin;
+                                                                                    key2 = AccountStatistics.GoldFromLootBags;
                                                                                 }
                                                                                 else
                                                                                 {
                                                                                     if (num2 == 16)
                                                                                     {
-                                                                                        key2 = AccountStatistics.Mall_Cost_LQueue_Salve;
+                                                                                        key2 = AccountStatistics.FlawlessPvpVictories;
                                                                                     }
                                                                                     else
                                                                                     {
                                                                                         if (num2 == 17)
                                                                                         {
-                                                                                            key2 = AccountStatistics.Mall_Cost_LQueue_VigorPowder;
+                                                                                            key2 = AccountStatistics.ChestsGifted;
                                                                                         }
                                                                                         else
                                                                                         {
                                                                                             if (num2 == 18)
                                                                                             {
-                                                                                                key2 = AccountStatistics.Mall_Cost_Respec50;
+                                                                                                key2 = AccountStatistics.TotalPvpBattles;
                                                                                             }
                                                                                             else
                                                                                             {
                                                                                                 if (num2 == 19)
                                                                                                 {
-                                                                                                    key2 = AccountStatistics.Mall_Cost_Reset6;
+                                                                                                    key2 = AccountStatistics.ChestsReceived;
                                                                                                 }
                                                                                                 else
                                                                                                 {
                                                                                                     if (num2 == 20)
                                                                                                     {
-                                                                                                        key2 = AccountStatistics.Mall_Cost_Reset50;
+                                                                                                        key2 = AccountStatistics.FlawlessPveVictories;
                                                                                                     }
                                                                                                     else
                                                                                                     {
                                                                                                         if (num2 == 21)
                                                                                                         {
-                                                                                                            key2 = AccountStatistics.Silver_Coin;
+                                                                                                            key2 = AccountStatistics.MaxTrophies;
                                                                                                         }
                                                                                                         else
                                                                                                         {
@@ -499,25 +499,25 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-            case LeaderboardTypes.Global_Attack:
+            case LeaderboardTypes.Account_Now:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case LeaderboardTypes.Global_Conquer:
+            case LeaderboardTypes.Account_Recent:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case LeaderboardTypes.Global_Level:
+            case LeaderboardTypes.Account_AllTime:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case LeaderboardTypes.Global_War:
+            case LeaderboardTypes.Alliance_Now:
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
-            case LeaderboardTypes.Team_Attack:
+            case LeaderboardTypes.Alliance_Recent:
                 ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
-            case LeaderboardTypes.Team_Conquer:
+            case LeaderboardTypes.Alliance_AllTime:
                 ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
-            case LeaderboardTypes.Team_War:
+            case LeaderboardTypes.Account_Friends:
                 ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
             default:               
@@ -532,43 +532,43 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         int num = source.ReadInt32();
         if (num == 1)
         {
-            result = LeaderboardTypes.Global_Attack;
+            result = LeaderboardTypes.Account_Now;
         }
         else
         {
             if (num == 2)
             {
-                result = LeaderboardTypes.Global_Conquer;
+                result = LeaderboardTypes.Account_Recent;
             }
             else
             {
                 if (num == 3)
                 {
-                    result = LeaderboardTypes.Global_Level;
+                    result = LeaderboardTypes.Account_AllTime;
                 }
                 else
                 {
                     if (num == 4)
                     {
-                        result = LeaderboardTypes.Global_War;
+                        result = LeaderboardTypes.Alliance_Now;
                     }
                     else
                     {
                         if (num == 5)
                         {
-                            result = LeaderboardTypes.Team_Attack;
+                            result = LeaderboardTypes.Alliance_Recent;
                         }
                         else
                         {
                             if (num == 6)
                             {
-                                result = LeaderboardTypes.Team_Conquer;
+                                result = LeaderboardTypes.Alliance_AllTime;
                             }
                             else
                             {
                                 if (num == 7)
                                 {
-                                    result = LeaderboardTypes.Team_War;
+                                    result = LeaderboardTypes.Account_Friends;
                                 }
                                 else
                                 {
@@ -589,19 +589,19 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-            case AccountRewardTypes.Friend:
+            case AccountRewardTypes.Character:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case AccountRewardTypes.Source:
+            case AccountRewardTypes.Item:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case AccountRewardTypes.Source_Token_Use:
+            case AccountRewardTypes.BattleBoost:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case AccountRewardTypes.Target:
+            case AccountRewardTypes.BattleFlag:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case AccountRewardTypes.Target_Token_Use:
+            case AccountRewardTypes.Gems:
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             default:               
@@ -616,31 +616,31 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
         int num = source.ReadInt32();
         if (num == 0)
         {
-            result = AccountRewardTypes.Friend;
+            result = AccountRewardTypes.Character;
         }
         else
         {
             if (num == 1)
             {
-                result = AccountRewardTypes.Source;
+                result = AccountRewardTypes.Item;
             }
             else
             {
                 if (num == 2)
                 {
-                    result = AccountRewardTypes.Source_Token_Use;
+                    result = AccountRewardTypes.BattleBoost;
                 }
                 else
                 {
                     if (num == 3)
                     {
-                        result = AccountRewardTypes.Target;
+                        result = AccountRewardTypes.BattleFlag;
                     }
                     else
                     {
                         if (num == 4)
                         {
-                            result = AccountRewardTypes.Target_Token_Use;
+                            result = AccountRewardTypes.Gems;
                         }
                         else
                         {

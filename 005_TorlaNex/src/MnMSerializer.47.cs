@@ -119,7 +119,7 @@ public sealed partial class MnMSerializer : TypeModel
         // SelrolinDeviceTypes.Undefined counts as "not set" and is omitted. Every other member must
         // have a case in the switch below, or writing throws.
         SelrolinDeviceTypes deviceType = value.DeviceTypeID;
-        if (deviceType != SelrolinDeviceTypes.Undefined)
+        if (deviceType != (SelrolinDeviceTypes)0)
         {
             ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             // Members map to fixed wire integers that Read reverses: MacOSX 1, Windows 3, Linux 4,
@@ -128,16 +128,16 @@ public sealed partial class MnMSerializer : TypeModel
             // ThrowEnumException.
             switch (deviceType)
             {
-                case SelrolinDeviceTypes.MacOSX:
+                case SelrolinDeviceTypes.Apple:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case SelrolinDeviceTypes.Windows:
+                case SelrolinDeviceTypes.Android:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case SelrolinDeviceTypes.Linux:
+                case SelrolinDeviceTypes.Windows:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case SelrolinDeviceTypes.iOS:
+                case SelrolinDeviceTypes.WebPlayer:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
                 default:
@@ -197,16 +197,16 @@ public sealed partial class MnMSerializer : TypeModel
                     switch (deviceTypeValue)
                     {
                         case 1:
-                            deviceType = SelrolinDeviceTypes.MacOSX;
+                            deviceType = SelrolinDeviceTypes.Apple;
                             break;
                         case 3:
-                            deviceType = SelrolinDeviceTypes.Windows;
+                            deviceType = SelrolinDeviceTypes.Android;
                             break;
                         case 4:
-                            deviceType = SelrolinDeviceTypes.Linux;
+                            deviceType = SelrolinDeviceTypes.Windows;
                             break;
                         case 7:
-                            deviceType = SelrolinDeviceTypes.iOS;
+                            deviceType = SelrolinDeviceTypes.WebPlayer;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(SelrolinDeviceTypes), deviceTypeValue);
@@ -267,21 +267,21 @@ public sealed partial class MnMSerializer : TypeModel
         // SocialNetworkProviders.None means "no provider" and is not written. The switch maps
         // Facebook 1, Guest 2, Twitter 3, Weibo 4, and any other member throws.
         SocialNetworkProviders socialProvider = value.SocialProvider;
-        if (socialProvider != SocialNetworkProviders.None)
+        if (socialProvider != (SocialNetworkProviders)0)
         {
             ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             switch (socialProvider)
             {
-                case SocialNetworkProviders.Facebook:
+                case SocialNetworkProviders.Selrolin:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case SocialNetworkProviders.Guest:
+                case SocialNetworkProviders.Facebook:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case SocialNetworkProviders.Twitter:
+                case SocialNetworkProviders.AppleGameCenter:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case SocialNetworkProviders.Weibo:
+                case SocialNetworkProviders.GooglePlus:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:
@@ -370,16 +370,16 @@ public sealed partial class MnMSerializer : TypeModel
                     switch (socialProviderValue)
                     {
                         case 1:
-                            socialProvider = SocialNetworkProviders.Facebook;
+                            socialProvider = SocialNetworkProviders.Selrolin;
                             break;
                         case 2:
-                            socialProvider = SocialNetworkProviders.Guest;
+                            socialProvider = SocialNetworkProviders.Facebook;
                             break;
                         case 3:
-                            socialProvider = SocialNetworkProviders.Twitter;
+                            socialProvider = SocialNetworkProviders.AppleGameCenter;
                             break;
                         case 4:
-                            socialProvider = SocialNetworkProviders.Weibo;
+                            socialProvider = SocialNetworkProviders.GooglePlus;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(SocialNetworkProviders), socialProviderValue);
@@ -537,36 +537,36 @@ public sealed partial class MnMSerializer : TypeModel
         MessageTypes messageType = value.MessageType;
         // MessageTypes.Default is omitted. The nine handled members map to 1 through 9 in the
         // order of the cases below, for example Chat 3 and Journey 9, and any other member throws.
-        if (messageType != MessageTypes.Default)
+        if (messageType != (MessageTypes)0)
         {
             ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             switch (messageType)
             {
-                case MessageTypes.Notification:
+                case MessageTypes.EXPIRED_LISTING:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case MessageTypes.UserAlert:
+                case MessageTypes.COMPLETED_LISTING:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case MessageTypes.Chat:
+                case MessageTypes.GIFTED_PORTAL:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case MessageTypes.Raid:
+                case MessageTypes.EMAIL_VERIFIED:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case MessageTypes.Guild:
+                case MessageTypes.FRIEND_REQUEST:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case MessageTypes.RaidUpdate:
+                case MessageTypes.GM_MESSAGE:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case MessageTypes.Launch:
+                case MessageTypes.CHAT_MESSAGE:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case MessageTypes.Trade:
+                case MessageTypes.PRIVATE_MESSAGE:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case MessageTypes.Journey:
+                case MessageTypes.SYSTEM_MESSAGE:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
                 default:

@@ -120,35 +120,35 @@ public sealed partial class MnMSerializer : TypeModel {
 								int enumValue = reader.ReadInt32();
 								if (enumValue == 1)
 								{
-									messageType = global::TorlaNex.Social.Models.MessageTypes.RelationRequest;
+									messageType = global::TorlaNex.Social.Models.MessageTypes.EXPIRED_LISTING;
 								}
 								else if (enumValue == 2)
 								{
-									messageType = global::TorlaNex.Social.Models.MessageTypes.ClanInvitation;
+									messageType = global::TorlaNex.Social.Models.MessageTypes.COMPLETED_LISTING;
 								}
 								else if (enumValue == 3)
 								{
-									messageType = global::TorlaNex.Social.Models.MessageTypes.MatchInvitation;
+									messageType = global::TorlaNex.Social.Models.MessageTypes.GIFTED_PORTAL;
 								}
 								else if (enumValue == 4)
 								{
-									messageType = global::TorlaNex.Social.Models.MessageTypes.SquadInvitation;
+									messageType = global::TorlaNex.Social.Models.MessageTypes.EMAIL_VERIFIED;
 								}
 								else if (enumValue == 5)
 								{
-									messageType = global::TorlaNex.Social.Models.MessageTypes.ChallengeRequest;
+									messageType = global::TorlaNex.Social.Models.MessageTypes.FRIEND_REQUEST;
 								}
 								else if (enumValue == 6)
 								{
-									messageType = global::TorlaNex.Social.Models.MessageTypes.ChallengeResponse;
+									messageType = global::TorlaNex.Social.Models.MessageTypes.GM_MESSAGE;
 								}
 								else if (enumValue == 7)
 								{
-									messageType = global::TorlaNex.Social.Models.MessageTypes.FriendRequest;
+									messageType = global::TorlaNex.Social.Models.MessageTypes.CHAT_MESSAGE;
 								}
 								else if (enumValue == 8)
 								{
-									messageType = global::TorlaNex.Social.Models.MessageTypes.FriendResponse;
+									messageType = global::TorlaNex.Social.Models.MessageTypes.PRIVATE_MESSAGE;
 								}
 								else
 								{
@@ -156,7 +156,7 @@ public sealed partial class MnMSerializer : TypeModel {
 									{
 										reader.ThrowEnumException(typeof(global::TorlaNex.Social.Models.MessageTypes), enumValue);
 									}
-									messageType = global::TorlaNex.Social.Models.MessageTypes.GiftRecieved;
+									messageType = global::TorlaNex.Social.Models.MessageTypes.SYSTEM_MESSAGE;
 								}
 								instance.MessageType = messageType;
 							}
@@ -376,21 +376,21 @@ public sealed partial class MnMSerializer : TypeModel {
 			if (provider != 0)
 			{
 				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-				if (provider == global::TorlaNex.Social.Models.SocialNetworkProviders.Facebook)
+				if (provider == global::TorlaNex.Social.Models.SocialNetworkProviders.Selrolin)
 				{
 					ProtoWriter.WriteInt32(1, writer);
 				}
-				else if (provider == global::TorlaNex.Social.Models.SocialNetworkProviders.Google)
+				else if (provider == global::TorlaNex.Social.Models.SocialNetworkProviders.Facebook)
 				{
 					ProtoWriter.WriteInt32(2, writer);
 				}
-				else if (provider == global::TorlaNex.Social.Models.SocialNetworkProviders.Twitter)
+				else if (provider == global::TorlaNex.Social.Models.SocialNetworkProviders.AppleGameCenter)
 				{
 					ProtoWriter.WriteInt32(3, writer);
 				}
 				else
 				{
-					if (provider != global::TorlaNex.Social.Models.SocialNetworkProviders.Kongregate)
+					if (provider != (global::TorlaNex.Social.Models.SocialNetworkProviders)0)
 					{
 						ProtoWriter.ThrowEnumException(writer, provider);
 					}
@@ -497,15 +497,15 @@ public sealed partial class MnMSerializer : TypeModel {
 						int enumValue = reader.ReadInt32();
 						if (enumValue == 1)
 						{
-							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.Facebook;
+							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.Selrolin;
 						}
 						else if (enumValue == 2)
 						{
-							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.Google;
+							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.Facebook;
 						}
 						else if (enumValue == 3)
 						{
-							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.Twitter;
+							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.AppleGameCenter;
 						}
 						else
 						{
@@ -513,7 +513,7 @@ public sealed partial class MnMSerializer : TypeModel {
 							{
 								reader.ThrowEnumException(typeof(global::TorlaNex.Social.Models.SocialNetworkProviders), enumValue);
 							}
-							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.Kongregate;
+							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.GooglePlus;
 						}
 						instance.Provider = provider;
 					}
@@ -554,21 +554,21 @@ public sealed partial class MnMSerializer : TypeModel {
 			if (provider != 0)
 			{
 				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-				if (provider == global::TorlaNex.Social.Models.SocialNetworkProviders.Facebook)
+				if (provider == global::TorlaNex.Social.Models.SocialNetworkProviders.Selrolin)
 				{
 					ProtoWriter.WriteInt32(1, writer);
 				}
-				else if (provider == global::TorlaNex.Social.Models.SocialNetworkProviders.Google)
+				else if (provider == global::TorlaNex.Social.Models.SocialNetworkProviders.Facebook)
 				{
 					ProtoWriter.WriteInt32(2, writer);
 				}
-				else if (provider == global::TorlaNex.Social.Models.SocialNetworkProviders.Twitter)
+				else if (provider == global::TorlaNex.Social.Models.SocialNetworkProviders.AppleGameCenter)
 				{
 					ProtoWriter.WriteInt32(3, writer);
 				}
 				else
 				{
-					if (provider != global::TorlaNex.Social.Models.SocialNetworkProviders.Kongregate)
+					if (provider != (global::TorlaNex.Social.Models.SocialNetworkProviders)0)
 					{
 						ProtoWriter.ThrowEnumException(writer, provider);
 					}
@@ -629,15 +629,15 @@ public sealed partial class MnMSerializer : TypeModel {
 						int enumValue = reader.ReadInt32();
 						if (enumValue == 1)
 						{
-							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.Facebook;
+							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.Selrolin;
 						}
 						else if (enumValue == 2)
 						{
-							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.Google;
+							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.Facebook;
 						}
 						else if (enumValue == 3)
 						{
-							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.Twitter;
+							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.AppleGameCenter;
 						}
 						else
 						{
@@ -645,7 +645,7 @@ public sealed partial class MnMSerializer : TypeModel {
 							{
 								reader.ThrowEnumException(typeof(global::TorlaNex.Social.Models.SocialNetworkProviders), enumValue);
 							}
-							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.Kongregate;
+							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.GooglePlus;
 						}
 						instance.Provider = provider;
 					}
@@ -686,21 +686,21 @@ public sealed partial class MnMSerializer : TypeModel {
 			if (provider != 0)
 			{
 				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-				if (provider == global::TorlaNex.Social.Models.SocialNetworkProviders.Facebook)
+				if (provider == global::TorlaNex.Social.Models.SocialNetworkProviders.Selrolin)
 				{
 					ProtoWriter.WriteInt32(1, writer);
 				}
-				else if (provider == global::TorlaNex.Social.Models.SocialNetworkProviders.Google)
+				else if (provider == global::TorlaNex.Social.Models.SocialNetworkProviders.Facebook)
 				{
 					ProtoWriter.WriteInt32(2, writer);
 				}
-				else if (provider == global::TorlaNex.Social.Models.SocialNetworkProviders.Twitter)
+				else if (provider == global::TorlaNex.Social.Models.SocialNetworkProviders.AppleGameCenter)
 				{
 					ProtoWriter.WriteInt32(3, writer);
 				}
 				else
 				{
-					if (provider != global::TorlaNex.Social.Models.SocialNetworkProviders.Kongregate)
+					if (provider != (global::TorlaNex.Social.Models.SocialNetworkProviders)0)
 					{
 						ProtoWriter.ThrowEnumException(writer, provider);
 					}
@@ -776,15 +776,15 @@ public sealed partial class MnMSerializer : TypeModel {
 						int enumValue = reader.ReadInt32();
 						if (enumValue == 1)
 						{
-							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.Facebook;
+							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.Selrolin;
 						}
 						else if (enumValue == 2)
 						{
-							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.Google;
+							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.Facebook;
 						}
 						else if (enumValue == 3)
 						{
-							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.Twitter;
+							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.AppleGameCenter;
 						}
 						else
 						{
@@ -792,7 +792,7 @@ public sealed partial class MnMSerializer : TypeModel {
 							{
 								reader.ThrowEnumException(typeof(global::TorlaNex.Social.Models.SocialNetworkProviders), enumValue);
 							}
-							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.Kongregate;
+							provider = global::TorlaNex.Social.Models.SocialNetworkProviders.GooglePlus;
 						}
 						instance.Provider = provider;
 					}
@@ -845,21 +845,21 @@ public sealed partial class MnMSerializer : TypeModel {
 			if (socialProvider != 0)
 			{
 				ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-				if (socialProvider == global::TorlaNex.Social.Models.SocialNetworkProviders.Facebook)
+				if (socialProvider == global::TorlaNex.Social.Models.SocialNetworkProviders.Selrolin)
 				{
 					ProtoWriter.WriteInt32(1, writer);
 				}
-				else if (socialProvider == global::TorlaNex.Social.Models.SocialNetworkProviders.Google)
+				else if (socialProvider == global::TorlaNex.Social.Models.SocialNetworkProviders.Facebook)
 				{
 					ProtoWriter.WriteInt32(2, writer);
 				}
-				else if (socialProvider == global::TorlaNex.Social.Models.SocialNetworkProviders.Twitter)
+				else if (socialProvider == global::TorlaNex.Social.Models.SocialNetworkProviders.AppleGameCenter)
 				{
 					ProtoWriter.WriteInt32(3, writer);
 				}
 				else
 				{
-					if (socialProvider != global::TorlaNex.Social.Models.SocialNetworkProviders.Kongregate)
+					if (socialProvider != (global::TorlaNex.Social.Models.SocialNetworkProviders)0)
 					{
 						ProtoWriter.ThrowEnumException(writer, socialProvider);
 					}

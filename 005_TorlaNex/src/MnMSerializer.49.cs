@@ -57,7 +57,7 @@ public sealed partial class MnMSerializer : TypeModel
                     int num4 = source.ReadInt32();
                     TorlaNex.Social.Models.SocialNetworkProviders num5;
                     // Wire values 1 to 4 each select one SocialNetworkProviders member. For
-                    // example, 2 reaches the branch on the Steam member and 4 reaches the Facebook
+                    // example, 2 reaches the branch on the Facebook member and 4 reaches the GooglePlus
                     // branch. Any other value, including 0, falls through to the exception.
                     if (num4 != 1)
                     {
@@ -71,26 +71,26 @@ public sealed partial class MnMSerializer : TypeModel
                                     // number, so the assignment below it only gives num5 a value
                                     // on every path.
                                     source.ThrowEnumException(typeof(TorlaNex.Social.Models.SocialNetworkProviders), num4);
-                                    num5 = SocialNetworkProviders.EpicOrSteam;
+                                    num5 = (SocialNetworkProviders)0;
                                 }
                                 else
                                 {
-                                    num5 = SocialNetworkProviders.Facebook;
+                                    num5 = SocialNetworkProviders.GooglePlus;
                                 }
                             }
                             else
                             {
-                                num5 = SocialNetworkProviders.PSN;
+                                num5 = SocialNetworkProviders.AppleGameCenter;
                             }
                         }
                         else
                         {
-                            num5 = SocialNetworkProviders.Steam;
+                            num5 = SocialNetworkProviders.Facebook;
                         }
                     }
                     else
                     {
-                        num5 = SocialNetworkProviders.Epic;
+                        num5 = SocialNetworkProviders.Selrolin;
                     }
                     obj.SocialProvider = num5;
                     continue;
@@ -312,19 +312,19 @@ public sealed partial class MnMSerializer : TypeModel
             // together.
             switch (friendshipTypes)
             {
-                case FriendshipTypes.Requested:
+                case FriendshipTypes.Friend:
                     ProtoWriter.WriteInt32(1, destination);
                     break;
-                case FriendshipTypes.Accepted:
+                case FriendshipTypes.Ignored:
                     ProtoWriter.WriteInt32(2, destination);
                     break;
-                case FriendshipTypes.Ignored:
+                case FriendshipTypes.Pending:
                     ProtoWriter.WriteInt32(3, destination);
                     break;
-                case FriendshipTypes.Blocked:
+                case FriendshipTypes.PendingSource:
                     ProtoWriter.WriteInt32(4, destination);
                     break;
-                case FriendshipTypes.None:
+                case FriendshipTypes.SocialFriend:
                     ProtoWriter.WriteInt32(5, destination);
                     break;
                 default:
@@ -377,25 +377,25 @@ public sealed partial class MnMSerializer : TypeModel
                     switch (num3)
                     {
                         case 1:
-                            num4 = FriendshipTypes.Requested;
+                            num4 = FriendshipTypes.Friend;
                             break;
                         case 2:
-                            num4 = FriendshipTypes.Accepted;
-                            break;
-                        case 3:
                             num4 = FriendshipTypes.Ignored;
                             break;
+                        case 3:
+                            num4 = FriendshipTypes.Pending;
+                            break;
                         case 4:
-                            num4 = FriendshipTypes.Blocked;
+                            num4 = FriendshipTypes.PendingSource;
                             break;
                         case 5:
-                            num4 = FriendshipTypes.None;
+                            num4 = FriendshipTypes.SocialFriend;
                             break;
                         default:
                             // Any other number, including 0, raises an exception, so the None
                             // assignment that follows only gives num4 a value on every path.
                             source.ThrowEnumException(typeof(TorlaNex.Social.Models.FriendshipTypes), num3);
-                            num4 = FriendshipTypes.None;
+                            num4 = (FriendshipTypes)0;
                             break;
                     }
                     obj.FriendshipType = num4;
@@ -427,67 +427,67 @@ public sealed partial class MnMSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, destination);
         switch (source)
         {
-            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.HasSeenStats:
+            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.OrbsCollected:
                 ProtoWriter.WriteInt32(1, destination);
                 break;
-            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.KeyProgress:
+            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.GemsCollected:
                 ProtoWriter.WriteInt32(2, destination);
                 break;
-            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.TutorialProgress:
+            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.GoldCollected:
                 ProtoWriter.WriteInt32(3, destination);
                 break;
-            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.GoldNuggets:
+            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.GoldSpent:
                 ProtoWriter.WriteInt32(4, destination);
                 break;
-            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.HighestWealth:
+            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.OrbsSpent:
                 ProtoWriter.WriteInt32(5, destination);
                 break;
-            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.TotalDuels:
+            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.GemsSpent:
                 ProtoWriter.WriteInt32(6, destination);
                 break;
-            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.Wins:
+            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.TotalPvpKnockouts:
                 ProtoWriter.WriteInt32(7, destination);
                 break;
-            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.Losses:
+            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.TotalPveKnockouts:
                 ProtoWriter.WriteInt32(8, destination);
                 break;
-            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.ConsecutiveWins:
+            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.TotalPvpTroopsLost:
                 ProtoWriter.WriteInt32(9, destination);
                 break;
-            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.MaxConsecutiveWins:
+            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.TotalPveTroopsLost:
                 ProtoWriter.WriteInt32(10, destination);
                 break;
-            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.CharactersKilled:
+            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.TotalPvpWins:
                 ProtoWriter.WriteInt32(11, destination);
                 break;
-            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.MinionsKilled:
+            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.UpgradePartsFound:
                 ProtoWriter.WriteInt32(12, destination);
                 break;
-            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.DamageDealt:
+            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.BattleBoostsUsed:
                 ProtoWriter.WriteInt32(13, destination);
                 break;
-            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.AbilityDamageDealt:
+            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.LootBagsCollected:
                 ProtoWriter.WriteInt32(14, destination);
                 break;
-            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.HighestSoloKills:
+            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.GoldFromLootBags:
                 ProtoWriter.WriteInt32(15, destination);
                 break;
-            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.ConsecutiveKills:
+            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.FlawlessPvpVictories:
                 ProtoWriter.WriteInt32(16, destination);
                 break;
-            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.MaxConsecutiveKills:
+            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.ChestsGifted:
                 ProtoWriter.WriteInt32(17, destination);
                 break;
-            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.HighestStolenMoney:
+            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.TotalPvpBattles:
                 ProtoWriter.WriteInt32(18, destination);
                 break;
-            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.OwnedChars:
+            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.ChestsReceived:
                 ProtoWriter.WriteInt32(19, destination);
                 break;
-            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.OwnedType:
+            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.FlawlessPveVictories:
                 ProtoWriter.WriteInt32(20, destination);
                 break;
-            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.OwnedSkins:
+            case TorlaNex.MightAndMayhem.Client.Data.AccountStatistics.MaxTrophies:
                 ProtoWriter.WriteInt32(21, destination);
                 break;
             default:
@@ -509,73 +509,73 @@ public sealed partial class MnMSerializer : TypeModel
         switch (num2)
         {
             case 1:
-                num = AccountStatistics.HasSeenStats;
+                num = AccountStatistics.OrbsCollected;
                 break;
             case 2:
-                num = AccountStatistics.KeyProgress;
+                num = AccountStatistics.GemsCollected;
                 break;
             case 3:
-                num = AccountStatistics.TutorialProgress;
+                num = AccountStatistics.GoldCollected;
                 break;
             case 4:
-                num = AccountStatistics.GoldNuggets;
+                num = AccountStatistics.GoldSpent;
                 break;
             case 5:
-                num = AccountStatistics.HighestWealth;
+                num = AccountStatistics.OrbsSpent;
                 break;
             case 6:
-                num = AccountStatistics.TotalDuels;
+                num = AccountStatistics.GemsSpent;
                 break;
             case 7:
-                num = AccountStatistics.Wins;
+                num = AccountStatistics.TotalPvpKnockouts;
                 break;
             case 8:
-                num = AccountStatistics.Losses;
+                num = AccountStatistics.TotalPveKnockouts;
                 break;
             case 9:
-                num = AccountStatistics.ConsecutiveWins;
+                num = AccountStatistics.TotalPvpTroopsLost;
                 break;
             case 10:
-                num = AccountStatistics.MaxConsecutiveWins;
+                num = AccountStatistics.TotalPveTroopsLost;
                 break;
             case 11:
-                num = AccountStatistics.CharactersKilled;
+                num = AccountStatistics.TotalPvpWins;
                 break;
             case 12:
-                num = AccountStatistics.MinionsKilled;
+                num = AccountStatistics.UpgradePartsFound;
                 break;
             case 13:
-                num = AccountStatistics.DamageDealt;
+                num = AccountStatistics.BattleBoostsUsed;
                 break;
             case 14:
-                num = AccountStatistics.AbilityDamageDealt;
+                num = AccountStatistics.LootBagsCollected;
                 break;
             case 15:
-                num = AccountStatistics.HighestSoloKills;
+                num = AccountStatistics.GoldFromLootBags;
                 break;
             case 16:
-                num = AccountStatistics.ConsecutiveKills;
+                num = AccountStatistics.FlawlessPvpVictories;
                 break;
             case 17:
-                num = AccountStatistics.MaxConsecutiveKills;
+                num = AccountStatistics.ChestsGifted;
                 break;
             case 18:
-                num = AccountStatistics.HighestStolenMoney;
+                num = AccountStatistics.TotalPvpBattles;
                 break;
             case 19:
-                num = AccountStatistics.OwnedChars;
+                num = AccountStatistics.ChestsReceived;
                 break;
             case 20:
-                num = AccountStatistics.OwnedType;
+                num = AccountStatistics.FlawlessPveVictories;
                 break;
             case 21:
-                num = AccountStatistics.OwnedSkins;
+                num = AccountStatistics.MaxTrophies;
                 break;
             default:
                 // Numbers outside 1 to 21 raise an exception, so the HasSeenStats assignment only
                 // gives num a value on every path.
                 source.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Data.AccountStatistics), num2);
-                num = AccountStatistics.HasSeenStats;
+                num = (AccountStatistics)0;
                 break;
         }
         return num;
@@ -685,64 +685,64 @@ public sealed partial class MnMSerializer : TypeModel
         {
             // Success is written explicitly as 0. Because the header above is unconditional, a
             // zero value still appears on the wire here, unlike the zero-skipping message fields.
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.Success:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.SUCCESS:
                 ProtoWriter.WriteInt32(0, destination);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.InvalidDataInRequest:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.CANCELED:
                 ProtoWriter.WriteInt32(1, destination);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.AccountCreationFailure:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.NET_ERROR:
                 ProtoWriter.WriteInt32(2, destination);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.AccountNameExists:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.UNKNOWN_ERROR:
                 ProtoWriter.WriteInt32(3, destination);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.EmailExists:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.INVALID_APP_ID:
                 ProtoWriter.WriteInt32(4, destination);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.EmailVerificationCodeMismatch:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.INVALID_ACCT_ID:
                 ProtoWriter.WriteInt32(5, destination);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.AccountDisabled:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.INVALID_DEV_ID:
                 ProtoWriter.WriteInt32(6, destination);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.IncorrectLoginCredentials:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.INVALID_SESSION_ID:
                 ProtoWriter.WriteInt32(7, destination);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.NoAccountExistsToLogin:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.MALFORMED_REQUEST:
                 ProtoWriter.WriteInt32(8, destination);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.SessionCreationFailure:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.SESSION_EXPIRED:
                 ProtoWriter.WriteInt32(9, destination);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.SessionBanned:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.PASSWORD_EXPIRED:
                 ProtoWriter.WriteInt32(10, destination);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.AccountHasBeenDisabled:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.INVALID_LOGIN:
                 ProtoWriter.WriteInt32(11, destination);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.SessionTokenExpired:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.UNKNOWN_DEVICE_TYPE:
                 ProtoWriter.WriteInt32(12, destination);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.FacebookAccountNotLinked:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.ACCOUNT_EXISTS:
                 ProtoWriter.WriteInt32(13, destination);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.EpicOrSteamAccountNotLinked:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.ACCOUNT_LOCKED:
                 ProtoWriter.WriteInt32(14, destination);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.PSNAccountNotLinked:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.DEVICE_EXISTS:
                 ProtoWriter.WriteInt32(15, destination);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.GoogleAccountNotLinked:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.SOCIAL_ID_ALREADY_BOUND:
                 ProtoWriter.WriteInt32(16, destination);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.SocialNetworkAccountAlreadyLinkedToThisAccount:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.INVALID_EMAIL:
                 ProtoWriter.WriteInt32(17, destination);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.SocialNetworkAccountAlreadyLinkedToAnotherAccount:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.EMAIL_SENT:
                 ProtoWriter.WriteInt32(18, destination);
                 break;
-            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.CantUnlinkYourOnlySocialNetworkAccount:
+            case TorlaNex.Authentication.Client.Models.AccountServerResponseCode.SOCIAL_ID_UNKNOWN:
                 ProtoWriter.WriteInt32(19, destination);
                 break;
             default:

@@ -982,142 +982,142 @@ public sealed partial class MnMSerializer : TypeModel
 																																	}
 																																	else
 																																	{
-																																		tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.SunRock1Click;
+																																		tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_CampaignUnlocked;
 																																	}
 																																}
 																																else
 																																{
-																																	tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Stealth3Click;
+																																	tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_ArenaUnlocked;
 																																}
 																															}
 																															else
 																															{
-																																tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BowMaster2Click;
+																																tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_TournamentUnlocked;
 																															}
 																														}
 																														else
 																														{
-																															tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BowMaster1Click;
+																															tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_WorldEventsUnlocked;
 																														}
 																													}
 																													else
 																													{
-																														tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Bash3Click;
+																														tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_AlliancesUnlocked;
 																													}
 																												}
 																												else
 																												{
-																													tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Bash2Click;
+																													tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_FirstTime;
 																												}
 																											}
 																											else
 																											{
-																												tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Bash1Click;
+																												tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward1;
 																											}
 																										}
 																										else
 																										{
-																											tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Battlecry3Click;
+																											tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward2;
 																										}
 																									}
 																									else
 																									{
-																										tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Battlecry2Click;
+																										tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward3;
 																									}
 																								}
 																								else
 																								{
-																									tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Battlecry1Click;
+																									tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MissionSelect_FirstTime;
 																								}
 																							}
 																							else
 																							{
-																								tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Grapple2Click;
+																								tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MissionSelect_BattleBoost;
 																							}
 																						}
 																						else
 																						{
-																							tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.PushBack2Click;
+																							tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MainMenu_Registration;
 																						}
 																					}
 																					else
 																					{
-																						tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Punch3Click;
+																						tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Boosting;
 																					}
 																				}
 																				else
 																				{
-																					tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Punch2Click;
+																					tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Equipping;
 																				}
 																			}
 																			else
 																			{
-																				tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Punch1Click;
+																				tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Evolving;
 																			}
 																		}
 																		else
 																		{
-																			tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Bow3Click;
+																			tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Training;
 																		}
 																	}
 																	else
 																	{
-																		tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Bow2Click;
+																		tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Tally_Revive;
 																	}
 																}
 																else
 																{
-																	tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Bow1Click;
+																	tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstTime;
 																}
 															}
 															else
 															{
-																tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Slash2Click;
+																tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstRaid;
 															}
 														}
 														else
 														{
-															tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Slash1Click;
+															tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstEncounter;
 														}
 													}
 													else
 													{
-														tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Kick3Click;
+														tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstBattle;
 													}
 												}
 												else
 												{
-													tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Kick2Click;
+													tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_Leaderboards;
 												}
 											}
 											else
 											{
-												tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Kick1Click;
+												tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_Boosts;
 											}
 										}
 										else
 										{
-											tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.SunRock2Click;
+											tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstBoss;
 										}
 									}
 									else
 									{
-										tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.SunRockRelease;
+										tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstHorde;
 									}
 								}
 								else
 								{
-									tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Stealth;
+									tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstRoles;
 								}
 							}
 							else
 							{
-								tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Stealth2Click;
+								tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceSelect_FirstTime;
 							}
 						}
 						else
 						{
-							tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Stealth1Click;
+							tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceSelect_AllianceCreated;
 						}
 						list.Add(tutorial);
 					}
@@ -1192,142 +1192,142 @@ public sealed partial class MnMSerializer : TypeModel
 																																	}
 																																	else
 																																	{
-																																		tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.SunRock1Click;
+																																		tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_CampaignUnlocked;
 																																	}
 																																}
 																																else
 																																{
-																																	tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Stealth3Click;
+																																	tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_ArenaUnlocked;
 																																}
 																															}
 																															else
 																															{
-																																tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BowMaster2Click;
+																																tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_TournamentUnlocked;
 																															}
 																														}
 																														else
 																														{
-																															tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BowMaster1Click;
+																															tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_WorldEventsUnlocked;
 																														}
 																													}
 																													else
 																													{
-																														tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Bash3Click;
+																														tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_AlliancesUnlocked;
 																													}
 																												}
 																												else
 																												{
-																													tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Bash2Click;
+																													tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_FirstTime;
 																												}
 																											}
 																											else
 																											{
-																												tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Bash1Click;
+																												tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward1;
 																											}
 																										}
 																										else
 																										{
-																											tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Battlecry3Click;
+																											tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward2;
 																										}
 																									}
 																									else
 																									{
-																										tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Battlecry2Click;
+																										tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward3;
 																									}
 																								}
 																								else
 																								{
-																									tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Battlecry1Click;
+																									tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MissionSelect_FirstTime;
 																								}
 																							}
 																							else
 																							{
-																								tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Grapple2Click;
+																								tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MissionSelect_BattleBoost;
 																							}
 																						}
 																						else
 																						{
-																							tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.PushBack2Click;
+																							tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MainMenu_Registration;
 																						}
 																					}
 																					else
 																					{
-																						tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Punch3Click;
+																						tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Boosting;
 																					}
 																				}
 																				else
 																				{
-																					tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Punch2Click;
+																					tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Equipping;
 																				}
 																			}
 																			else
 																			{
-																				tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Punch1Click;
+																				tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Evolving;
 																			}
 																		}
 																		else
 																		{
-																			tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Bow3Click;
+																			tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Training;
 																		}
 																	}
 																	else
 																	{
-																		tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Bow2Click;
+																		tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Tally_Revive;
 																	}
 																}
 																else
 																{
-																	tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Bow1Click;
+																	tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstTime;
 																}
 															}
 															else
 															{
-																tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Slash2Click;
+																tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstRaid;
 															}
 														}
 														else
 														{
-															tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Slash1Click;
+															tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstEncounter;
 														}
 													}
 													else
 													{
-														tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Kick3Click;
+														tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstBattle;
 													}
 												}
 												else
 												{
-													tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Kick2Click;
+													tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_Leaderboards;
 												}
 											}
 											else
 											{
-												tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Kick1Click;
+												tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_Boosts;
 											}
 										}
 										else
 										{
-											tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.SunRock2Click;
+											tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstBoss;
 										}
 									}
 									else
 									{
-										tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.SunRockRelease;
+										tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstHorde;
 									}
 								}
 								else
 								{
-									tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Stealth;
+									tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstRoles;
 								}
 							}
 							else
 							{
-								tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Stealth2Click;
+								tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceSelect_FirstTime;
 							}
 						}
 						else
 						{
-							tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Stealth1Click;
+							tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceSelect_AllianceCreated;
 						}
 						list.Add(tutorial);
 					}

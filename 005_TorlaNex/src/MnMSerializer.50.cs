@@ -27,26 +27,26 @@ public sealed partial class MnMSerializer : TypeModel
         {
             // Example: a wire value of 5 becomes MaintenanceIsOn, and 19 becomes
             // PortraitRemoveError.
-            case 0: result = AccountServerResponseCode.Success; break;
-            case 1: result = AccountServerResponseCode.WrongCredentials; break;
-            case 2: result = AccountServerResponseCode.UsernameExists; break;
-            case 3: result = AccountServerResponseCode.WeakPassword; break;
-            case 4: result = AccountServerResponseCode.BadEMail; break;
-            case 5: result = AccountServerResponseCode.MaintenanceIsOn; break;
-            case 6: result = AccountServerResponseCode.ServerIsFullForNow; break;
-            case 7: result = AccountServerResponseCode.ServerAlreadyRegistered; break;
-            case 8: result = AccountServerResponseCode.ErrorOccured; break;
-            case 9: result = AccountServerResponseCode.GuildLeaderNotFoundWithId; break;
-            case 10: result = AccountServerResponseCode.GuildNameExists; break;
-            case 11: result = AccountServerResponseCode.GuildNameIsInappropriate; break;
-            case 12: result = AccountServerResponseCode.CharacterNotFound; break;
-            case 13: result = AccountServerResponseCode.CharacterIsNotMineBaby; break;
-            case 14: result = AccountServerResponseCode.LastProvidedAccountServerIdIsNotFound; break;
-            case 15: result = AccountServerResponseCode.GuildNotEnoughGoldToCreateAGuild; break;
-            case 16: result = AccountServerResponseCode.UserRemovedFromYourBuddyList; break;
-            case 17: result = AccountServerResponseCode.UserRemovedFromYourFriendList; break;
-            case 18: result = AccountServerResponseCode.UserIsNotFound; break;
-            case 19: result = AccountServerResponseCode.PortraitRemoveError; break;
+            case 0: result = AccountServerResponseCode.SUCCESS; break;
+            case 1: result = AccountServerResponseCode.CANCELED; break;
+            case 2: result = AccountServerResponseCode.NET_ERROR; break;
+            case 3: result = AccountServerResponseCode.UNKNOWN_ERROR; break;
+            case 4: result = AccountServerResponseCode.INVALID_APP_ID; break;
+            case 5: result = AccountServerResponseCode.INVALID_ACCT_ID; break;
+            case 6: result = AccountServerResponseCode.INVALID_DEV_ID; break;
+            case 7: result = AccountServerResponseCode.INVALID_SESSION_ID; break;
+            case 8: result = AccountServerResponseCode.MALFORMED_REQUEST; break;
+            case 9: result = AccountServerResponseCode.SESSION_EXPIRED; break;
+            case 10: result = AccountServerResponseCode.PASSWORD_EXPIRED; break;
+            case 11: result = AccountServerResponseCode.INVALID_LOGIN; break;
+            case 12: result = AccountServerResponseCode.UNKNOWN_DEVICE_TYPE; break;
+            case 13: result = AccountServerResponseCode.ACCOUNT_EXISTS; break;
+            case 14: result = AccountServerResponseCode.ACCOUNT_LOCKED; break;
+            case 15: result = AccountServerResponseCode.DEVICE_EXISTS; break;
+            case 16: result = AccountServerResponseCode.SOCIAL_ID_ALREADY_BOUND; break;
+            case 17: result = AccountServerResponseCode.INVALID_EMAIL; break;
+            case 18: result = AccountServerResponseCode.EMAIL_SENT; break;
+            case 19: result = AccountServerResponseCode.SOCIAL_ID_UNKNOWN; break;
             // Numbers below 0 or above 19 are handed to ThrowEnumException with the offending
             // value.
             default: source.ThrowEnumException(typeof(AccountServerResponseCode), value); break;
@@ -62,15 +62,15 @@ public sealed partial class MnMSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (obj)
         {
-            case MessageTypes.Text: ProtoWriter.WriteInt32((int)MessageTypes.Text, dest); break;
-            case MessageTypes.Sticker: ProtoWriter.WriteInt32((int)MessageTypes.Sticker, dest); break;
-            case MessageTypes.Gif: ProtoWriter.WriteInt32((int)MessageTypes.Gif, dest); break;
-            case MessageTypes.Image: ProtoWriter.WriteInt32((int)MessageTypes.Image, dest); break;
-            case MessageTypes.URI: ProtoWriter.WriteInt32((int)MessageTypes.URI, dest); break;
-            case MessageTypes.ItemLink: ProtoWriter.WriteInt32((int)MessageTypes.ItemLink, dest); break;
-            case MessageTypes.CharacterLink: ProtoWriter.WriteInt32((int)MessageTypes.CharacterLink, dest); break;
-            case MessageTypes.GuildLink: ProtoWriter.WriteInt32((int)MessageTypes.GuildLink, dest); break;
-            case MessageTypes.ExploredAreaLink: ProtoWriter.WriteInt32((int)MessageTypes.ExploredAreaLink, dest); break;
+            case MessageTypes.EXPIRED_LISTING: ProtoWriter.WriteInt32((int)MessageTypes.EXPIRED_LISTING, dest); break;
+            case MessageTypes.COMPLETED_LISTING: ProtoWriter.WriteInt32((int)MessageTypes.COMPLETED_LISTING, dest); break;
+            case MessageTypes.GIFTED_PORTAL: ProtoWriter.WriteInt32((int)MessageTypes.GIFTED_PORTAL, dest); break;
+            case MessageTypes.EMAIL_VERIFIED: ProtoWriter.WriteInt32((int)MessageTypes.EMAIL_VERIFIED, dest); break;
+            case MessageTypes.FRIEND_REQUEST: ProtoWriter.WriteInt32((int)MessageTypes.FRIEND_REQUEST, dest); break;
+            case MessageTypes.GM_MESSAGE: ProtoWriter.WriteInt32((int)MessageTypes.GM_MESSAGE, dest); break;
+            case MessageTypes.CHAT_MESSAGE: ProtoWriter.WriteInt32((int)MessageTypes.CHAT_MESSAGE, dest); break;
+            case MessageTypes.PRIVATE_MESSAGE: ProtoWriter.WriteInt32((int)MessageTypes.PRIVATE_MESSAGE, dest); break;
+            case MessageTypes.SYSTEM_MESSAGE: ProtoWriter.WriteInt32((int)MessageTypes.SYSTEM_MESSAGE, dest); break;
             // A value cast from an integer that matches none of the nine named kinds goes to
             // ThrowEnumException.
             default:
@@ -88,15 +88,15 @@ public sealed partial class MnMSerializer : TypeModel
         int value = source.ReadInt32();
         switch (value)
         {
-            case (int)MessageTypes.Text: result = MessageTypes.Text; break;
-            case (int)MessageTypes.Sticker: result = MessageTypes.Sticker; break;
-            case (int)MessageTypes.Gif: result = MessageTypes.Gif; break;
-            case (int)MessageTypes.Image: result = MessageTypes.Image; break;
-            case (int)MessageTypes.URI: result = MessageTypes.URI; break;
-            case (int)MessageTypes.ItemLink: result = MessageTypes.ItemLink; break;
-            case (int)MessageTypes.CharacterLink: result = MessageTypes.CharacterLink; break;
-            case (int)MessageTypes.GuildLink: result = MessageTypes.GuildLink; break;
-            case (int)MessageTypes.ExploredAreaLink: result = MessageTypes.ExploredAreaLink; break;
+            case (int)MessageTypes.EXPIRED_LISTING: result = MessageTypes.EXPIRED_LISTING; break;
+            case (int)MessageTypes.COMPLETED_LISTING: result = MessageTypes.COMPLETED_LISTING; break;
+            case (int)MessageTypes.GIFTED_PORTAL: result = MessageTypes.GIFTED_PORTAL; break;
+            case (int)MessageTypes.EMAIL_VERIFIED: result = MessageTypes.EMAIL_VERIFIED; break;
+            case (int)MessageTypes.FRIEND_REQUEST: result = MessageTypes.FRIEND_REQUEST; break;
+            case (int)MessageTypes.GM_MESSAGE: result = MessageTypes.GM_MESSAGE; break;
+            case (int)MessageTypes.CHAT_MESSAGE: result = MessageTypes.CHAT_MESSAGE; break;
+            case (int)MessageTypes.PRIVATE_MESSAGE: result = MessageTypes.PRIVATE_MESSAGE; break;
+            case (int)MessageTypes.SYSTEM_MESSAGE: result = MessageTypes.SYSTEM_MESSAGE; break;
             // An integer matching none of the nine kinds goes to ThrowEnumException with the
             // received number.
             default:

@@ -77,16 +77,16 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
             global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles role1 = role;
             switch (role1)
             {
-                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.BattleStarter:
+                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.None:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Invading:
+                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Tank:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Horde:
+                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Healer:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.AutoBattler:
+                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Damage:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -223,10 +223,10 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
                     num4 = reader.ReadInt32();
                     switch (num4)
                     {
-                        case  0: role = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.BattleStarter; break;
-                        case  1: role = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Invading; break;
-                        case  2: role = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Horde; break;
-                        case  3: role = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.AutoBattler; break;
+                        case  0: role = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.None; break;
+                        case  1: role = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Tank; break;
+                        case  2: role = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Healer; break;
+                        case  3: role = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Damage; break;
                         default: reader.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles), num4); break;
                     }
                     model.Role = role;
@@ -268,22 +268,22 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
             global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates status1 = status;
             switch (status1)
             {
-                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.invalid:
+                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.PENDING:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.requested:
+                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.ACCEPTED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.answered:
+                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.REJECTED_TARGETDECLINED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.started:
+                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.REJECTED_TARGETINBATTLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.rejected:
+                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.REJECTED_TARGETOFFLINE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.completed:
+                case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.COMPLETED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
                 default:
@@ -350,12 +350,12 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
                     num = reader.ReadInt32();
                     switch (num)
                     {
-                        case  0: status = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.invalid; break;
-                        case  1: status = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.requested; break;
-                        case  2: status = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.answered; break;
-                        case  3: status = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.started; break;
-                        case  4: status = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.rejected; break;
-                        case  5: status = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.completed; break;
+                        case  0: status = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.PENDING; break;
+                        case  1: status = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.ACCEPTED; break;
+                        case  2: status = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.REJECTED_TARGETDECLINED; break;
+                        case  3: status = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.REJECTED_TARGETINBATTLE; break;
+                        case  4: status = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.REJECTED_TARGETOFFLINE; break;
+                        case  5: status = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates.COMPLETED; break;
                         default: reader.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.DuelStates), num); break;
                     }
                     model.DuelStatus = status;

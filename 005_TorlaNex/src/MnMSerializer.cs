@@ -57,16 +57,16 @@ public sealed partial class MnMSerializer : TypeModel {
             if (c != (SocialNetworkProviders)0) {
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
                 switch (c) {
-                case SocialNetworkProviders.FaceBook:
+                case SocialNetworkProviders.Selrolin:
                     ProtoWriter.WriteInt32(1, b);
                     break;
-                case SocialNetworkProviders.Twitter:
+                case SocialNetworkProviders.Facebook:
                     ProtoWriter.WriteInt32(2, b);
                     break;
-                case SocialNetworkProviders.Gameface:
+                case SocialNetworkProviders.AppleGameCenter:
                     ProtoWriter.WriteInt32(3, b);
                     break;
-                case SocialNetworkProviders.Pelrenex:
+                case SocialNetworkProviders.GooglePlus:
                     ProtoWriter.WriteInt32(4, b);
                     break;
                 default:
@@ -180,16 +180,16 @@ public sealed partial class MnMSerializer : TypeModel {
                 {
                     switch (tmp) {
                     case 1:
-                        _socialTokenProvider = SocialNetworkProviders.FaceBook;
+                        _socialTokenProvider = SocialNetworkProviders.Selrolin;
                         break;
                     case 2:
-                        _socialTokenProvider = SocialNetworkProviders.Twitter;
+                        _socialTokenProvider = SocialNetworkProviders.Facebook;
                         break;
                     case 3:
-                        _socialTokenProvider = SocialNetworkProviders.Gameface;
+                        _socialTokenProvider = SocialNetworkProviders.AppleGameCenter;
                         break;
                     case 4:
-                        _socialTokenProvider = SocialNetworkProviders.Pelrenex;
+                        _socialTokenProvider = SocialNetworkProviders.GooglePlus;
                         break;
                     default:
                         b.ThrowEnumException(typeof(SocialNetworkProviders), tmp);
@@ -510,10 +510,10 @@ public sealed partial class MnMSerializer : TypeModel {
             if (c != (AbilityTypes)0) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
                 switch (c) {
-                case AbilityTypes.Action:
+                case AbilityTypes.Active:
                     ProtoWriter.WriteInt32(1, b);
                     break;
-                case AbilityTypes.Attack:
+                case AbilityTypes.Passive:
                     ProtoWriter.WriteInt32(2, b);
                     break;
                 default:
@@ -599,10 +599,10 @@ public sealed partial class MnMSerializer : TypeModel {
                 {
                     switch (tmp) {
                     case 1:
-                        _abilityType = AbilityTypes.Action;
+                        _abilityType = AbilityTypes.Active;
                         break;
                     case 2:
-                        _abilityType = AbilityTypes.Attack;
+                        _abilityType = AbilityTypes.Passive;
                         break;
                     default:
                         b.ThrowEnumException(typeof(AbilityTypes), tmp);

@@ -9,79 +9,79 @@ public sealed partial class MnMSerializer : TypeModel
     private static void Write(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.First)
+        if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleEnemy)
         {
             ProtoWriter.WriteInt32(1, writer);
         }
         else
         {
-            if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Last)
+            if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleFriendly)
             {
                 ProtoWriter.WriteInt32(2, writer);
             }
             else
             {
-                if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Highest)
+                if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllEnemies)
                 {
                     ProtoWriter.WriteInt32(3, writer);
                 }
                 else
                 {
-                    if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Weakest)
+                    if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllFriendlies)
                     {
                         ProtoWriter.WriteInt32(4, writer);
                     }
                     else
                     {
-                        if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Closest)
+                        if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllCharacters)
                         {
                             ProtoWriter.WriteInt32(5, writer);
                         }
                         else
                         {
-                            if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Farthest)
+                            if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Self)
                             {
                                 ProtoWriter.WriteInt32(6, writer);
                             }
                             else
                             {
-                                if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HeroHighest)
+                                if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomFriendly)
                                 {
                                     ProtoWriter.WriteInt32(7, writer);
                                 }
                                 else
                                 {
-                                    if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HeroLowest)
+                                    if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomEnemy)
                                     {
                                         ProtoWriter.WriteInt32(8, writer);
                                     }
                                     else
                                     {
-                                        if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HeroClosest)
+                                        if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomAny)
                                         {
                                             ProtoWriter.WriteInt32(9, writer);
                                         }
                                         else
                                         {
-                                            if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HeroFarthest)
+                                            if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomAnyNotSelf)
                                             {
                                                 ProtoWriter.WriteInt32(10, writer);
                                             }
                                             else
                                             {
-                                                if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.StrongestCreep)
+                                                if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Any)
                                                 {
                                                     ProtoWriter.WriteInt32(11, writer);
                                                 }
                                                 else
                                                 {
-                                                    if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.StrongestMiniBoss)
+                                                    if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AnyNotSelf)
                                                     {
                                                         ProtoWriter.WriteInt32(12, writer);
                                                     }
                                                     else
                                                     {
-                                                        if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Custom)
+                                                        if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.FriendlyNotSelf)
                                                         {
                                                             ProtoWriter.WriteInt32(15, writer);
                                                         }
@@ -109,79 +109,79 @@ public sealed partial class MnMSerializer : TypeModel
         int wireValue = reader.ReadInt32();
         if (wireValue == 1)
         {
-            result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.First;
+            result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleEnemy;
         }
         else
         {
             if (wireValue == 2)
             {
-                result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Last;
+                result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleFriendly;
             }
             else
             {
                 if (wireValue == 3)
                 {
-                    result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Highest;
+                    result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllEnemies;
                 }
                 else
                 {
                     if (wireValue == 4)
                     {
-                        result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Weakest;
+                        result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllFriendlies;
                     }
                     else
                     {
                         if (wireValue == 5)
                         {
-                            result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Closest;
+                            result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllCharacters;
                         }
                         else
                         {
                             if (wireValue == 6)
                             {
-                                result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Farthest;
+                                result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Self;
                             }
                             else
                             {
                                 if (wireValue == 7)
                                 {
-                                    result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HeroHighest;
+                                    result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomFriendly;
                                 }
                                 else
                                 {
                                     if (wireValue == 8)
                                     {
-                                        result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HeroLowest;
+                                        result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomEnemy;
                                     }
                                     else
                                     {
                                         if (wireValue == 9)
                                         {
-                                            result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HeroClosest;
+                                            result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomAny;
                                         }
                                         else
                                         {
                                             if (wireValue == 10)
                                             {
-                                                result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HeroFarthest;
+                                                result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomAnyNotSelf;
                                             }
                                             else
                                             {
                                                 if (wireValue == 11)
                                                 {
-                                                    result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.StrongestCreep;
+                                                    result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Any;
                                                 }
                                                 else
                                                 {
                                                     if (wireValue == 12)
                                                     {
-                                                        result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.StrongestMiniBoss;
+                                                        result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AnyNotSelf;
                                                     }
                                                     else
                                                     {
                                                         if (wireValue == 15)
                                                         {
-                                                            result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Custom;
+                                                            result = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.FriendlyNotSelf;
                                                         }
                                                         else
                                                         {
@@ -205,19 +205,19 @@ public sealed partial class MnMSerializer : TypeModel
     private static void Write(TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Ground)
+        if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.None)
         {
             ProtoWriter.WriteInt32(1, writer);
         }
         else
         {
-            if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Air)
+            if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Active)
             {
                 ProtoWriter.WriteInt32(2, writer);
             }
             else
             {
-                if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Both)
+                if (value == TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Dead)
                 {
                     ProtoWriter.WriteInt32(3, writer);
                 }
@@ -235,19 +235,19 @@ public sealed partial class MnMSerializer : TypeModel
         int wireValue = reader.ReadInt32();
         if (wireValue == 1)
         {
-            result = TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Ground;
+            result = TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.None;
         }
         else
         {
             if (wireValue == 2)
             {
-                result = TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Air;
+                result = TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Active;
             }
             else
             {
                 if (wireValue == 3)
                 {
-                    result = TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Both;
+                    result = TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions.Dead;
                 }
                 else
                 {
@@ -498,169 +498,169 @@ public sealed partial class MnMSerializer : TypeModel
     private static void Write(TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameAftermath)
+        if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_CampaignUnlocked)
         {
             ProtoWriter.WriteInt32(1, writer);
         }
         else
         {
-            if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquest)
+            if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_ArenaUnlocked)
             {
                 ProtoWriter.WriteInt32(2, writer);
             }
             else
             {
-                if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestKeep)
+                if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_TournamentUnlocked)
                 {
                     ProtoWriter.WriteInt32(3, writer);
                 }
                 else
                 {
-                    if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestResult)
+                    if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_WorldEventsUnlocked)
                     {
                         ProtoWriter.WriteInt32(4, writer);
                     }
                     else
                     {
-                        if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovah)
+                        if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_AlliancesUnlocked)
                         {
                             ProtoWriter.WriteInt32(5, writer);
                         }
                         else
                         {
-                            if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestResult0)
+                            if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_FirstTime)
                             {
                                 ProtoWriter.WriteInt32(257, writer);
                             }
                             else
                             {
-                                if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestResult1)
+                                if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward1)
                                 {
                                     ProtoWriter.WriteInt32(258, writer);
                                 }
                                 else
                                 {
-                                    if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestResult2)
+                                    if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward2)
                                     {
                                         ProtoWriter.WriteInt32(259, writer);
                                     }
                                     else
                                     {
-                                        if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestResult3)
+                                        if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward3)
                                         {
                                             ProtoWriter.WriteInt32(260, writer);
                                         }
                                         else
                                         {
-                                            if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestStrongholdSubMenu)
+                                            if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MissionSelect_FirstTime)
                                             {
                                                 ProtoWriter.WriteInt32(513, writer);
                                             }
                                             else
                                             {
-                                                if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestStronghold)
+                                                if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MissionSelect_BattleBoost)
                                                 {
                                                     ProtoWriter.WriteInt32(514, writer);
                                                 }
                                                 else
                                                 {
-                                                    if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestNexusSubMenu)
+                                                    if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MainMenu_Registration)
                                                     {
                                                         ProtoWriter.WriteInt32(769, writer);
                                                     }
                                                     else
                                                     {
-                                                        if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovahBridgeSubMenu)
+                                                        if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Boosting)
                                                         {
                                                             ProtoWriter.WriteInt32(1025, writer);
                                                         }
                                                         else
                                                         {
-                                                            if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovahNorthSubMenu)
+                                                            if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Equipping)
                                                             {
                                                                 ProtoWriter.WriteInt32(1026, writer);
                                                             }
                                                             else
                                                             {
-                                                                if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovahSouthSubMenu)
+                                                                if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Evolving)
                                                                 {
                                                                     ProtoWriter.WriteInt32(1027, writer);
                                                                 }
                                                                 else
                                                                 {
-                                                                    if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovahMackSubMenu)
+                                                                    if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Training)
                                                                     {
                                                                         ProtoWriter.WriteInt32(1028, writer);
                                                                     }
                                                                     else
                                                                     {
-                                                                        if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovahBridge)
+                                                                        if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Tally_Revive)
                                                                         {
                                                                             ProtoWriter.WriteInt32(1281, writer);
                                                                         }
                                                                         else
                                                                         {
-                                                                            if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopForge)
+                                                                            if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstTime)
                                                                             {
                                                                                 ProtoWriter.WriteInt32(1537, writer);
                                                                             }
                                                                             else
                                                                             {
-                                                                                if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopRefinery)
+                                                                                if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstRaid)
                                                                                 {
                                                                                     ProtoWriter.WriteInt32(1538, writer);
                                                                                 }
                                                                                 else
                                                                                 {
-                                                                                    if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopKeep)
+                                                                                    if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstEncounter)
                                                                                     {
                                                                                         ProtoWriter.WriteInt32(1539, writer);
                                                                                     }
                                                                                     else
                                                                                     {
-                                                                                        if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopBuy)
+                                                                                        if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstBattle)
                                                                                         {
                                                                                             ProtoWriter.WriteInt32(1540, writer);
                                                                                         }
                                                                                         else
                                                                                         {
-                                                                                            if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopContracts)
+                                                                                            if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_Leaderboards)
                                                                                             {
                                                                                                 ProtoWriter.WriteInt32(1541, writer);
                                                                                             }
                                                                                             else
                                                                                             {
-                                                                                                if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopFrontier)
+                                                                                                if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_Boosts)
                                                                                                 {
                                                                                                     ProtoWriter.WriteInt32(1542, writer);
                                                                                                 }
                                                                                                 else
                                                                                                 {
-                                                                                                    if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopBladeSpecial)
+                                                                                                    if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstBoss)
                                                                                                     {
                                                                                                         ProtoWriter.WriteInt32(1543, writer);
                                                                                                     }
                                                                                                     else
                                                                                                     {
-                                                                                                        if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopWeaponUpgrade)
+                                                                                                        if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstHorde)
                                                                                                         {
                                                                                                             ProtoWriter.WriteInt32(1544, writer);
                                                                                                         }
                                                                                                         else
                                                                                                         {
-                                                                                                            if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopRarityUpgrade)
+                                                                                                            if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstRoles)
                                                                                                             {
                                                                                                                 ProtoWriter.WriteInt32(1545, writer);
                                                                                                             }
                                                                                                             else
                                                                                                             {
-                                                                                                                if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceCaptainInvite)
+                                                                                                                if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceSelect_FirstTime)
                                                                                                                 {
                                                                                                                     ProtoWriter.WriteInt32(1793, writer);
                                                                                                                 }
                                                                                                                 else
                                                                                                                 {
-                                                                                                                    if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceCaptainToggle)
+                                                                                                                    if (value == TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceSelect_AllianceCreated)
                                                                                                                     {
                                                                                                                         ProtoWriter.WriteInt32(1794, writer);
                                                                                                                     }
@@ -703,169 +703,169 @@ public sealed partial class MnMSerializer : TypeModel
         int wireValue = reader.ReadInt32();
         if (wireValue == 1)
         {
-            result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameAftermath;
+            result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_CampaignUnlocked;
         }
         else
         {
             if (wireValue == 2)
             {
-                result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquest;
+                result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_ArenaUnlocked;
             }
             else
             {
                 if (wireValue == 3)
                 {
-                    result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestKeep;
+                    result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_TournamentUnlocked;
                 }
                 else
                 {
                     if (wireValue == 4)
                     {
-                        result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestResult;
+                        result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_WorldEventsUnlocked;
                     }
                     else
                     {
                         if (wireValue == 5)
                         {
-                            result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovah;
+                            result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_AlliancesUnlocked;
                         }
                         else
                         {
                             if (wireValue == 257)
                             {
-                                result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestResult0;
+                                result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_FirstTime;
                             }
                             else
                             {
                                 if (wireValue == 258)
                                 {
-                                    result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestResult1;
+                                    result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward1;
                                 }
                                 else
                                 {
                                     if (wireValue == 259)
                                     {
-                                        result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestResult2;
+                                        result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward2;
                                     }
                                     else
                                     {
                                         if (wireValue == 260)
                                         {
-                                            result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestResult3;
+                                            result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward3;
                                         }
                                         else
                                         {
                                             if (wireValue == 513)
                                             {
-                                                result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestStrongholdSubMenu;
+                                                result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MissionSelect_FirstTime;
                                             }
                                             else
                                             {
                                                 if (wireValue == 514)
                                                 {
-                                                    result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestStronghold;
+                                                    result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MissionSelect_BattleBoost;
                                                 }
                                                 else
                                                 {
                                                     if (wireValue == 769)
                                                     {
-                                                        result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameConquestNexusSubMenu;
+                                                        result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MainMenu_Registration;
                                                     }
                                                     else
                                                     {
                                                         if (wireValue == 1025)
                                                         {
-                                                            result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovahBridgeSubMenu;
+                                                            result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Boosting;
                                                         }
                                                         else
                                                         {
                                                             if (wireValue == 1026)
                                                             {
-                                                                result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovahNorthSubMenu;
+                                                                result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Equipping;
                                                             }
                                                             else
                                                             {
                                                                 if (wireValue == 1027)
                                                                 {
-                                                                    result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovahSouthSubMenu;
+                                                                    result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Evolving;
                                                                 }
                                                                 else
                                                                 {
                                                                     if (wireValue == 1028)
                                                                     {
-                                                                        result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovahMackSubMenu;
+                                                                        result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Training;
                                                                     }
                                                                     else
                                                                     {
                                                                         if (wireValue == 1281)
                                                                         {
-                                                                            result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.GameHovahBridge;
+                                                                            result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Tally_Revive;
                                                                         }
                                                                         else
                                                                         {
                                                                             if (wireValue == 1537)
                                                                             {
-                                                                                result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopForge;
+                                                                                result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstTime;
                                                                             }
                                                                             else
                                                                             {
                                                                                 if (wireValue == 1538)
                                                                                 {
-                                                                                    result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopRefinery;
+                                                                                    result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstRaid;
                                                                                 }
                                                                                 else
                                                                                 {
                                                                                     if (wireValue == 1539)
                                                                                     {
-                                                                                        result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopKeep;
+                                                                                        result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstEncounter;
                                                                                     }
                                                                                     else
                                                                                     {
                                                                                         if (wireValue == 1540)
                                                                                         {
-                                                                                            result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopBuy;
+                                                                                            result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstBattle;
                                                                                         }
                                                                                         else
                                                                                         {
                                                                                             if (wireValue == 1541)
                                                                                             {
-                                                                                                result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopContracts;
+                                                                                                result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_Leaderboards;
                                                                                             }
                                                                                             else
                                                                                             {
                                                                                                 if (wireValue == 1542)
                                                                                                 {
-                                                                                                    result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopFrontier;
+                                                                                                    result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_Boosts;
                                                                                                 }
                                                                                                 else
                                                                                                 {
                                                                                                     if (wireValue == 1543)
                                                                                                     {
-                                                                                                        result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopBladeSpecial;
+                                                                                                        result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstBoss;
                                                                                                     }
                                                                                                     else
                                                                                                     {
                                                                                                         if (wireValue == 1544)
                                                                                                         {
-                                                                                                            result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopWeaponUpgrade;
+                                                                                                            result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstHorde;
                                                                                                         }
                                                                                                         else
                                                                                                         {
                                                                                                             if (wireValue == 1545)
                                                                                                             {
-                                                                                                                result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.WorkshopRarityUpgrade;
+                                                                                                                result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstRoles;
                                                                                                             }
                                                                                                             else
                                                                                                             {
                                                                                                                 if (wireValue == 1793)
                                                                                                                 {
-                                                                                                                    result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceCaptainInvite;
+                                                                                                                    result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceSelect_FirstTime;
                                                                                                                 }
                                                                                                                 else
                                                                                                                 {
                                                                                                                     if (wireValue == 1794)
                                                                                                                     {
-                                                                                                                        result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceCaptainToggle;
+                                                                                                                        result = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceSelect_AllianceCreated;
                                                                                                                     }
                                                                                                                     else
                                                                                                                     {

@@ -84,11 +84,11 @@
       if((num2 = a.CurrencyType) != (global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes)0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
         switch(num2) {
-          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Free: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
+          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Orbs: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
           case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold: global::ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Blue: global::ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Red: global::ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Yellow: global::ProtoBuf.ProtoWriter.WriteInt32(5, b); break;
+          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems: global::ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
+          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Dust: global::ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
+          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Tokens: global::ProtoBuf.ProtoWriter.WriteInt32(5, b); break;
           default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, num2); break;
         }
       }
@@ -106,11 +106,11 @@
           if((object)a == null) { a = new global::TorlaNex.MightAndMayhem.Client.Models.CurrencyPurchase(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
           int enumValue = b.ReadInt32();
           switch(enumValue) {
-            case 1: CurrencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Free; break;
+            case 1: CurrencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Orbs; break;
             case 2: CurrencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold; break;
-            case 3: CurrencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Blue; break;
-            case 4: CurrencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Red; break;
-            case 5: CurrencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Yellow; break;
+            case 3: CurrencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems; break;
+            case 4: CurrencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Dust; break;
+            case 5: CurrencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Tokens; break;
             default: b.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes), enumValue); break;
           }
           a.CurrencyType = CurrencyType;
@@ -131,11 +131,11 @@
       if((num = a.CurrencyType) != (global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes)0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         switch(num) {
-          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Free: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
+          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Orbs: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
           case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold: global::ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Blue: global::ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Red: global::ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Yellow: global::ProtoBuf.ProtoWriter.WriteInt32(5, b); break;
+          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems: global::ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
+          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Dust: global::ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
+          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Tokens: global::ProtoBuf.ProtoWriter.WriteInt32(5, b); break;
           default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, num); break;
         }
       }
@@ -153,11 +153,11 @@
           if((object)a == null) { a = new global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypeModel(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
           int enumValue = b.ReadInt32();
           switch(enumValue) {
-            case 1: CurrencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Free; break;
+            case 1: CurrencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Orbs; break;
             case 2: CurrencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold; break;
-            case 3: CurrencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Blue; break;
-            case 4: CurrencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Red; break;
-            case 5: CurrencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Yellow; break;
+            case 3: CurrencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems; break;
+            case 4: CurrencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Dust; break;
+            case 5: CurrencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Tokens; break;
             default: b.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes), enumValue); break;
           }
           a.CurrencyType = CurrencyType;
@@ -203,8 +203,8 @@
       if((GiftType = a.GiftType) != (global::TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes)0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
         switch(GiftType) {
-          case global::TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes.Treasure: global::ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes.Resource: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
+          case global::TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes.Chest: global::ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
+          case global::TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes.AdminChest: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
           default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, GiftType); break;
         }
       }
@@ -243,8 +243,8 @@
           if((object)a == null) { a = new global::TorlaNex.MightAndMayhem.Client.Models.DailyGiftItem(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
           int enumValue = b.ReadInt32();
           switch(enumValue) {
-            case 0: GiftType = global::TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes.Treasure; break;
-            case 1: GiftType = global::TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes.Resource; break;
+            case 0: GiftType = global::TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes.Chest; break;
+            case 1: GiftType = global::TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes.AdminChest; break;
             default: b.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.DailyGiftTypes), enumValue); break;
           }
           a.GiftType = GiftType;
@@ -283,12 +283,12 @@
       if((RewardType = a.RewardType) != (global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes)0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
         switch(RewardType) {
-          case global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.Treasure: global::ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.Items: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.CurrencyFree: global::ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.CurrencyBlue: global::ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.CurrencyRed: global::ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.CurrencyYellow: global::ProtoBuf.ProtoWriter.WriteInt32(5, b); break;
+          case global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.Orbs: global::ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
+          case global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.Gold: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
+          case global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.Gems: global::ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
+          case global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.Item: global::ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
+          case global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.BattleBoost: global::ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
+          case global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.Chest: global::ProtoBuf.ProtoWriter.WriteInt32(5, b); break;
           default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, RewardType); break;
         }
       }
@@ -342,12 +342,12 @@
           if((object)a == null) { a = new global::TorlaNex.MightAndMayhem.Client.Models.DailyReward(); global::ProtoBuf.ProtoReader.NoteObject(a, b); }
           int enumValue = b.ReadInt32();
           switch(enumValue) {
-            case 0: RewardType = global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.Treasure; break;
-            case 1: RewardType = global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.Items; break;
-            case 2: RewardType = global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.CurrencyFree; break;
-            case 3: RewardType = global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.CurrencyBlue; break;
-            case 4: RewardType = global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.CurrencyRed; break;
-            case 5: RewardType = global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.CurrencyYellow; break;
+            case 0: RewardType = global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.Orbs; break;
+            case 1: RewardType = global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.Gold; break;
+            case 2: RewardType = global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.Gems; break;
+            case 3: RewardType = global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.Item; break;
+            case 4: RewardType = global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.BattleBoost; break;
+            case 5: RewardType = global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes.Chest; break;
             default: b.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.DailyRewardTypes), enumValue); break;
           }
           a.RewardType = RewardType;

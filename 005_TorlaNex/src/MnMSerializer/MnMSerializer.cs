@@ -19,25 +19,25 @@ using TorlaNex.Social.Models;
       if (fieldVal2 != default(global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities)) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         switch (fieldVal2) {
-          case global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.Attack:
+          case global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.NONE:
             ProtoWriter.WriteInt32((int)0, writer);
             break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.Concentration:
+          case global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.CHEST_GOLD:
             ProtoWriter.WriteInt32((int)1, writer);
             break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.Energize:
+          case global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.CHEST_ORBS:
             ProtoWriter.WriteInt32((int)2, writer);
             break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.Refresh:
+          case global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.CHEST_MATS:
             ProtoWriter.WriteInt32((int)3, writer);
             break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.Regen:
+          case global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.TROOP_TIME:
             ProtoWriter.WriteInt32((int)4, writer);
             break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.Revitalize:
+          case global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.CHEST_BOOST:
             ProtoWriter.WriteInt32((int)5, writer);
             break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.Invigorate:
+          case global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.PVP_CHEST_QUALITY:
             ProtoWriter.WriteInt32((int)6, writer);
             break;
           default:
@@ -69,19 +69,19 @@ using TorlaNex.Social.Models;
       if (fieldVal7 != default(global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes)) {
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         switch (fieldVal7) {
-          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold:
+          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Orbs:
             ProtoWriter.WriteInt32((int)1, writer);
             break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Token:
+          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold:
             ProtoWriter.WriteInt32((int)2, writer);
             break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Tech:
+          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems:
             ProtoWriter.WriteInt32((int)3, writer);
             break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems:
+          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Dust:
             ProtoWriter.WriteInt32((int)4, writer);
             break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Exp:
+          case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Tokens:
             ProtoWriter.WriteInt32((int)5, writer);
             break;
           default:
@@ -150,25 +150,25 @@ using TorlaNex.Social.Models;
             int abilityValue = reader.ReadInt32();
             switch (abilityValue) {
               case 0:
-                num2 = global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.Attack;
+                num2 = global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.NONE;
                 break;
               case 1:
-                num2 = global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.Concentration;
+                num2 = global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.CHEST_GOLD;
                 break;
               case 2:
-                num2 = global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.Energize;
+                num2 = global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.CHEST_ORBS;
                 break;
               case 3:
-                num2 = global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.Refresh;
+                num2 = global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.CHEST_MATS;
                 break;
               case 4:
-                num2 = global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.Regen;
+                num2 = global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.TROOP_TIME;
                 break;
               case 5:
-                num2 = global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.Revitalize;
+                num2 = global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.CHEST_BOOST;
                 break;
               case 6:
-                num2 = global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.Invigorate;
+                num2 = global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.PVP_CHEST_QUALITY;
                 break;
               default:
                 reader.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities), abilityValue);
@@ -222,19 +222,19 @@ using TorlaNex.Social.Models;
             int currencyValue = reader.ReadInt32();
             switch (currencyValue) {
               case 1:
-                num7 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold;
+                num7 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Orbs;
                 break;
               case 2:
-                num7 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Token;
+                num7 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold;
                 break;
               case 3:
-                num7 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Tech;
-                break;
-              case 4:
                 num7 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems;
                 break;
+              case 4:
+                num7 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Dust;
+                break;
               case 5:
-                num7 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Exp;
+                num7 = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Tokens;
                 break;
               default:
                 reader.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes), currencyValue);
@@ -439,13 +439,13 @@ using TorlaNex.Social.Models;
           case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.None:
             ProtoWriter.WriteInt32((int)0, writer);
             break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Offensive:
+          case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Tank:
             ProtoWriter.WriteInt32((int)1, writer);
             break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Support:
+          case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Healer:
             ProtoWriter.WriteInt32((int)2, writer);
             break;
-          case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Scrapper:
+          case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Damage:
             ProtoWriter.WriteInt32((int)3, writer);
             break;
           default:
@@ -541,13 +541,13 @@ using TorlaNex.Social.Models;
                 num4 = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.None;
                 break;
               case 1:
-                num4 = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Offensive;
+                num4 = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Tank;
                 break;
               case 2:
-                num4 = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Support;
+                num4 = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Healer;
                 break;
               case 3:
-                num4 = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Scrapper;
+                num4 = global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Damage;
                 break;
               default:
                 reader.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles), roleValue);

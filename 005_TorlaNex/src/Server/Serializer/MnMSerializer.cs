@@ -72,19 +72,19 @@
                         switch (intValue)
                         {
                             case 1:
-                                currencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold;
+                                currencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Orbs;
                                 break;
                             case 2:
-                                currencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems;
+                                currencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold;
                                 break;
                             case 3:
-                                currencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.ArenaTokens;
+                                currencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems;
                                 break;
                             case 4:
-                                currencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.GloryCrates;
+                                currencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Dust;
                                 break;
                             case 5:
-                                currencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.EliteTokens;
+                                currencyType = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Tokens;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes), intValue);
@@ -631,19 +631,19 @@
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 switch (currencyTypeID)
                 {
-                    case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold:
+                    case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Orbs:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems:
+                    case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.ArenaTokens:
+                    case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems:
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.GloryCrates:
+                    case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Dust:
                         ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.EliteTokens:
+                    case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Tokens:
                         ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
                     default:

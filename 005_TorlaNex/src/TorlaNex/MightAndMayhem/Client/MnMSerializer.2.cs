@@ -10,19 +10,19 @@ using ProtoBuf.Meta;
 			if(fieldValue != default(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods)) {
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 				switch (fieldValue) {
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.BallisticSolution: ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.LockedOnFast: ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.LockedOnWellTimed: ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Overrun: ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.OverRideCombatComputer: ProtoBuf.ProtoWriter.WriteInt32(5, b); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.PointBlank: ProtoBuf.ProtoWriter.WriteInt32(6, b); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HardenedTarget: ProtoBuf.ProtoWriter.WriteInt32(7, b); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.StaticField: ProtoBuf.ProtoWriter.WriteInt32(8, b); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Evasion: ProtoBuf.ProtoWriter.WriteInt32(9, b); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.ArmoredTarget: ProtoBuf.ProtoWriter.WriteInt32(10, b); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Immobilized: ProtoBuf.ProtoWriter.WriteInt32(11, b); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.JammedTarget: ProtoBuf.ProtoWriter.WriteInt32(12, b); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Invalid: ProtoBuf.ProtoWriter.WriteInt32(15, b); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleEnemy: ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleFriendly: ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllEnemies: ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllFriendlies: ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllCharacters: ProtoBuf.ProtoWriter.WriteInt32(5, b); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Self: ProtoBuf.ProtoWriter.WriteInt32(6, b); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomFriendly: ProtoBuf.ProtoWriter.WriteInt32(7, b); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomEnemy: ProtoBuf.ProtoWriter.WriteInt32(8, b); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomAny: ProtoBuf.ProtoWriter.WriteInt32(9, b); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomAnyNotSelf: ProtoBuf.ProtoWriter.WriteInt32(10, b); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Any: ProtoBuf.ProtoWriter.WriteInt32(11, b); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AnyNotSelf: ProtoBuf.ProtoWriter.WriteInt32(12, b); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.FriendlyNotSelf: ProtoBuf.ProtoWriter.WriteInt32(15, b); break;
 					default: ProtoWriter.ThrowEnumException(b, fieldValue); break;
 				}
 			}
@@ -51,19 +51,19 @@ using ProtoBuf.Meta;
 						if(a == null) { TorlaNex.MightAndMayhem.Client.Models.TargetingMethodModel tmp = new TorlaNex.MightAndMayhem.Client.Models.TargetingMethodModel(); ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
 						int enumValue = b.ReadInt32();
 						switch (enumValue) {
-							case 1: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.BallisticSolution; break;
-							case 2: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.LockedOnFast; break;
-							case 3: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.LockedOnWellTimed; break;
-							case 4: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Overrun; break;
-							case 5: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.OverRideCombatComputer; break;
-							case 6: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.PointBlank; break;
-							case 7: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.HardenedTarget; break;
-							case 8: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.StaticField; break;
-							case 9: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Evasion; break;
-							case 10: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.ArmoredTarget; break;
-							case 11: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Immobilized; break;
-							case 12: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.JammedTarget; break;
-							case 15: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Invalid; break;
+							case 1: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleEnemy; break;
+							case 2: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleFriendly; break;
+							case 3: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllEnemies; break;
+							case 4: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllFriendlies; break;
+							case 5: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllCharacters; break;
+							case 6: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Self; break;
+							case 7: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomFriendly; break;
+							case 8: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomEnemy; break;
+							case 9: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomAny; break;
+							case 10: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomAnyNotSelf; break;
+							case 11: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Any; break;
+							case 12: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AnyNotSelf; break;
+							case 15: fieldValue = TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.FriendlyNotSelf; break;
 							default: b.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods), enumValue); fieldValue = default(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods); break;
 						}
 						a.MethodID = fieldValue;
@@ -238,10 +238,10 @@ using ProtoBuf.Meta;
 			if(fieldValue != default(TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes)) {
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 				switch (fieldValue) {
-					case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Browser: ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
-					case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.iPhone: ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
-					case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.iPad: ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
-					case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Android: ProtoBuf.ProtoWriter.WriteInt32(7, b); break;
+					case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Apple: ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
+					case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Android: ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
+					case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Windows: ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
+					case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.WebPlayer: ProtoBuf.ProtoWriter.WriteInt32(7, b); break;
 					default: ProtoWriter.ThrowEnumException(b, fieldValue); break;
 				}
 			}
@@ -260,10 +260,10 @@ using ProtoBuf.Meta;
 						if(a == null) { TorlaNex.MightAndMayhem.Client.Models.ValidateGameRequestModel tmp = new TorlaNex.MightAndMayhem.Client.Models.ValidateGameRequestModel(); ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
 						int enumValue = b.ReadInt32();
 						switch (enumValue) {
-							case 1: fieldValue = TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Browser; break;
-							case 3: fieldValue = TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.iPhone; break;
-							case 4: fieldValue = TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.iPad; break;
-							case 7: fieldValue = TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Android; break;
+							case 1: fieldValue = TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Apple; break;
+							case 3: fieldValue = TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Android; break;
+							case 4: fieldValue = TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Windows; break;
+							case 7: fieldValue = TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.WebPlayer; break;
 							default: b.ThrowEnumException(typeof(TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes), enumValue); fieldValue = default(TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes); break;
 						}
 						a.DeviceTypeID = fieldValue;

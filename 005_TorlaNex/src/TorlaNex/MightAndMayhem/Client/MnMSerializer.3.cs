@@ -73,44 +73,44 @@ using T = global::TorlaNex.MightAndMayhem.Client.SerializationDummy;
                             // Each case compares against a member's integer value and stores the
                             // member itself. For an accepted number the result is the same as a
                             // cast, but the explicit list is what decides which numbers are valid.
-                            case (int) NetworkMessageTypes.ReadyAuthRequest:
-                                mT = NetworkMessageTypes.ReadyAuthRequest;
+                            case (int) NetworkMessageTypes.GameLogic:
+                                mT = NetworkMessageTypes.GameLogic;
                                 break;
-                            case (int) NetworkMessageTypes.AuthRequest:
-                                mT = NetworkMessageTypes.AuthRequest;
+                            case (int) NetworkMessageTypes.GameLogicResponse:
+                                mT = NetworkMessageTypes.GameLogicResponse;
                                 break;
-                            case (int) NetworkMessageTypes.AuthError:
-                                mT = NetworkMessageTypes.AuthError;
+                            case (int) NetworkMessageTypes.Authentication:
+                                mT = NetworkMessageTypes.Authentication;
                                 break;
-                            case (int) NetworkMessageTypes.DeviceRegistrationRequest:
-                                mT = NetworkMessageTypes.DeviceRegistrationRequest;
+                            case (int) NetworkMessageTypes.Social:
+                                mT = NetworkMessageTypes.Social;
                                 break;
-                            case (int) NetworkMessageTypes.DeviceRegistrationSuccess:
-                                mT = NetworkMessageTypes.DeviceRegistrationSuccess;
+                            case (int) NetworkMessageTypes.Analytics:
+                                mT = NetworkMessageTypes.Analytics;
                                 break;
-                            case (int) NetworkMessageTypes.DeviceRegistrationError:
-                                mT = NetworkMessageTypes.DeviceRegistrationError;
+                            case (int) NetworkMessageTypes.Battle:
+                                mT = NetworkMessageTypes.Battle;
                                 break;
-                            case (int) NetworkMessageTypes.Alert:
-                                mT = NetworkMessageTypes.Alert;
+                            case (int) NetworkMessageTypes.Chat:
+                                mT = NetworkMessageTypes.Chat;
                                 break;
-                            case (int) NetworkMessageTypes.Info:
-                                mT = NetworkMessageTypes.Info;
+                            case (int) NetworkMessageTypes.ClientErrorLog:
+                                mT = NetworkMessageTypes.ClientErrorLog;
                                 break;
-                            case (int) NetworkMessageTypes.Command:
-                                mT = NetworkMessageTypes.Command;
+                            case (int) NetworkMessageTypes.Heartbeat:
+                                mT = NetworkMessageTypes.Heartbeat;
                                 break;
-                            case (int) NetworkMessageTypes.ReadyDeviceAuthRequest:
-                                mT = NetworkMessageTypes.ReadyDeviceAuthRequest;
+                            case (int) NetworkMessageTypes.IPCAccountManager:
+                                mT = NetworkMessageTypes.IPCAccountManager;
                                 break;
-                            case (int) NetworkMessageTypes.ReadySocialAuth:
-                                mT = NetworkMessageTypes.ReadySocialAuth;
+                            case (int) NetworkMessageTypes.IPCRouting:
+                                mT = NetworkMessageTypes.IPCRouting;
                                 break;
-                            case (int) NetworkMessageTypes.SocialMessage:
-                                mT = NetworkMessageTypes.SocialMessage;
+                            case (int) NetworkMessageTypes.IPCServerControl:
+                                mT = NetworkMessageTypes.IPCServerControl;
                                 break;
-                            case (int) NetworkMessageTypes.AccountExists:
-                                mT = NetworkMessageTypes.AccountExists;
+                            case (int) NetworkMessageTypes.IPCGameLogic:
+                                mT = NetworkMessageTypes.IPCGameLogic;
                                 break;
                             default:
                                 // ThrowEnumException raises a protobuf-net exception that reports
@@ -156,17 +156,17 @@ using T = global::TorlaNex.MightAndMayhem.Client.SerializationDummy;
                             // UnknownDevice is an accepted member here, so a sender reporting it
                             // is stored normally; only integers outside the four listed members
                             // reach the default branch.
-                            case (int) SelrolinDeviceTypes.UnknownDevice:
-                                kT = SelrolinDeviceTypes.UnknownDevice;
+                            case (int) SelrolinDeviceTypes.Apple:
+                                kT = SelrolinDeviceTypes.Apple;
                                 break;
-                            case (int) SelrolinDeviceTypes.AndroidDevice:
-                                kT = SelrolinDeviceTypes.AndroidDevice;
+                            case (int) SelrolinDeviceTypes.Android:
+                                kT = SelrolinDeviceTypes.Android;
                                 break;
-                            case (int) SelrolinDeviceTypes.iPhoneDevice:
-                                kT = SelrolinDeviceTypes.iPhoneDevice;
+                            case (int) SelrolinDeviceTypes.Windows:
+                                kT = SelrolinDeviceTypes.Windows;
                                 break;
-                            case (int) SelrolinDeviceTypes.WebDevice:
-                                kT = SelrolinDeviceTypes.WebDevice;
+                            case (int) SelrolinDeviceTypes.WebPlayer:
+                                kT = SelrolinDeviceTypes.WebPlayer;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes), value);

@@ -351,8 +351,8 @@ using TorlaNex.MightAndMayhem.Client.Models;
                 case GooglePurchase.GooglePurchaseState.Purchased:
                     ProtoWriter.WriteInt32((int)GooglePurchase.GooglePurchaseState.Purchased, b);
                     break;
-                case GooglePurchase.GooglePurchaseState.Cancelled:
-                    ProtoWriter.WriteInt32((int)GooglePurchase.GooglePurchaseState.Cancelled, b);
+                case GooglePurchase.GooglePurchaseState.Canceled:
+                    ProtoWriter.WriteInt32((int)GooglePurchase.GooglePurchaseState.Canceled, b);
                     break;
                 case GooglePurchase.GooglePurchaseState.Refunded:
                     ProtoWriter.WriteInt32((int)GooglePurchase.GooglePurchaseState.Refunded, b);
@@ -372,8 +372,8 @@ using TorlaNex.MightAndMayhem.Client.Models;
                 case (int)GooglePurchase.GooglePurchaseState.Purchased:
                     c = GooglePurchase.GooglePurchaseState.Purchased;
                     break;
-                case (int)GooglePurchase.GooglePurchaseState.Cancelled:
-                    c = GooglePurchase.GooglePurchaseState.Cancelled;
+                case (int)GooglePurchase.GooglePurchaseState.Canceled:
+                    c = GooglePurchase.GooglePurchaseState.Canceled;
                     break;
                 case (int)GooglePurchase.GooglePurchaseState.Refunded:
                     c = GooglePurchase.GooglePurchaseState.Refunded;
@@ -391,17 +391,17 @@ using TorlaNex.MightAndMayhem.Client.Models;
                 default:
                     ProtoWriter.ThrowEnumException(b, a);
                     break;
-                case MissionTypes.PillageNonGold:
-                    ProtoWriter.WriteInt32((int)MissionTypes.PillageNonGold, b);
+                case MissionTypes.CAMPAIGN:
+                    ProtoWriter.WriteInt32((int)MissionTypes.CAMPAIGN, b);
                     break;
-                case MissionTypes.PillageGold:
-                    ProtoWriter.WriteInt32((int)MissionTypes.PillageGold, b);
+                case MissionTypes.CAMPAIGN_BOSS:
+                    ProtoWriter.WriteInt32((int)MissionTypes.CAMPAIGN_BOSS, b);
                     break;
-                case MissionTypes.BonusLoot:
-                    ProtoWriter.WriteInt32((int)MissionTypes.BonusLoot, b);
+                case MissionTypes.QUESTBOT:
+                    ProtoWriter.WriteInt32((int)MissionTypes.QUESTBOT, b);
                     break;
-                case MissionTypes.Throne:
-                    ProtoWriter.WriteInt32((int)MissionTypes.Throne, b);
+                case MissionTypes.CAMPAIGN_MINIBOSS:
+                    ProtoWriter.WriteInt32((int)MissionTypes.CAMPAIGN_MINIBOSS, b);
                     break;
             }
         }
@@ -415,17 +415,17 @@ using TorlaNex.MightAndMayhem.Client.Models;
                 default:
                     b.ThrowEnumException(typeof(MissionTypes), d);
                     break;
-                case (int)MissionTypes.PillageNonGold:
-                    c = MissionTypes.PillageNonGold;
+                case (int)MissionTypes.CAMPAIGN:
+                    c = MissionTypes.CAMPAIGN;
                     break;
-                case (int)MissionTypes.PillageGold:
-                    c = MissionTypes.PillageGold;
+                case (int)MissionTypes.CAMPAIGN_BOSS:
+                    c = MissionTypes.CAMPAIGN_BOSS;
                     break;
-                case (int)MissionTypes.BonusLoot:
-                    c = MissionTypes.BonusLoot;
+                case (int)MissionTypes.QUESTBOT:
+                    c = MissionTypes.QUESTBOT;
                     break;
-                case (int)MissionTypes.Throne:
-                    c = MissionTypes.Throne;
+                case (int)MissionTypes.CAMPAIGN_MINIBOSS:
+                    c = MissionTypes.CAMPAIGN_MINIBOSS;
                     break;
             }
 
@@ -440,20 +440,20 @@ using TorlaNex.MightAndMayhem.Client.Models;
                 default:
                     ProtoWriter.ThrowEnumException(b, c);
                     break;
-                case CharacterTypes.Human:
-                    ProtoWriter.WriteInt32((int)CharacterTypes.Human, b);
+                case CharacterTypes.Tank:
+                    ProtoWriter.WriteInt32((int)CharacterTypes.Tank, b);
                     break;
-                case CharacterTypes.Orc:
-                    ProtoWriter.WriteInt32((int)CharacterTypes.Orc, b);
+                case CharacterTypes.Speed:
+                    ProtoWriter.WriteInt32((int)CharacterTypes.Speed, b);
                     break;
-                case CharacterTypes.DarkElf:
-                    ProtoWriter.WriteInt32((int)CharacterTypes.DarkElf, b);
+                case CharacterTypes.Melee:
+                    ProtoWriter.WriteInt32((int)CharacterTypes.Melee, b);
                     break;
-                case CharacterTypes.Undead:
-                    ProtoWriter.WriteInt32((int)CharacterTypes.Undead, b);
+                case CharacterTypes.Heal:
+                    ProtoWriter.WriteInt32((int)CharacterTypes.Heal, b);
                     break;
-                case CharacterTypes.Dwarf:
-                    ProtoWriter.WriteInt32((int)CharacterTypes.Dwarf, b);
+                case CharacterTypes.Ranged:
+                    ProtoWriter.WriteInt32((int)CharacterTypes.Ranged, b);
                     break;
             }
             int d = a.Value;
@@ -476,20 +476,20 @@ using TorlaNex.MightAndMayhem.Client.Models;
                         default:
                             b.ThrowEnumException(typeof(CharacterTypes), g);
                             break;
-                        case (int)CharacterTypes.Human:
-                            f = CharacterTypes.Human;
+                        case (int)CharacterTypes.Tank:
+                            f = CharacterTypes.Tank;
                             break;
-                        case (int)CharacterTypes.Orc:
-                            f = CharacterTypes.Orc;
+                        case (int)CharacterTypes.Speed:
+                            f = CharacterTypes.Speed;
                             break;
-                        case (int)CharacterTypes.DarkElf:
-                            f = CharacterTypes.DarkElf;
+                        case (int)CharacterTypes.Melee:
+                            f = CharacterTypes.Melee;
                             break;
-                        case (int)CharacterTypes.Undead:
-                            f = CharacterTypes.Undead;
+                        case (int)CharacterTypes.Heal:
+                            f = CharacterTypes.Heal;
                             break;
-                        case (int)CharacterTypes.Dwarf:
-                            f = CharacterTypes.Dwarf;
+                        case (int)CharacterTypes.Ranged:
+                            f = CharacterTypes.Ranged;
                             break;
                     }
                     c = f;
@@ -516,20 +516,20 @@ using TorlaNex.MightAndMayhem.Client.Models;
                 case OrderStatusCodes.Pending:
                     ProtoWriter.WriteInt32((int)OrderStatusCodes.Pending, b);
                     break;
-                case OrderStatusCodes.Approved:
-                    ProtoWriter.WriteInt32((int)OrderStatusCodes.Approved, b);
+                case OrderStatusCodes.None:
+                    ProtoWriter.WriteInt32((int)OrderStatusCodes.None, b);
                     break;
-                case OrderStatusCodes.Declined:
-                    ProtoWriter.WriteInt32((int)OrderStatusCodes.Declined, b);
+                case OrderStatusCodes.Failed:
+                    ProtoWriter.WriteInt32((int)OrderStatusCodes.Failed, b);
                     break;
-                case OrderStatusCodes.Error:
-                    ProtoWriter.WriteInt32((int)OrderStatusCodes.Error, b);
+                case OrderStatusCodes.Verified:
+                    ProtoWriter.WriteInt32((int)OrderStatusCodes.Verified, b);
                     break;
-                case OrderStatusCodes.HeldForReview:
-                    ProtoWriter.WriteInt32((int)OrderStatusCodes.HeldForReview, b);
+                case OrderStatusCodes.Closed:
+                    ProtoWriter.WriteInt32((int)OrderStatusCodes.Closed, b);
                     break;
-                case OrderStatusCodes.Completed:
-                    ProtoWriter.WriteInt32((int)OrderStatusCodes.Completed, b);
+                case OrderStatusCodes.Invalid:
+                    ProtoWriter.WriteInt32((int)OrderStatusCodes.Invalid, b);
                     break;
             }
         }
@@ -546,20 +546,20 @@ using TorlaNex.MightAndMayhem.Client.Models;
                 case (int)OrderStatusCodes.Pending:
                     c = OrderStatusCodes.Pending;
                     break;
-                case (int)OrderStatusCodes.Approved:
-                    c = OrderStatusCodes.Approved;
+                case (int)OrderStatusCodes.None:
+                    c = OrderStatusCodes.None;
                     break;
-                case (int)OrderStatusCodes.Declined:
-                    c = OrderStatusCodes.Declined;
+                case (int)OrderStatusCodes.Failed:
+                    c = OrderStatusCodes.Failed;
                     break;
-                case (int)OrderStatusCodes.Error:
-                    c = OrderStatusCodes.Error;
+                case (int)OrderStatusCodes.Verified:
+                    c = OrderStatusCodes.Verified;
                     break;
-                case (int)OrderStatusCodes.HeldForReview:
-                    c = OrderStatusCodes.HeldForReview;
+                case (int)OrderStatusCodes.Closed:
+                    c = OrderStatusCodes.Closed;
                     break;
-                case (int)OrderStatusCodes.Completed:
-                    c = OrderStatusCodes.Completed;
+                case (int)OrderStatusCodes.Invalid:
+                    c = OrderStatusCodes.Invalid;
                     break;
             }
 

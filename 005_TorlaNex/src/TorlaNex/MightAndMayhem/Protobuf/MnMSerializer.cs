@@ -38,10 +38,10 @@ using ProtoBuf.Meta;
 					switch (num2)
 					{
 						case 0:
-							rank = global::TorlaNex.MightAndMayhem.Client.Data.AllianceRanks.Associate;
+							rank = global::TorlaNex.MightAndMayhem.Client.Data.AllianceRanks.Member;
 							break;
 						case 1:
-							rank = global::TorlaNex.MightAndMayhem.Client.Data.AllianceRanks.Veteran;
+							rank = global::TorlaNex.MightAndMayhem.Client.Data.AllianceRanks.Captain;
 							break;
 						case 2:
 							rank = global::TorlaNex.MightAndMayhem.Client.Data.AllianceRanks.Leader;
@@ -318,19 +318,19 @@ using ProtoBuf.Meta;
 				global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes currencyTypes2 = currencyTypes;
 				switch (currencyTypes2)
 				{
-					case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold:
+					case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Orbs:
 						ProtoWriter.WriteInt32(1, writer);
 						break;
-					case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gem:
+					case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold:
 						ProtoWriter.WriteInt32(2, writer);
 						break;
-					case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Vigor:
+					case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems:
 						ProtoWriter.WriteInt32(3, writer);
 						break;
-					case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Honor:
+					case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Dust:
 						ProtoWriter.WriteInt32(4, writer);
 						break;
-					case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Trophy:
+					case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Tokens:
 						ProtoWriter.WriteInt32(5, writer);
 						break;
 					default:
@@ -386,19 +386,19 @@ using ProtoBuf.Meta;
 					switch (num2)
 					{
 						case 1:
-							currency = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold;
+							currency = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Orbs;
 							break;
 						case 2:
-							currency = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gem;
+							currency = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold;
 							break;
 						case 3:
-							currency = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Vigor;
+							currency = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems;
 							break;
 						case 4:
-							currency = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Honor;
+							currency = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Dust;
 							break;
 						case 5:
-							currency = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Trophy;
+							currency = global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Tokens;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes), num2);
@@ -486,10 +486,10 @@ using ProtoBuf.Meta;
 				global::TorlaNex.MightAndMayhem.Client.Data.AllianceTransactionTypes allianceTransactionTypes2 = allianceTransactionTypes;
 				switch (allianceTransactionTypes2)
 				{
-					case global::TorlaNex.MightAndMayhem.Client.Data.AllianceTransactionTypes.Donate:
+					case global::TorlaNex.MightAndMayhem.Client.Data.AllianceTransactionTypes.Purchase:
 						ProtoWriter.WriteInt32(0, writer);
 						break;
-					case global::TorlaNex.MightAndMayhem.Client.Data.AllianceTransactionTypes.Purchase:
+					case global::TorlaNex.MightAndMayhem.Client.Data.AllianceTransactionTypes.Donation:
 						ProtoWriter.WriteInt32(1, writer);
 						break;
 					default:
@@ -564,10 +564,10 @@ using ProtoBuf.Meta;
 					switch (num2)
 					{
 						case 0:
-							transactionType = global::TorlaNex.MightAndMayhem.Client.Data.AllianceTransactionTypes.Donate;
+							transactionType = global::TorlaNex.MightAndMayhem.Client.Data.AllianceTransactionTypes.Purchase;
 							break;
 						case 1:
-							transactionType = global::TorlaNex.MightAndMayhem.Client.Data.AllianceTransactionTypes.Purchase;
+							transactionType = global::TorlaNex.MightAndMayhem.Client.Data.AllianceTransactionTypes.Donation;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(global::TorlaNex.MightAndMayhem.Client.Data.AllianceTransactionTypes), num2);
