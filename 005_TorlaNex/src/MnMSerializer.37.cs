@@ -59,6 +59,9 @@ public sealed partial class MnMSerializer : TypeModel
                 case TorlaNex.Network.Models.NetworkMessageTypes.IPCServerControl:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.IPCServerControl, dest);
                     break;
+                case TorlaNex.Network.Models.NetworkMessageTypes.IPCGameLogic:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)TorlaNex.Network.Models.NetworkMessageTypes.IPCGameLogic, dest);
+                    break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, messageType);
                     break;

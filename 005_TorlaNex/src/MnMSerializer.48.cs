@@ -390,7 +390,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				}
 				else
 				{
-					if (provider != (global::TorlaNex.Social.Models.SocialNetworkProviders)0)
+					if (provider != global::TorlaNex.Social.Models.SocialNetworkProviders.GooglePlus)
 					{
 						ProtoWriter.ThrowEnumException(writer, provider);
 					}
@@ -568,7 +568,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				}
 				else
 				{
-					if (provider != (global::TorlaNex.Social.Models.SocialNetworkProviders)0)
+					if (provider != global::TorlaNex.Social.Models.SocialNetworkProviders.GooglePlus)
 					{
 						ProtoWriter.ThrowEnumException(writer, provider);
 					}
@@ -700,7 +700,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				}
 				else
 				{
-					if (provider != (global::TorlaNex.Social.Models.SocialNetworkProviders)0)
+					if (provider != global::TorlaNex.Social.Models.SocialNetworkProviders.GooglePlus)
 					{
 						ProtoWriter.ThrowEnumException(writer, provider);
 					}
@@ -859,7 +859,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				}
 				else
 				{
-					if (socialProvider != (global::TorlaNex.Social.Models.SocialNetworkProviders)0)
+					if (socialProvider != global::TorlaNex.Social.Models.SocialNetworkProviders.GooglePlus)
 					{
 						ProtoWriter.ThrowEnumException(writer, socialProvider);
 					}

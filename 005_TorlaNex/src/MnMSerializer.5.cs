@@ -982,142 +982,142 @@ public sealed partial class MnMSerializer : TypeModel
 																																	}
 																																	else
 																																	{
-																																		tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_CampaignUnlocked;
+																																		tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceSelect_AllianceCreated;
 																																	}
 																																}
 																																else
 																																{
-																																	tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_ArenaUnlocked;
+																																	tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceSelect_FirstTime;
 																																}
 																															}
 																															else
 																															{
-																																tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_TournamentUnlocked;
+																																tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstRoles;
 																															}
 																														}
 																														else
 																														{
-																															tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_WorldEventsUnlocked;
+																															tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstHorde;
 																														}
 																													}
 																													else
 																													{
-																														tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_AlliancesUnlocked;
+																														tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstBoss;
 																													}
 																												}
 																												else
 																												{
-																													tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_FirstTime;
+																													tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_Boosts;
 																												}
 																											}
 																											else
 																											{
-																												tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward1;
+																												tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_Leaderboards;
 																											}
 																										}
 																										else
 																										{
-																											tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward2;
+																											tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstBattle;
 																										}
 																									}
 																									else
 																									{
-																										tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward3;
+																										tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstEncounter;
 																									}
 																								}
 																								else
 																								{
-																									tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MissionSelect_FirstTime;
+																									tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstRaid;
 																								}
 																							}
 																							else
 																							{
-																								tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MissionSelect_BattleBoost;
+																								tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstTime;
 																							}
 																						}
 																						else
 																						{
-																							tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MainMenu_Registration;
+																							tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Tally_Revive;
 																						}
 																					}
 																					else
 																					{
-																						tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Boosting;
+																						tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Training;
 																					}
 																				}
 																				else
 																				{
-																					tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Equipping;
+																					tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Evolving;
 																				}
 																			}
 																			else
 																			{
-																				tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Evolving;
+																				tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Equipping;
 																			}
 																		}
 																		else
 																		{
-																			tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Training;
+																			tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Boosting;
 																		}
 																	}
 																	else
 																	{
-																		tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Tally_Revive;
+																		tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MainMenu_Registration;
 																	}
 																}
 																else
 																{
-																	tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstTime;
+																	tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MissionSelect_BattleBoost;
 																}
 															}
 															else
 															{
-																tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstRaid;
+																tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MissionSelect_FirstTime;
 															}
 														}
 														else
 														{
-															tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstEncounter;
+															tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward3;
 														}
 													}
 													else
 													{
-														tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstBattle;
+														tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward2;
 													}
 												}
 												else
 												{
-													tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_Leaderboards;
+													tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward1;
 												}
 											}
 											else
 											{
-												tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_Boosts;
+												tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_FirstTime;
 											}
 										}
 										else
 										{
-											tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstBoss;
+											tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_AlliancesUnlocked;
 										}
 									}
 									else
 									{
-										tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstHorde;
+										tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_WorldEventsUnlocked;
 									}
 								}
 								else
 								{
-									tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstRoles;
+									tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_TournamentUnlocked;
 								}
 							}
 							else
 							{
-								tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceSelect_FirstTime;
+								tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_ArenaUnlocked;
 							}
 						}
 						else
 						{
-							tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceSelect_AllianceCreated;
+							tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_CampaignUnlocked;
 						}
 						list.Add(tutorial);
 					}
@@ -1192,142 +1192,142 @@ public sealed partial class MnMSerializer : TypeModel
 																																	}
 																																	else
 																																	{
-																																		tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_CampaignUnlocked;
+																																		tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceSelect_AllianceCreated;
 																																	}
 																																}
 																																else
 																																{
-																																	tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_ArenaUnlocked;
+																																	tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceSelect_FirstTime;
 																																}
 																															}
 																															else
 																															{
-																																tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_TournamentUnlocked;
+																																tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstRoles;
 																															}
 																														}
 																														else
 																														{
-																															tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_WorldEventsUnlocked;
+																															tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstHorde;
 																														}
 																													}
 																													else
 																													{
-																														tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_AlliancesUnlocked;
+																														tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstBoss;
 																													}
 																												}
 																												else
 																												{
-																													tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_FirstTime;
+																													tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_Boosts;
 																												}
 																											}
 																											else
 																											{
-																												tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward1;
+																												tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_Leaderboards;
 																											}
 																										}
 																										else
 																										{
-																											tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward2;
+																											tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstBattle;
 																										}
 																									}
 																									else
 																									{
-																										tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward3;
+																										tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstEncounter;
 																									}
 																								}
 																								else
 																								{
-																									tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MissionSelect_FirstTime;
+																									tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstRaid;
 																								}
 																							}
 																							else
 																							{
-																								tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MissionSelect_BattleBoost;
+																								tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstTime;
 																							}
 																						}
 																						else
 																						{
-																							tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MainMenu_Registration;
+																							tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Tally_Revive;
 																						}
 																					}
 																					else
 																					{
-																						tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Boosting;
+																						tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Training;
 																					}
 																				}
 																				else
 																				{
-																					tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Equipping;
+																					tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Evolving;
 																				}
 																			}
 																			else
 																			{
-																				tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Evolving;
+																				tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Equipping;
 																			}
 																		}
 																		else
 																		{
-																			tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Training;
+																			tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Barracks_Boosting;
 																		}
 																	}
 																	else
 																	{
-																		tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Tally_Revive;
+																		tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MainMenu_Registration;
 																	}
 																}
 																else
 																{
-																	tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstTime;
+																	tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MissionSelect_BattleBoost;
 																}
 															}
 															else
 															{
-																tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstRaid;
+																tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.MissionSelect_FirstTime;
 															}
 														}
 														else
 														{
-															tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstEncounter;
+															tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward3;
 														}
 													}
 													else
 													{
-														tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstBattle;
+														tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward2;
 													}
 												}
 												else
 												{
-													tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_Leaderboards;
+													tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_ProgressionReward1;
 												}
 											}
 											else
 											{
-												tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_Boosts;
+												tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Watchtower_FirstTime;
 											}
 										}
 										else
 										{
-											tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstBoss;
+											tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_AlliancesUnlocked;
 										}
 									}
 									else
 									{
-										tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstHorde;
+										tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_WorldEventsUnlocked;
 									}
 								}
 								else
 								{
-									tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.Alliance_FirstRoles;
+									tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_TournamentUnlocked;
 								}
 							}
 							else
 							{
-								tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceSelect_FirstTime;
+								tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_ArenaUnlocked;
 							}
 						}
 						else
 						{
-							tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.AllianceSelect_AllianceCreated;
+							tutorial = TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials.BattleMap_CampaignUnlocked;
 						}
 						list.Add(tutorial);
 					}

@@ -1,0 +1,1232 @@
+/*
+ * The Write and Read overloads that the known-type table registers and no other piece holds:
+ * the standalone enums of keys 139, 140, 142, 143, 146 and 194, the dictionary entries of keys
+ * 141, 144, 145 and 147 to 163, the NetworkMessage Read of key 193 and the two authentication
+ * models of keys 195 and 196. They follow the pieces beside them: an enum writes field 1 with a
+ * defined value and refuses any other, a KeyValuePair writes its key as field 1 and its value as
+ * field 2, and a contract checks its exact type, writes each non-default member and creates the
+ * instance on the first field it reads.
+ */
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using TorlaNex.Authentication.Client.Models;
+using TorlaNex.MightAndMayhem.Client.Data;
+using TorlaNex.MightAndMayhem.Client.Models;
+using TorlaNex.MightAndMayhem.Client.Models.BattleSystem;
+using TorlaNex.Network.Models;
+using TorlaNex.Social.Models;
+
+public sealed partial class MnMSerializer : TypeModel
+{
+	private static void Write(BattleFlagAbilities obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		switch (obj)
+		{
+		case BattleFlagAbilities.NONE: ProtoBuf.ProtoWriter.WriteInt32(0, dest); return;
+		case BattleFlagAbilities.CHEST_GOLD: ProtoBuf.ProtoWriter.WriteInt32(1, dest); return;
+		case BattleFlagAbilities.CHEST_ORBS: ProtoBuf.ProtoWriter.WriteInt32(2, dest); return;
+		case BattleFlagAbilities.CHEST_MATS: ProtoBuf.ProtoWriter.WriteInt32(3, dest); return;
+		case BattleFlagAbilities.TROOP_TIME: ProtoBuf.ProtoWriter.WriteInt32(4, dest); return;
+		case BattleFlagAbilities.CHEST_BOOST: ProtoBuf.ProtoWriter.WriteInt32(5, dest); return;
+		case BattleFlagAbilities.PVP_CHEST_QUALITY: ProtoBuf.ProtoWriter.WriteInt32(6, dest); return;
+		}
+		ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
+	}
+
+	private static BattleFlagAbilities Read(BattleFlagAbilities obj, ProtoBuf.ProtoReader source)
+	{
+		int num = source.ReadInt32();
+		switch (num)
+		{
+		case 0: return BattleFlagAbilities.NONE;
+		case 1: return BattleFlagAbilities.CHEST_GOLD;
+		case 2: return BattleFlagAbilities.CHEST_ORBS;
+		case 3: return BattleFlagAbilities.CHEST_MATS;
+		case 4: return BattleFlagAbilities.TROOP_TIME;
+		case 5: return BattleFlagAbilities.CHEST_BOOST;
+		case 6: return BattleFlagAbilities.PVP_CHEST_QUALITY;
+		}
+		source.ThrowEnumException(typeof(BattleFlagAbilities), num);
+		return obj;
+	}
+
+	private static void Write(TeamRoles obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		switch (obj)
+		{
+		case TeamRoles.None: ProtoBuf.ProtoWriter.WriteInt32(0, dest); return;
+		case TeamRoles.Tank: ProtoBuf.ProtoWriter.WriteInt32(1, dest); return;
+		case TeamRoles.Healer: ProtoBuf.ProtoWriter.WriteInt32(2, dest); return;
+		case TeamRoles.Damage: ProtoBuf.ProtoWriter.WriteInt32(3, dest); return;
+		}
+		ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
+	}
+
+	private static TeamRoles Read(TeamRoles obj, ProtoBuf.ProtoReader source)
+	{
+		int num = source.ReadInt32();
+		switch (num)
+		{
+		case 0: return TeamRoles.None;
+		case 1: return TeamRoles.Tank;
+		case 2: return TeamRoles.Healer;
+		case 3: return TeamRoles.Damage;
+		}
+		source.ThrowEnumException(typeof(TeamRoles), num);
+		return obj;
+	}
+
+	private static void Write(KeyValuePair<int, Evolution> obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
+		if (obj.Value != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
+			Write(obj.Value, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+
+	private static KeyValuePair<int, Evolution> Read(KeyValuePair<int, Evolution> obj, ProtoBuf.ProtoReader source)
+	{
+		int key = obj.Key;
+		Evolution value = obj.Value;
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				key = source.ReadInt32();
+				break;
+			case 2:
+			{
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				Evolution read = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (read != null)
+				{
+					value = read;
+				}
+				break;
+			}
+			default:
+				source.SkipField();
+				break;
+			}
+		}
+		return new KeyValuePair<int, Evolution>(key, value);
+	}
+
+	private static void Write(CharacterTypes obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		switch (obj)
+		{
+		case CharacterTypes.Tank: ProtoBuf.ProtoWriter.WriteInt32(1, dest); return;
+		case CharacterTypes.Speed: ProtoBuf.ProtoWriter.WriteInt32(2, dest); return;
+		case CharacterTypes.Melee: ProtoBuf.ProtoWriter.WriteInt32(3, dest); return;
+		case CharacterTypes.Heal: ProtoBuf.ProtoWriter.WriteInt32(4, dest); return;
+		case CharacterTypes.Ranged: ProtoBuf.ProtoWriter.WriteInt32(5, dest); return;
+		}
+		ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
+	}
+
+	private static CharacterTypes Read(CharacterTypes obj, ProtoBuf.ProtoReader source)
+	{
+		int num = source.ReadInt32();
+		switch (num)
+		{
+		case 1: return CharacterTypes.Tank;
+		case 2: return CharacterTypes.Speed;
+		case 3: return CharacterTypes.Melee;
+		case 4: return CharacterTypes.Heal;
+		case 5: return CharacterTypes.Ranged;
+		}
+		source.ThrowEnumException(typeof(CharacterTypes), num);
+		return obj;
+	}
+
+	private static void Write(CharacterRaces obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		switch (obj)
+		{
+		case CharacterRaces.Undefined: ProtoBuf.ProtoWriter.WriteInt32(1, dest); return;
+		case CharacterRaces.Beast: ProtoBuf.ProtoWriter.WriteInt32(2, dest); return;
+		case CharacterRaces.Dragon: ProtoBuf.ProtoWriter.WriteInt32(3, dest); return;
+		case CharacterRaces.Orc: ProtoBuf.ProtoWriter.WriteInt32(4, dest); return;
+		case CharacterRaces.Robot: ProtoBuf.ProtoWriter.WriteInt32(5, dest); return;
+		case CharacterRaces.Human: ProtoBuf.ProtoWriter.WriteInt32(6, dest); return;
+		case CharacterRaces.Magical: ProtoBuf.ProtoWriter.WriteInt32(7, dest); return;
+		case CharacterRaces.Undefined2: ProtoBuf.ProtoWriter.WriteInt32(8, dest); return;
+		case CharacterRaces.Undefined3: ProtoBuf.ProtoWriter.WriteInt32(9, dest); return;
+		case CharacterRaces.Undefined4: ProtoBuf.ProtoWriter.WriteInt32(10, dest); return;
+		}
+		ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
+	}
+
+	private static CharacterRaces Read(CharacterRaces obj, ProtoBuf.ProtoReader source)
+	{
+		int num = source.ReadInt32();
+		switch (num)
+		{
+		case 1: return CharacterRaces.Undefined;
+		case 2: return CharacterRaces.Beast;
+		case 3: return CharacterRaces.Dragon;
+		case 4: return CharacterRaces.Orc;
+		case 5: return CharacterRaces.Robot;
+		case 6: return CharacterRaces.Human;
+		case 7: return CharacterRaces.Magical;
+		case 8: return CharacterRaces.Undefined2;
+		case 9: return CharacterRaces.Undefined3;
+		case 10: return CharacterRaces.Undefined4;
+		}
+		source.ThrowEnumException(typeof(CharacterRaces), num);
+		return obj;
+	}
+
+	private static void Write(KeyValuePair<int, CharacterSkin> obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
+		if (obj.Value != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
+			Write(obj.Value, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+
+	private static KeyValuePair<int, CharacterSkin> Read(KeyValuePair<int, CharacterSkin> obj, ProtoBuf.ProtoReader source)
+	{
+		int key = obj.Key;
+		CharacterSkin value = obj.Value;
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				key = source.ReadInt32();
+				break;
+			case 2:
+			{
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				CharacterSkin read = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (read != null)
+				{
+					value = read;
+				}
+				break;
+			}
+			default:
+				source.SkipField();
+				break;
+			}
+		}
+		return new KeyValuePair<int, CharacterSkin>(key, value);
+	}
+
+	private static void Write(KeyValuePair<int, List<int>> obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
+		if (obj.Value != null)
+		{
+			foreach (int item in obj.Value)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(item, dest);
+			}
+		}
+	}
+
+	private static KeyValuePair<int, List<int>> Read(KeyValuePair<int, List<int>> obj, ProtoBuf.ProtoReader source)
+	{
+		int key = obj.Key;
+		List<int> value = obj.Value;
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				key = source.ReadInt32();
+				break;
+			case 2:
+			{
+				if (value == null)
+				{
+					value = new List<int>();
+				}
+				if (source.WireType == ProtoBuf.WireType.String)
+				{
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
+					{
+						value.Add(source.ReadInt32());
+					}
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+				}
+				else
+				{
+					value.Add(source.ReadInt32());
+				}
+				break;
+			}
+			default:
+				source.SkipField();
+				break;
+			}
+		}
+		return new KeyValuePair<int, List<int>>(key, value);
+	}
+
+	private static void Write(FriendshipTypes obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		switch (obj)
+		{
+		case FriendshipTypes.Friend: ProtoBuf.ProtoWriter.WriteInt32(1, dest); return;
+		case FriendshipTypes.Ignored: ProtoBuf.ProtoWriter.WriteInt32(2, dest); return;
+		case FriendshipTypes.Pending: ProtoBuf.ProtoWriter.WriteInt32(3, dest); return;
+		case FriendshipTypes.PendingSource: ProtoBuf.ProtoWriter.WriteInt32(4, dest); return;
+		case FriendshipTypes.SocialFriend: ProtoBuf.ProtoWriter.WriteInt32(5, dest); return;
+		}
+		ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
+	}
+
+	private static FriendshipTypes Read(FriendshipTypes obj, ProtoBuf.ProtoReader source)
+	{
+		int num = source.ReadInt32();
+		switch (num)
+		{
+		case 1: return FriendshipTypes.Friend;
+		case 2: return FriendshipTypes.Ignored;
+		case 3: return FriendshipTypes.Pending;
+		case 4: return FriendshipTypes.PendingSource;
+		case 5: return FriendshipTypes.SocialFriend;
+		}
+		source.ThrowEnumException(typeof(FriendshipTypes), num);
+		return obj;
+	}
+
+	private static void Write(KeyValuePair<int, Achievement> obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
+		if (obj.Value != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
+			Write(obj.Value, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+
+	private static KeyValuePair<int, Achievement> Read(KeyValuePair<int, Achievement> obj, ProtoBuf.ProtoReader source)
+	{
+		int key = obj.Key;
+		Achievement value = obj.Value;
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				key = source.ReadInt32();
+				break;
+			case 2:
+			{
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				Achievement read = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (read != null)
+				{
+					value = read;
+				}
+				break;
+			}
+			default:
+				source.SkipField();
+				break;
+			}
+		}
+		return new KeyValuePair<int, Achievement>(key, value);
+	}
+
+	private static void Write(KeyValuePair<int, AnalyticData> obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
+		if (obj.Value != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
+			Write(obj.Value, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+
+	private static KeyValuePair<int, AnalyticData> Read(KeyValuePair<int, AnalyticData> obj, ProtoBuf.ProtoReader source)
+	{
+		int key = obj.Key;
+		AnalyticData value = obj.Value;
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				key = source.ReadInt32();
+				break;
+			case 2:
+			{
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				AnalyticData read = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (read != null)
+				{
+					value = read;
+				}
+				break;
+			}
+			default:
+				source.SkipField();
+				break;
+			}
+		}
+		return new KeyValuePair<int, AnalyticData>(key, value);
+	}
+
+	private static void Write(KeyValuePair<int, DailyReward> obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
+		if (obj.Value != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
+			Write(obj.Value, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+
+	private static KeyValuePair<int, DailyReward> Read(KeyValuePair<int, DailyReward> obj, ProtoBuf.ProtoReader source)
+	{
+		int key = obj.Key;
+		DailyReward value = obj.Value;
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				key = source.ReadInt32();
+				break;
+			case 2:
+			{
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				DailyReward read = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (read != null)
+				{
+					value = read;
+				}
+				break;
+			}
+			default:
+				source.SkipField();
+				break;
+			}
+		}
+		return new KeyValuePair<int, DailyReward>(key, value);
+	}
+
+	private static void Write(KeyValuePair<TargetingMethods, TargetingMethod> obj, ProtoBuf.ProtoWriter dest)
+	{
+		Write(obj.Key, dest);
+		if (obj.Value != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
+			Write(obj.Value, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+
+	private static KeyValuePair<TargetingMethods, TargetingMethod> Read(KeyValuePair<TargetingMethods, TargetingMethod> obj, ProtoBuf.ProtoReader source)
+	{
+		TargetingMethods key = obj.Key;
+		TargetingMethod value = obj.Value;
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				key = Read(key, source);
+				break;
+			case 2:
+			{
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				TargetingMethod read = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (read != null)
+				{
+					value = read;
+				}
+				break;
+			}
+			default:
+				source.SkipField();
+				break;
+			}
+		}
+		return new KeyValuePair<TargetingMethods, TargetingMethod>(key, value);
+	}
+
+	private static void Write(KeyValuePair<int, Character> obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
+		if (obj.Value != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
+			Write(obj.Value, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+
+	private static KeyValuePair<int, Character> Read(KeyValuePair<int, Character> obj, ProtoBuf.ProtoReader source)
+	{
+		int key = obj.Key;
+		Character value = obj.Value;
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				key = source.ReadInt32();
+				break;
+			case 2:
+			{
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				Character read = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (read != null)
+				{
+					value = read;
+				}
+				break;
+			}
+			default:
+				source.SkipField();
+				break;
+			}
+		}
+		return new KeyValuePair<int, Character>(key, value);
+	}
+
+	private static void Write(KeyValuePair<int, BattleBoost> obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
+		if (obj.Value != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
+			Write(obj.Value, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+
+	private static KeyValuePair<int, BattleBoost> Read(KeyValuePair<int, BattleBoost> obj, ProtoBuf.ProtoReader source)
+	{
+		int key = obj.Key;
+		BattleBoost value = obj.Value;
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				key = source.ReadInt32();
+				break;
+			case 2:
+			{
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				BattleBoost read = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (read != null)
+				{
+					value = read;
+				}
+				break;
+			}
+			default:
+				source.SkipField();
+				break;
+			}
+		}
+		return new KeyValuePair<int, BattleBoost>(key, value);
+	}
+
+	private static void Write(KeyValuePair<int, BattleFlag> obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
+		if (obj.Value != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
+			Write(obj.Value, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+
+	private static KeyValuePair<int, BattleFlag> Read(KeyValuePair<int, BattleFlag> obj, ProtoBuf.ProtoReader source)
+	{
+		int key = obj.Key;
+		BattleFlag value = obj.Value;
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				key = source.ReadInt32();
+				break;
+			case 2:
+			{
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				BattleFlag read = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (read != null)
+				{
+					value = read;
+				}
+				break;
+			}
+			default:
+				source.SkipField();
+				break;
+			}
+		}
+		return new KeyValuePair<int, BattleFlag>(key, value);
+	}
+
+	private static void Write(KeyValuePair<int, Item> obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
+		if (obj.Value != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
+			Write(obj.Value, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+
+	private static KeyValuePair<int, Item> Read(KeyValuePair<int, Item> obj, ProtoBuf.ProtoReader source)
+	{
+		int key = obj.Key;
+		Item value = obj.Value;
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				key = source.ReadInt32();
+				break;
+			case 2:
+			{
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				Item read = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (read != null)
+				{
+					value = read;
+				}
+				break;
+			}
+			default:
+				source.SkipField();
+				break;
+			}
+		}
+		return new KeyValuePair<int, Item>(key, value);
+	}
+
+	private static void Write(KeyValuePair<int, Region> obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
+		if (obj.Value != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
+			Write(obj.Value, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+
+	private static KeyValuePair<int, Region> Read(KeyValuePair<int, Region> obj, ProtoBuf.ProtoReader source)
+	{
+		int key = obj.Key;
+		Region value = obj.Value;
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				key = source.ReadInt32();
+				break;
+			case 2:
+			{
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				Region read = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (read != null)
+				{
+					value = read;
+				}
+				break;
+			}
+			default:
+				source.SkipField();
+				break;
+			}
+		}
+		return new KeyValuePair<int, Region>(key, value);
+	}
+
+	private static void Write(KeyValuePair<int, Mission> obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
+		if (obj.Value != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
+			Write(obj.Value, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+
+	private static KeyValuePair<int, Mission> Read(KeyValuePair<int, Mission> obj, ProtoBuf.ProtoReader source)
+	{
+		int key = obj.Key;
+		Mission value = obj.Value;
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				key = source.ReadInt32();
+				break;
+			case 2:
+			{
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				Mission read = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (read != null)
+				{
+					value = read;
+				}
+				break;
+			}
+			default:
+				source.SkipField();
+				break;
+			}
+		}
+		return new KeyValuePair<int, Mission>(key, value);
+	}
+
+	private static void Write(KeyValuePair<int, Zone> obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
+		if (obj.Value != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
+			Write(obj.Value, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+
+	private static KeyValuePair<int, Zone> Read(KeyValuePair<int, Zone> obj, ProtoBuf.ProtoReader source)
+	{
+		int key = obj.Key;
+		Zone value = obj.Value;
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				key = source.ReadInt32();
+				break;
+			case 2:
+			{
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				Zone read = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (read != null)
+				{
+					value = read;
+				}
+				break;
+			}
+			default:
+				source.SkipField();
+				break;
+			}
+		}
+		return new KeyValuePair<int, Zone>(key, value);
+	}
+
+	private static void Write(KeyValuePair<int, Ability> obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
+		if (obj.Value != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
+			Write(obj.Value, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+
+	private static KeyValuePair<int, Ability> Read(KeyValuePair<int, Ability> obj, ProtoBuf.ProtoReader source)
+	{
+		int key = obj.Key;
+		Ability value = obj.Value;
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				key = source.ReadInt32();
+				break;
+			case 2:
+			{
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				Ability read = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (read != null)
+				{
+					value = read;
+				}
+				break;
+			}
+			default:
+				source.SkipField();
+				break;
+			}
+		}
+		return new KeyValuePair<int, Ability>(key, value);
+	}
+
+	private static void Write(KeyValuePair<int, AbilityEffect> obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
+		if (obj.Value != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
+			Write(obj.Value, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+
+	private static KeyValuePair<int, AbilityEffect> Read(KeyValuePair<int, AbilityEffect> obj, ProtoBuf.ProtoReader source)
+	{
+		int key = obj.Key;
+		AbilityEffect value = obj.Value;
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				key = source.ReadInt32();
+				break;
+			case 2:
+			{
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				AbilityEffect read = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (read != null)
+				{
+					value = read;
+				}
+				break;
+			}
+			default:
+				source.SkipField();
+				break;
+			}
+		}
+		return new KeyValuePair<int, AbilityEffect>(key, value);
+	}
+
+	private static void Write(KeyValuePair<int, GameAssetInfo> obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
+		if (obj.Value != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
+			Write(obj.Value, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+
+	private static KeyValuePair<int, GameAssetInfo> Read(KeyValuePair<int, GameAssetInfo> obj, ProtoBuf.ProtoReader source)
+	{
+		int key = obj.Key;
+		GameAssetInfo value = obj.Value;
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				key = source.ReadInt32();
+				break;
+			case 2:
+			{
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				GameAssetInfo read = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (read != null)
+				{
+					value = read;
+				}
+				break;
+			}
+			default:
+				source.SkipField();
+				break;
+			}
+		}
+		return new KeyValuePair<int, GameAssetInfo>(key, value);
+	}
+
+	private static void Write(KeyValuePair<CurrencyTypes, CurrencyTypeModel> obj, ProtoBuf.ProtoWriter dest)
+	{
+		Write(obj.Key, dest);
+		if (obj.Value != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
+			Write(obj.Value, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+
+	private static KeyValuePair<CurrencyTypes, CurrencyTypeModel> Read(KeyValuePair<CurrencyTypes, CurrencyTypeModel> obj, ProtoBuf.ProtoReader source)
+	{
+		CurrencyTypes key = obj.Key;
+		CurrencyTypeModel value = obj.Value;
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				key = Read(key, source);
+				break;
+			case 2:
+			{
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				CurrencyTypeModel read = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (read != null)
+				{
+					value = read;
+				}
+				break;
+			}
+			default:
+				source.SkipField();
+				break;
+			}
+		}
+		return new KeyValuePair<CurrencyTypes, CurrencyTypeModel>(key, value);
+	}
+
+	private static void Write(KeyValuePair<int, ShopProduct> obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
+		if (obj.Value != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
+			Write(obj.Value, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+
+	private static KeyValuePair<int, ShopProduct> Read(KeyValuePair<int, ShopProduct> obj, ProtoBuf.ProtoReader source)
+	{
+		int key = obj.Key;
+		ShopProduct value = obj.Value;
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				key = source.ReadInt32();
+				break;
+			case 2:
+			{
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				ShopProduct read = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (read != null)
+				{
+					value = read;
+				}
+				break;
+			}
+			default:
+				source.SkipField();
+				break;
+			}
+		}
+		return new KeyValuePair<int, ShopProduct>(key, value);
+	}
+
+	private static void Write(KeyValuePair<int, EmotePackage> obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
+		if (obj.Value != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
+			Write(obj.Value, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+
+	private static void Write(NetworkMessageTypes obj, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		switch (obj)
+		{
+		case NetworkMessageTypes.GameLogic: ProtoBuf.ProtoWriter.WriteInt32(0, dest); return;
+		case NetworkMessageTypes.GameLogicResponse: ProtoBuf.ProtoWriter.WriteInt32(1, dest); return;
+		case NetworkMessageTypes.Authentication: ProtoBuf.ProtoWriter.WriteInt32(2, dest); return;
+		case NetworkMessageTypes.Social: ProtoBuf.ProtoWriter.WriteInt32(3, dest); return;
+		case NetworkMessageTypes.Analytics: ProtoBuf.ProtoWriter.WriteInt32(4, dest); return;
+		case NetworkMessageTypes.Battle: ProtoBuf.ProtoWriter.WriteInt32(5, dest); return;
+		case NetworkMessageTypes.Chat: ProtoBuf.ProtoWriter.WriteInt32(6, dest); return;
+		case NetworkMessageTypes.ClientErrorLog: ProtoBuf.ProtoWriter.WriteInt32(7, dest); return;
+		case NetworkMessageTypes.Heartbeat: ProtoBuf.ProtoWriter.WriteInt32(8, dest); return;
+		case NetworkMessageTypes.IPCAccountManager: ProtoBuf.ProtoWriter.WriteInt32(9, dest); return;
+		case NetworkMessageTypes.IPCRouting: ProtoBuf.ProtoWriter.WriteInt32(10, dest); return;
+		case NetworkMessageTypes.IPCServerControl: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
+		case NetworkMessageTypes.IPCGameLogic: ProtoBuf.ProtoWriter.WriteInt32(12, dest); return;
+		}
+		ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
+	}
+
+	private static NetworkMessageTypes Read(NetworkMessageTypes obj, ProtoBuf.ProtoReader source)
+	{
+		int num = source.ReadInt32();
+		switch (num)
+		{
+		case 0: return NetworkMessageTypes.GameLogic;
+		case 1: return NetworkMessageTypes.GameLogicResponse;
+		case 2: return NetworkMessageTypes.Authentication;
+		case 3: return NetworkMessageTypes.Social;
+		case 4: return NetworkMessageTypes.Analytics;
+		case 5: return NetworkMessageTypes.Battle;
+		case 6: return NetworkMessageTypes.Chat;
+		case 7: return NetworkMessageTypes.ClientErrorLog;
+		case 8: return NetworkMessageTypes.Heartbeat;
+		case 9: return NetworkMessageTypes.IPCAccountManager;
+		case 10: return NetworkMessageTypes.IPCRouting;
+		case 11: return NetworkMessageTypes.IPCServerControl;
+		case 12: return NetworkMessageTypes.IPCGameLogic;
+		}
+		source.ThrowEnumException(typeof(NetworkMessageTypes), num);
+		return obj;
+	}
+
+	/// <summary>
+	/// Reads the eight NetworkMessage fields that its Write emits. The message is created through
+	/// its constructor on the first field, so an omitted field keeps the constructor's default: no
+	/// options, an empty payload and a TTL of 1. The byte fields are appended as protobuf-net does.
+	/// </summary>
+	private static NetworkMessage Read(NetworkMessage obj, ProtoBuf.ProtoReader source)
+	{
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			if (obj == null) { obj = new NetworkMessage(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+			switch (field)
+			{
+			case 1:
+				int num = source.ReadInt32();
+				// The same range as the Write: 0 to 12 are message types, anything else is refused.
+				if (num < 0 || num > 12) source.ThrowEnumException(typeof(NetworkMessageTypes), num);
+				obj.MessageType = (NetworkMessageTypes)num;
+				break;
+			case 2:
+				// Options are flags, so any combination is taken as it stands.
+				obj.Options = (NetworkMessageOptions)source.ReadInt32();
+				break;
+			case 3:
+			case 4:
+			{
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				NetworkAddress address = Read(field == 3 ? obj.Source : obj.Destination, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (field == 3) obj.Source = address; else obj.Destination = address;
+				break;
+			}
+			case 5:
+				obj.Hash = ProtoBuf.ProtoReader.AppendBytes(obj.Hash, source);
+				break;
+			case 6:
+				// SetIV, as protobuf-net takes a Set method beside a property as its setter, so the
+				// HasIV flag is raised as well.
+				obj.SetIV(ProtoBuf.ProtoReader.AppendBytes(obj.IV, source));
+				break;
+			case 7:
+				obj.TTL = source.ReadByte();
+				break;
+			case 8:
+				obj.Data = ProtoBuf.ProtoReader.AppendBytes(obj.Data, source);
+				break;
+			default:
+				source.SkipField();
+				break;
+			}
+		}
+		if (obj == null) { obj = new NetworkMessage(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+		return obj;
+	}
+
+	/// <summary>
+	/// Fields 1 to 9 in order; an empty Guid, a null string and the unset provider are left out.
+	/// </summary>
+	private static void Write(AuthenticateUserRequestModel value, ProtoBuf.ProtoWriter writer)
+	{
+		if (!object.ReferenceEquals(value.GetType(), typeof(AuthenticateUserRequestModel))) TypeModel.ThrowUnexpectedSubtype(typeof(AuthenticateUserRequestModel), value.GetType());
+		WriteGuid(1, value.ApplicationGuid, writer);
+		WriteGuid(2, value.DeviceGuid, writer);
+		WriteString(3, value.Email, writer);
+		WriteString(4, value.Password, writer);
+		if (value.SocialProvider != (SocialNetworkProviders)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+			switch (value.SocialProvider)
+			{
+			case SocialNetworkProviders.Selrolin: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+			case SocialNetworkProviders.Facebook: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+			case SocialNetworkProviders.AppleGameCenter: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+			case SocialNetworkProviders.GooglePlus: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+			default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value.SocialProvider); break;
+			}
+		}
+		WriteString(6, value.SocialNetworkToken, writer);
+		WriteGuid(7, value.SessionGuid, writer);
+		WriteString(8, value.SocialAccountID, writer);
+		WriteGuid(9, value.AccountGuid, writer);
+	}
+
+	private static AuthenticateUserRequestModel Read(AuthenticateUserRequestModel value, ProtoBuf.ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			if (value == null) { value = new AuthenticateUserRequestModel(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
+			switch (field)
+			{
+			case 1: value.ApplicationGuid = ProtoBuf.BclHelpers.ReadGuid(reader); break;
+			case 2: value.DeviceGuid = ProtoBuf.BclHelpers.ReadGuid(reader); break;
+			case 3: value.Email = reader.ReadString() ?? value.Email; break;
+			case 4: value.Password = reader.ReadString() ?? value.Password; break;
+			// The provider's own Read refuses a number outside 1 to 4.
+			case 5: value.SocialProvider = Read(value.SocialProvider, reader); break;
+			case 6: value.SocialNetworkToken = reader.ReadString() ?? value.SocialNetworkToken; break;
+			case 7: value.SessionGuid = ProtoBuf.BclHelpers.ReadGuid(reader); break;
+			case 8: value.SocialAccountID = reader.ReadString() ?? value.SocialAccountID; break;
+			case 9: value.AccountGuid = ProtoBuf.BclHelpers.ReadGuid(reader); break;
+			default: reader.SkipField(); break;
+			}
+		}
+		if (value == null) { value = new AuthenticateUserRequestModel(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
+		return value;
+	}
+
+	/// <summary>
+	/// ErrorCode is field 1, the number the standalone AccountServerResponseCode Write emits, so
+	/// that Write serves it; SUCCESS is its default and is left out. ResponseMessage is field 2.
+	/// </summary>
+	private static void Write(AuthErrorResponseModel value, ProtoBuf.ProtoWriter writer)
+	{
+		if (!object.ReferenceEquals(value.GetType(), typeof(AuthErrorResponseModel))) TypeModel.ThrowUnexpectedSubtype(typeof(AuthErrorResponseModel), value.GetType());
+		if (value.ErrorCode != AccountServerResponseCode.SUCCESS) Write(value.ErrorCode, writer);
+		WriteString(2, value.ResponseMessage, writer);
+	}
+
+	private static AuthErrorResponseModel Read(AuthErrorResponseModel value, ProtoBuf.ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			if (value == null) { value = new AuthErrorResponseModel(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
+			switch (field)
+			{
+			case 1: value.ErrorCode = Read(value.ErrorCode, reader); break;
+			case 2: value.ResponseMessage = reader.ReadString() ?? value.ResponseMessage; break;
+			default: reader.SkipField(); break;
+			}
+		}
+		if (value == null) { value = new AuthErrorResponseModel(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
+		return value;
+	}
+
+	private static void WriteGuid(int field, Guid value, ProtoBuf.ProtoWriter writer)
+	{
+		if (value == Guid.Empty) return;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(field, ProtoBuf.WireType.String, writer);
+		ProtoBuf.BclHelpers.WriteGuid(value, writer);
+	}
+
+	private static void WriteString(int field, string value, ProtoBuf.ProtoWriter writer)
+	{
+		if (value == null) return;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(field, ProtoBuf.WireType.String, writer);
+		ProtoBuf.ProtoWriter.WriteString(value, writer);
+	}
+}
