@@ -116,7 +116,7 @@ public sealed partial class MnMSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
             ProtoWriter.WriteString(deviceServiceId, writer);
         }
-        // SelrolinDeviceTypes.Undefined counts as "not set" and is omitted. Every other member must
+        // (SelrolinDeviceTypes)0 counts as "not set" and is omitted. Every other member must
         // have a case in the switch below, or writing throws.
         SelrolinDeviceTypes deviceType = value.DeviceTypeID;
         if (deviceType != (SelrolinDeviceTypes)0)
@@ -264,7 +264,7 @@ public sealed partial class MnMSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
             ProtoWriter.WriteString(password, writer);
         }
-        // SocialNetworkProviders.None means "no provider" and is not written. The switch maps
+        // (SocialNetworkProviders)0 means "no provider" and is not written. The switch maps
         // Facebook 1, Guest 2, Twitter 3, Weibo 4, and any other member throws.
         SocialNetworkProviders socialProvider = value.SocialProvider;
         if (socialProvider != (SocialNetworkProviders)0)
@@ -535,7 +535,7 @@ public sealed partial class MnMSerializer : TypeModel
             ProtoWriter.WriteInt32(sourceId, writer);
         }
         MessageTypes messageType = value.MessageType;
-        // MessageTypes.Default is omitted. The nine handled members map to 1 through 9 in the
+        // (MessageTypes)0 is omitted. The nine handled members map to 1 through 9 in the
         // order of the cases below, for example Chat 3 and Journey 9, and any other member throws.
         if (messageType != (MessageTypes)0)
         {
