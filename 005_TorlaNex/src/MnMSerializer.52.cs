@@ -80,49 +80,9 @@ public sealed partial class MnMSerializer : TypeModel
 		return obj;
 	}
 
-	private static void Write(KeyValuePair<int, Evolution> obj, ProtoBuf.ProtoWriter dest)
-	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
-		if (obj.Value != null)
-		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
-			Write(obj.Value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-		}
-	}
+	private static void Write(KeyValuePair<int, Evolution> obj, ProtoBuf.ProtoWriter dest) => WritePair(obj, dest, WriteKey, Write);
 
-	private static KeyValuePair<int, Evolution> Read(KeyValuePair<int, Evolution> obj, ProtoBuf.ProtoReader source)
-	{
-		int key = obj.Key;
-		Evolution value = obj.Value;
-		int field;
-		while ((field = source.ReadFieldHeader()) > 0)
-		{
-			switch (field)
-			{
-			case 1:
-				key = source.ReadInt32();
-				break;
-			case 2:
-			{
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-				Evolution read = Read(value, source);
-				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				if (read != null)
-				{
-					value = read;
-				}
-				break;
-			}
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<int, Evolution>(key, value);
-	}
+	private static KeyValuePair<int, Evolution> Read(KeyValuePair<int, Evolution> obj, ProtoBuf.ProtoReader source) => ReadPair(obj, source, ReadKey, Read);
 
 	private static void Write(CharacterTypes obj, ProtoBuf.ProtoWriter dest)
 	{
@@ -192,54 +152,13 @@ public sealed partial class MnMSerializer : TypeModel
 		return obj;
 	}
 
-	private static void Write(KeyValuePair<int, CharacterSkin> obj, ProtoBuf.ProtoWriter dest)
-	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
-		if (obj.Value != null)
-		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
-			Write(obj.Value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-		}
-	}
+	private static void Write(KeyValuePair<int, CharacterSkin> obj, ProtoBuf.ProtoWriter dest) => WritePair(obj, dest, WriteKey, Write);
 
-	private static KeyValuePair<int, CharacterSkin> Read(KeyValuePair<int, CharacterSkin> obj, ProtoBuf.ProtoReader source)
-	{
-		int key = obj.Key;
-		CharacterSkin value = obj.Value;
-		int field;
-		while ((field = source.ReadFieldHeader()) > 0)
-		{
-			switch (field)
-			{
-			case 1:
-				key = source.ReadInt32();
-				break;
-			case 2:
-			{
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-				CharacterSkin read = Read(value, source);
-				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				if (read != null)
-				{
-					value = read;
-				}
-				break;
-			}
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<int, CharacterSkin>(key, value);
-	}
+	private static KeyValuePair<int, CharacterSkin> Read(KeyValuePair<int, CharacterSkin> obj, ProtoBuf.ProtoReader source) => ReadPair(obj, source, ReadKey, Read);
 
 	private static void Write(KeyValuePair<int, List<int>> obj, ProtoBuf.ProtoWriter dest)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
+		WriteKey(obj.Key, dest);
 		if (obj.Value != null)
 		{
 			foreach (int item in obj.Value)
@@ -320,720 +239,129 @@ public sealed partial class MnMSerializer : TypeModel
 		return obj;
 	}
 
-	private static void Write(KeyValuePair<int, Achievement> obj, ProtoBuf.ProtoWriter dest)
+	private static void Write(KeyValuePair<int, Achievement> obj, ProtoBuf.ProtoWriter dest) => WritePair(obj, dest, WriteKey, Write);
+
+	private static KeyValuePair<int, Achievement> Read(KeyValuePair<int, Achievement> obj, ProtoBuf.ProtoReader source) => ReadPair(obj, source, ReadKey, Read);
+
+	private static void Write(KeyValuePair<int, AnalyticData> obj, ProtoBuf.ProtoWriter dest) => WritePair(obj, dest, WriteKey, Write);
+
+	private static KeyValuePair<int, AnalyticData> Read(KeyValuePair<int, AnalyticData> obj, ProtoBuf.ProtoReader source) => ReadPair(obj, source, ReadKey, Read);
+
+	private static void Write(KeyValuePair<int, DailyReward> obj, ProtoBuf.ProtoWriter dest) => WritePair(obj, dest, WriteKey, Write);
+
+	private static KeyValuePair<int, DailyReward> Read(KeyValuePair<int, DailyReward> obj, ProtoBuf.ProtoReader source) => ReadPair(obj, source, ReadKey, Read);
+
+	private static void Write(KeyValuePair<TargetingMethods, TargetingMethod> obj, ProtoBuf.ProtoWriter dest) => WritePair(obj, dest, Write, Write);
+
+	private static KeyValuePair<TargetingMethods, TargetingMethod> Read(KeyValuePair<TargetingMethods, TargetingMethod> obj, ProtoBuf.ProtoReader source) => ReadPair(obj, source, Read, Read);
+
+	private static void Write(KeyValuePair<int, Character> obj, ProtoBuf.ProtoWriter dest) => WritePair(obj, dest, WriteKey, Write);
+
+	private static KeyValuePair<int, Character> Read(KeyValuePair<int, Character> obj, ProtoBuf.ProtoReader source) => ReadPair(obj, source, ReadKey, Read);
+
+	private static void Write(KeyValuePair<int, BattleBoost> obj, ProtoBuf.ProtoWriter dest) => WritePair(obj, dest, WriteKey, Write);
+
+	private static KeyValuePair<int, BattleBoost> Read(KeyValuePair<int, BattleBoost> obj, ProtoBuf.ProtoReader source) => ReadPair(obj, source, ReadKey, Read);
+
+	private static void Write(KeyValuePair<int, BattleFlag> obj, ProtoBuf.ProtoWriter dest) => WritePair(obj, dest, WriteKey, Write);
+
+	private static KeyValuePair<int, BattleFlag> Read(KeyValuePair<int, BattleFlag> obj, ProtoBuf.ProtoReader source) => ReadPair(obj, source, ReadKey, Read);
+
+	private static void Write(KeyValuePair<int, Item> obj, ProtoBuf.ProtoWriter dest) => WritePair(obj, dest, WriteKey, Write);
+
+	private static KeyValuePair<int, Item> Read(KeyValuePair<int, Item> obj, ProtoBuf.ProtoReader source) => ReadPair(obj, source, ReadKey, Read);
+
+	private static void Write(KeyValuePair<int, Region> obj, ProtoBuf.ProtoWriter dest) => WritePair(obj, dest, WriteKey, Write);
+
+	private static KeyValuePair<int, Region> Read(KeyValuePair<int, Region> obj, ProtoBuf.ProtoReader source) => ReadPair(obj, source, ReadKey, Read);
+
+	private static void Write(KeyValuePair<int, Mission> obj, ProtoBuf.ProtoWriter dest) => WritePair(obj, dest, WriteKey, Write);
+
+	private static KeyValuePair<int, Mission> Read(KeyValuePair<int, Mission> obj, ProtoBuf.ProtoReader source) => ReadPair(obj, source, ReadKey, Read);
+
+	private static void Write(KeyValuePair<int, Zone> obj, ProtoBuf.ProtoWriter dest) => WritePair(obj, dest, WriteKey, Write);
+
+	private static KeyValuePair<int, Zone> Read(KeyValuePair<int, Zone> obj, ProtoBuf.ProtoReader source) => ReadPair(obj, source, ReadKey, Read);
+
+	private static void Write(KeyValuePair<int, Ability> obj, ProtoBuf.ProtoWriter dest) => WritePair(obj, dest, WriteKey, Write);
+
+	private static KeyValuePair<int, Ability> Read(KeyValuePair<int, Ability> obj, ProtoBuf.ProtoReader source) => ReadPair(obj, source, ReadKey, Read);
+
+	private static void Write(KeyValuePair<int, AbilityEffect> obj, ProtoBuf.ProtoWriter dest) => WritePair(obj, dest, WriteKey, Write);
+
+	private static KeyValuePair<int, AbilityEffect> Read(KeyValuePair<int, AbilityEffect> obj, ProtoBuf.ProtoReader source) => ReadPair(obj, source, ReadKey, Read);
+
+	private static void Write(KeyValuePair<int, GameAssetInfo> obj, ProtoBuf.ProtoWriter dest) => WritePair(obj, dest, WriteKey, Write);
+
+	private static KeyValuePair<int, GameAssetInfo> Read(KeyValuePair<int, GameAssetInfo> obj, ProtoBuf.ProtoReader source) => ReadPair(obj, source, ReadKey, Read);
+
+	private static void Write(KeyValuePair<CurrencyTypes, CurrencyTypeModel> obj, ProtoBuf.ProtoWriter dest) => WritePair(obj, dest, Write, Write);
+
+	private static KeyValuePair<CurrencyTypes, CurrencyTypeModel> Read(KeyValuePair<CurrencyTypes, CurrencyTypeModel> obj, ProtoBuf.ProtoReader source) => ReadPair(obj, source, Read, Read);
+
+	private static void Write(KeyValuePair<int, ShopProduct> obj, ProtoBuf.ProtoWriter dest) => WritePair(obj, dest, WriteKey, Write);
+
+	private static KeyValuePair<int, ShopProduct> Read(KeyValuePair<int, ShopProduct> obj, ProtoBuf.ProtoReader source) => ReadPair(obj, source, ReadKey, Read);
+
+	private static void Write(KeyValuePair<int, EmotePackage> obj, ProtoBuf.ProtoWriter dest) => WritePair(obj, dest, WriteKey, Write);
+
+	/// <summary>
+	/// A dictionary entry: the key as field 1, which writeKey emits with its header, and a
+	/// non-null value as the length-delimited field 2.
+	/// </summary>
+	private static void WritePair<TKey, TValue>(KeyValuePair<TKey, TValue> obj, ProtoBuf.ProtoWriter dest, Action<TKey, ProtoBuf.ProtoWriter> writeKey, Action<TValue, ProtoBuf.ProtoWriter> writeValue) where TValue : class
+	{
+		writeKey(obj.Key, dest);
+		if (obj.Value != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
+			writeValue(obj.Value, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+
+	/// <summary>
+	/// Reads field 1 into the key and merges field 2 into the value, skipping other fields.
+	/// </summary>
+	private static KeyValuePair<TKey, TValue> ReadPair<TKey, TValue>(KeyValuePair<TKey, TValue> obj, ProtoBuf.ProtoReader source, Func<TKey, ProtoBuf.ProtoReader, TKey> readKey, Func<TValue, ProtoBuf.ProtoReader, TValue> readValue) where TValue : class
+	{
+		TKey key = obj.Key;
+		TValue value = obj.Value;
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				key = readKey(key, source);
+				break;
+			case 2:
+			{
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				TValue read = readValue(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (read != null)
+				{
+					value = read;
+				}
+				break;
+			}
+			default:
+				source.SkipField();
+				break;
+			}
+		}
+		return new KeyValuePair<TKey, TValue>(key, value);
+	}
+
+	private static void WriteKey(int key, ProtoBuf.ProtoWriter dest)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
-		if (obj.Value != null)
-		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
-			Write(obj.Value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-		}
+		ProtoBuf.ProtoWriter.WriteInt32(key, dest);
 	}
 
-	private static KeyValuePair<int, Achievement> Read(KeyValuePair<int, Achievement> obj, ProtoBuf.ProtoReader source)
-	{
-		int key = obj.Key;
-		Achievement value = obj.Value;
-		int field;
-		while ((field = source.ReadFieldHeader()) > 0)
-		{
-			switch (field)
-			{
-			case 1:
-				key = source.ReadInt32();
-				break;
-			case 2:
-			{
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-				Achievement read = Read(value, source);
-				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				if (read != null)
-				{
-					value = read;
-				}
-				break;
-			}
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<int, Achievement>(key, value);
-	}
-
-	private static void Write(KeyValuePair<int, AnalyticData> obj, ProtoBuf.ProtoWriter dest)
-	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
-		if (obj.Value != null)
-		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
-			Write(obj.Value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-		}
-	}
-
-	private static KeyValuePair<int, AnalyticData> Read(KeyValuePair<int, AnalyticData> obj, ProtoBuf.ProtoReader source)
-	{
-		int key = obj.Key;
-		AnalyticData value = obj.Value;
-		int field;
-		while ((field = source.ReadFieldHeader()) > 0)
-		{
-			switch (field)
-			{
-			case 1:
-				key = source.ReadInt32();
-				break;
-			case 2:
-			{
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-				AnalyticData read = Read(value, source);
-				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				if (read != null)
-				{
-					value = read;
-				}
-				break;
-			}
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<int, AnalyticData>(key, value);
-	}
-
-	private static void Write(KeyValuePair<int, DailyReward> obj, ProtoBuf.ProtoWriter dest)
-	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
-		if (obj.Value != null)
-		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
-			Write(obj.Value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-		}
-	}
-
-	private static KeyValuePair<int, DailyReward> Read(KeyValuePair<int, DailyReward> obj, ProtoBuf.ProtoReader source)
-	{
-		int key = obj.Key;
-		DailyReward value = obj.Value;
-		int field;
-		while ((field = source.ReadFieldHeader()) > 0)
-		{
-			switch (field)
-			{
-			case 1:
-				key = source.ReadInt32();
-				break;
-			case 2:
-			{
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-				DailyReward read = Read(value, source);
-				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				if (read != null)
-				{
-					value = read;
-				}
-				break;
-			}
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<int, DailyReward>(key, value);
-	}
-
-	private static void Write(KeyValuePair<TargetingMethods, TargetingMethod> obj, ProtoBuf.ProtoWriter dest)
-	{
-		Write(obj.Key, dest);
-		if (obj.Value != null)
-		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
-			Write(obj.Value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-		}
-	}
-
-	private static KeyValuePair<TargetingMethods, TargetingMethod> Read(KeyValuePair<TargetingMethods, TargetingMethod> obj, ProtoBuf.ProtoReader source)
-	{
-		TargetingMethods key = obj.Key;
-		TargetingMethod value = obj.Value;
-		int field;
-		while ((field = source.ReadFieldHeader()) > 0)
-		{
-			switch (field)
-			{
-			case 1:
-				key = Read(key, source);
-				break;
-			case 2:
-			{
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-				TargetingMethod read = Read(value, source);
-				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				if (read != null)
-				{
-					value = read;
-				}
-				break;
-			}
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<TargetingMethods, TargetingMethod>(key, value);
-	}
-
-	private static void Write(KeyValuePair<int, Character> obj, ProtoBuf.ProtoWriter dest)
-	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
-		if (obj.Value != null)
-		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
-			Write(obj.Value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-		}
-	}
-
-	private static KeyValuePair<int, Character> Read(KeyValuePair<int, Character> obj, ProtoBuf.ProtoReader source)
-	{
-		int key = obj.Key;
-		Character value = obj.Value;
-		int field;
-		while ((field = source.ReadFieldHeader()) > 0)
-		{
-			switch (field)
-			{
-			case 1:
-				key = source.ReadInt32();
-				break;
-			case 2:
-			{
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-				Character read = Read(value, source);
-				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				if (read != null)
-				{
-					value = read;
-				}
-				break;
-			}
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<int, Character>(key, value);
-	}
-
-	private static void Write(KeyValuePair<int, BattleBoost> obj, ProtoBuf.ProtoWriter dest)
-	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
-		if (obj.Value != null)
-		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
-			Write(obj.Value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-		}
-	}
-
-	private static KeyValuePair<int, BattleBoost> Read(KeyValuePair<int, BattleBoost> obj, ProtoBuf.ProtoReader source)
-	{
-		int key = obj.Key;
-		BattleBoost value = obj.Value;
-		int field;
-		while ((field = source.ReadFieldHeader()) > 0)
-		{
-			switch (field)
-			{
-			case 1:
-				key = source.ReadInt32();
-				break;
-			case 2:
-			{
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-				BattleBoost read = Read(value, source);
-				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				if (read != null)
-				{
-					value = read;
-				}
-				break;
-			}
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<int, BattleBoost>(key, value);
-	}
-
-	private static void Write(KeyValuePair<int, BattleFlag> obj, ProtoBuf.ProtoWriter dest)
-	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
-		if (obj.Value != null)
-		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
-			Write(obj.Value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-		}
-	}
-
-	private static KeyValuePair<int, BattleFlag> Read(KeyValuePair<int, BattleFlag> obj, ProtoBuf.ProtoReader source)
-	{
-		int key = obj.Key;
-		BattleFlag value = obj.Value;
-		int field;
-		while ((field = source.ReadFieldHeader()) > 0)
-		{
-			switch (field)
-			{
-			case 1:
-				key = source.ReadInt32();
-				break;
-			case 2:
-			{
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-				BattleFlag read = Read(value, source);
-				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				if (read != null)
-				{
-					value = read;
-				}
-				break;
-			}
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<int, BattleFlag>(key, value);
-	}
-
-	private static void Write(KeyValuePair<int, Item> obj, ProtoBuf.ProtoWriter dest)
-	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
-		if (obj.Value != null)
-		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
-			Write(obj.Value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-		}
-	}
-
-	private static KeyValuePair<int, Item> Read(KeyValuePair<int, Item> obj, ProtoBuf.ProtoReader source)
-	{
-		int key = obj.Key;
-		Item value = obj.Value;
-		int field;
-		while ((field = source.ReadFieldHeader()) > 0)
-		{
-			switch (field)
-			{
-			case 1:
-				key = source.ReadInt32();
-				break;
-			case 2:
-			{
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-				Item read = Read(value, source);
-				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				if (read != null)
-				{
-					value = read;
-				}
-				break;
-			}
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<int, Item>(key, value);
-	}
-
-	private static void Write(KeyValuePair<int, Region> obj, ProtoBuf.ProtoWriter dest)
-	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
-		if (obj.Value != null)
-		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
-			Write(obj.Value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-		}
-	}
-
-	private static KeyValuePair<int, Region> Read(KeyValuePair<int, Region> obj, ProtoBuf.ProtoReader source)
-	{
-		int key = obj.Key;
-		Region value = obj.Value;
-		int field;
-		while ((field = source.ReadFieldHeader()) > 0)
-		{
-			switch (field)
-			{
-			case 1:
-				key = source.ReadInt32();
-				break;
-			case 2:
-			{
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-				Region read = Read(value, source);
-				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				if (read != null)
-				{
-					value = read;
-				}
-				break;
-			}
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<int, Region>(key, value);
-	}
-
-	private static void Write(KeyValuePair<int, Mission> obj, ProtoBuf.ProtoWriter dest)
-	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
-		if (obj.Value != null)
-		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
-			Write(obj.Value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-		}
-	}
-
-	private static KeyValuePair<int, Mission> Read(KeyValuePair<int, Mission> obj, ProtoBuf.ProtoReader source)
-	{
-		int key = obj.Key;
-		Mission value = obj.Value;
-		int field;
-		while ((field = source.ReadFieldHeader()) > 0)
-		{
-			switch (field)
-			{
-			case 1:
-				key = source.ReadInt32();
-				break;
-			case 2:
-			{
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-				Mission read = Read(value, source);
-				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				if (read != null)
-				{
-					value = read;
-				}
-				break;
-			}
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<int, Mission>(key, value);
-	}
-
-	private static void Write(KeyValuePair<int, Zone> obj, ProtoBuf.ProtoWriter dest)
-	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
-		if (obj.Value != null)
-		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
-			Write(obj.Value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-		}
-	}
-
-	private static KeyValuePair<int, Zone> Read(KeyValuePair<int, Zone> obj, ProtoBuf.ProtoReader source)
-	{
-		int key = obj.Key;
-		Zone value = obj.Value;
-		int field;
-		while ((field = source.ReadFieldHeader()) > 0)
-		{
-			switch (field)
-			{
-			case 1:
-				key = source.ReadInt32();
-				break;
-			case 2:
-			{
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-				Zone read = Read(value, source);
-				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				if (read != null)
-				{
-					value = read;
-				}
-				break;
-			}
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<int, Zone>(key, value);
-	}
-
-	private static void Write(KeyValuePair<int, Ability> obj, ProtoBuf.ProtoWriter dest)
-	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
-		if (obj.Value != null)
-		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
-			Write(obj.Value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-		}
-	}
-
-	private static KeyValuePair<int, Ability> Read(KeyValuePair<int, Ability> obj, ProtoBuf.ProtoReader source)
-	{
-		int key = obj.Key;
-		Ability value = obj.Value;
-		int field;
-		while ((field = source.ReadFieldHeader()) > 0)
-		{
-			switch (field)
-			{
-			case 1:
-				key = source.ReadInt32();
-				break;
-			case 2:
-			{
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-				Ability read = Read(value, source);
-				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				if (read != null)
-				{
-					value = read;
-				}
-				break;
-			}
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<int, Ability>(key, value);
-	}
-
-	private static void Write(KeyValuePair<int, AbilityEffect> obj, ProtoBuf.ProtoWriter dest)
-	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
-		if (obj.Value != null)
-		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
-			Write(obj.Value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-		}
-	}
-
-	private static KeyValuePair<int, AbilityEffect> Read(KeyValuePair<int, AbilityEffect> obj, ProtoBuf.ProtoReader source)
-	{
-		int key = obj.Key;
-		AbilityEffect value = obj.Value;
-		int field;
-		while ((field = source.ReadFieldHeader()) > 0)
-		{
-			switch (field)
-			{
-			case 1:
-				key = source.ReadInt32();
-				break;
-			case 2:
-			{
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-				AbilityEffect read = Read(value, source);
-				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				if (read != null)
-				{
-					value = read;
-				}
-				break;
-			}
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<int, AbilityEffect>(key, value);
-	}
-
-	private static void Write(KeyValuePair<int, GameAssetInfo> obj, ProtoBuf.ProtoWriter dest)
-	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
-		if (obj.Value != null)
-		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
-			Write(obj.Value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-		}
-	}
-
-	private static KeyValuePair<int, GameAssetInfo> Read(KeyValuePair<int, GameAssetInfo> obj, ProtoBuf.ProtoReader source)
-	{
-		int key = obj.Key;
-		GameAssetInfo value = obj.Value;
-		int field;
-		while ((field = source.ReadFieldHeader()) > 0)
-		{
-			switch (field)
-			{
-			case 1:
-				key = source.ReadInt32();
-				break;
-			case 2:
-			{
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-				GameAssetInfo read = Read(value, source);
-				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				if (read != null)
-				{
-					value = read;
-				}
-				break;
-			}
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<int, GameAssetInfo>(key, value);
-	}
-
-	private static void Write(KeyValuePair<CurrencyTypes, CurrencyTypeModel> obj, ProtoBuf.ProtoWriter dest)
-	{
-		Write(obj.Key, dest);
-		if (obj.Value != null)
-		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
-			Write(obj.Value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-		}
-	}
-
-	private static KeyValuePair<CurrencyTypes, CurrencyTypeModel> Read(KeyValuePair<CurrencyTypes, CurrencyTypeModel> obj, ProtoBuf.ProtoReader source)
-	{
-		CurrencyTypes key = obj.Key;
-		CurrencyTypeModel value = obj.Value;
-		int field;
-		while ((field = source.ReadFieldHeader()) > 0)
-		{
-			switch (field)
-			{
-			case 1:
-				key = Read(key, source);
-				break;
-			case 2:
-			{
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-				CurrencyTypeModel read = Read(value, source);
-				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				if (read != null)
-				{
-					value = read;
-				}
-				break;
-			}
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<CurrencyTypes, CurrencyTypeModel>(key, value);
-	}
-
-	private static void Write(KeyValuePair<int, ShopProduct> obj, ProtoBuf.ProtoWriter dest)
-	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
-		if (obj.Value != null)
-		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
-			Write(obj.Value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-		}
-	}
-
-	private static KeyValuePair<int, ShopProduct> Read(KeyValuePair<int, ShopProduct> obj, ProtoBuf.ProtoReader source)
-	{
-		int key = obj.Key;
-		ShopProduct value = obj.Value;
-		int field;
-		while ((field = source.ReadFieldHeader()) > 0)
-		{
-			switch (field)
-			{
-			case 1:
-				key = source.ReadInt32();
-				break;
-			case 2:
-			{
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-				ShopProduct read = Read(value, source);
-				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				if (read != null)
-				{
-					value = read;
-				}
-				break;
-			}
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<int, ShopProduct>(key, value);
-	}
-
-	private static void Write(KeyValuePair<int, EmotePackage> obj, ProtoBuf.ProtoWriter dest)
-	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(obj.Key, dest);
-		if (obj.Value != null)
-		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.Value, dest);
-			Write(obj.Value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-		}
-	}
+	private static int ReadKey(int key, ProtoBuf.ProtoReader source) => source.ReadInt32();
 
 	private static void Write(NetworkMessageTypes obj, ProtoBuf.ProtoWriter dest)
 	{
