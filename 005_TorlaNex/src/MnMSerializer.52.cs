@@ -20,137 +20,25 @@ using TorlaNex.Social.Models;
 
 public sealed partial class MnMSerializer : TypeModel
 {
-	private static void Write(BattleFlagAbilities obj, ProtoBuf.ProtoWriter dest)
-	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		switch (obj)
-		{
-		case BattleFlagAbilities.NONE: ProtoBuf.ProtoWriter.WriteInt32(0, dest); return;
-		case BattleFlagAbilities.CHEST_GOLD: ProtoBuf.ProtoWriter.WriteInt32(1, dest); return;
-		case BattleFlagAbilities.CHEST_ORBS: ProtoBuf.ProtoWriter.WriteInt32(2, dest); return;
-		case BattleFlagAbilities.CHEST_MATS: ProtoBuf.ProtoWriter.WriteInt32(3, dest); return;
-		case BattleFlagAbilities.TROOP_TIME: ProtoBuf.ProtoWriter.WriteInt32(4, dest); return;
-		case BattleFlagAbilities.CHEST_BOOST: ProtoBuf.ProtoWriter.WriteInt32(5, dest); return;
-		case BattleFlagAbilities.PVP_CHEST_QUALITY: ProtoBuf.ProtoWriter.WriteInt32(6, dest); return;
-		}
-		ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
-	}
+	private static void Write(BattleFlagAbilities obj, ProtoBuf.ProtoWriter dest) => WriteEnum(obj, dest);
 
-	private static BattleFlagAbilities Read(BattleFlagAbilities obj, ProtoBuf.ProtoReader source)
-	{
-		int num = source.ReadInt32();
-		switch (num)
-		{
-		case 0: return BattleFlagAbilities.NONE;
-		case 1: return BattleFlagAbilities.CHEST_GOLD;
-		case 2: return BattleFlagAbilities.CHEST_ORBS;
-		case 3: return BattleFlagAbilities.CHEST_MATS;
-		case 4: return BattleFlagAbilities.TROOP_TIME;
-		case 5: return BattleFlagAbilities.CHEST_BOOST;
-		case 6: return BattleFlagAbilities.PVP_CHEST_QUALITY;
-		}
-		source.ThrowEnumException(typeof(BattleFlagAbilities), num);
-		return obj;
-	}
+	private static BattleFlagAbilities Read(BattleFlagAbilities obj, ProtoBuf.ProtoReader source) => ReadEnum(obj, source);
 
-	private static void Write(TeamRoles obj, ProtoBuf.ProtoWriter dest)
-	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		switch (obj)
-		{
-		case TeamRoles.None: ProtoBuf.ProtoWriter.WriteInt32(0, dest); return;
-		case TeamRoles.Tank: ProtoBuf.ProtoWriter.WriteInt32(1, dest); return;
-		case TeamRoles.Healer: ProtoBuf.ProtoWriter.WriteInt32(2, dest); return;
-		case TeamRoles.Damage: ProtoBuf.ProtoWriter.WriteInt32(3, dest); return;
-		}
-		ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
-	}
+	private static void Write(TeamRoles obj, ProtoBuf.ProtoWriter dest) => WriteEnum(obj, dest);
 
-	private static TeamRoles Read(TeamRoles obj, ProtoBuf.ProtoReader source)
-	{
-		int num = source.ReadInt32();
-		switch (num)
-		{
-		case 0: return TeamRoles.None;
-		case 1: return TeamRoles.Tank;
-		case 2: return TeamRoles.Healer;
-		case 3: return TeamRoles.Damage;
-		}
-		source.ThrowEnumException(typeof(TeamRoles), num);
-		return obj;
-	}
+	private static TeamRoles Read(TeamRoles obj, ProtoBuf.ProtoReader source) => ReadEnum(obj, source);
 
 	private static void Write(KeyValuePair<int, Evolution> obj, ProtoBuf.ProtoWriter dest) => WritePair(obj, dest, WriteKey, Write);
 
 	private static KeyValuePair<int, Evolution> Read(KeyValuePair<int, Evolution> obj, ProtoBuf.ProtoReader source) => ReadPair(obj, source, ReadKey, Read);
 
-	private static void Write(CharacterTypes obj, ProtoBuf.ProtoWriter dest)
-	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		switch (obj)
-		{
-		case CharacterTypes.Tank: ProtoBuf.ProtoWriter.WriteInt32(1, dest); return;
-		case CharacterTypes.Speed: ProtoBuf.ProtoWriter.WriteInt32(2, dest); return;
-		case CharacterTypes.Melee: ProtoBuf.ProtoWriter.WriteInt32(3, dest); return;
-		case CharacterTypes.Heal: ProtoBuf.ProtoWriter.WriteInt32(4, dest); return;
-		case CharacterTypes.Ranged: ProtoBuf.ProtoWriter.WriteInt32(5, dest); return;
-		}
-		ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
-	}
+	private static void Write(CharacterTypes obj, ProtoBuf.ProtoWriter dest) => WriteEnum(obj, dest);
 
-	private static CharacterTypes Read(CharacterTypes obj, ProtoBuf.ProtoReader source)
-	{
-		int num = source.ReadInt32();
-		switch (num)
-		{
-		case 1: return CharacterTypes.Tank;
-		case 2: return CharacterTypes.Speed;
-		case 3: return CharacterTypes.Melee;
-		case 4: return CharacterTypes.Heal;
-		case 5: return CharacterTypes.Ranged;
-		}
-		source.ThrowEnumException(typeof(CharacterTypes), num);
-		return obj;
-	}
+	private static CharacterTypes Read(CharacterTypes obj, ProtoBuf.ProtoReader source) => ReadEnum(obj, source);
 
-	private static void Write(CharacterRaces obj, ProtoBuf.ProtoWriter dest)
-	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		switch (obj)
-		{
-		case CharacterRaces.Undefined: ProtoBuf.ProtoWriter.WriteInt32(1, dest); return;
-		case CharacterRaces.Beast: ProtoBuf.ProtoWriter.WriteInt32(2, dest); return;
-		case CharacterRaces.Dragon: ProtoBuf.ProtoWriter.WriteInt32(3, dest); return;
-		case CharacterRaces.Orc: ProtoBuf.ProtoWriter.WriteInt32(4, dest); return;
-		case CharacterRaces.Robot: ProtoBuf.ProtoWriter.WriteInt32(5, dest); return;
-		case CharacterRaces.Human: ProtoBuf.ProtoWriter.WriteInt32(6, dest); return;
-		case CharacterRaces.Magical: ProtoBuf.ProtoWriter.WriteInt32(7, dest); return;
-		case CharacterRaces.Undefined2: ProtoBuf.ProtoWriter.WriteInt32(8, dest); return;
-		case CharacterRaces.Undefined3: ProtoBuf.ProtoWriter.WriteInt32(9, dest); return;
-		case CharacterRaces.Undefined4: ProtoBuf.ProtoWriter.WriteInt32(10, dest); return;
-		}
-		ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
-	}
+	private static void Write(CharacterRaces obj, ProtoBuf.ProtoWriter dest) => WriteEnum(obj, dest);
 
-	private static CharacterRaces Read(CharacterRaces obj, ProtoBuf.ProtoReader source)
-	{
-		int num = source.ReadInt32();
-		switch (num)
-		{
-		case 1: return CharacterRaces.Undefined;
-		case 2: return CharacterRaces.Beast;
-		case 3: return CharacterRaces.Dragon;
-		case 4: return CharacterRaces.Orc;
-		case 5: return CharacterRaces.Robot;
-		case 6: return CharacterRaces.Human;
-		case 7: return CharacterRaces.Magical;
-		case 8: return CharacterRaces.Undefined2;
-		case 9: return CharacterRaces.Undefined3;
-		case 10: return CharacterRaces.Undefined4;
-		}
-		source.ThrowEnumException(typeof(CharacterRaces), num);
-		return obj;
-	}
+	private static CharacterRaces Read(CharacterRaces obj, ProtoBuf.ProtoReader source) => ReadEnum(obj, source);
 
 	private static void Write(KeyValuePair<int, CharacterSkin> obj, ProtoBuf.ProtoWriter dest) => WritePair(obj, dest, WriteKey, Write);
 
@@ -210,34 +98,9 @@ public sealed partial class MnMSerializer : TypeModel
 		return new KeyValuePair<int, List<int>>(key, value);
 	}
 
-	private static void Write(FriendshipTypes obj, ProtoBuf.ProtoWriter dest)
-	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		switch (obj)
-		{
-		case FriendshipTypes.Friend: ProtoBuf.ProtoWriter.WriteInt32(1, dest); return;
-		case FriendshipTypes.Ignored: ProtoBuf.ProtoWriter.WriteInt32(2, dest); return;
-		case FriendshipTypes.Pending: ProtoBuf.ProtoWriter.WriteInt32(3, dest); return;
-		case FriendshipTypes.PendingSource: ProtoBuf.ProtoWriter.WriteInt32(4, dest); return;
-		case FriendshipTypes.SocialFriend: ProtoBuf.ProtoWriter.WriteInt32(5, dest); return;
-		}
-		ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
-	}
+	private static void Write(FriendshipTypes obj, ProtoBuf.ProtoWriter dest) => WriteEnum(obj, dest);
 
-	private static FriendshipTypes Read(FriendshipTypes obj, ProtoBuf.ProtoReader source)
-	{
-		int num = source.ReadInt32();
-		switch (num)
-		{
-		case 1: return FriendshipTypes.Friend;
-		case 2: return FriendshipTypes.Ignored;
-		case 3: return FriendshipTypes.Pending;
-		case 4: return FriendshipTypes.PendingSource;
-		case 5: return FriendshipTypes.SocialFriend;
-		}
-		source.ThrowEnumException(typeof(FriendshipTypes), num);
-		return obj;
-	}
+	private static FriendshipTypes Read(FriendshipTypes obj, ProtoBuf.ProtoReader source) => ReadEnum(obj, source);
 
 	private static void Write(KeyValuePair<int, Achievement> obj, ProtoBuf.ProtoWriter dest) => WritePair(obj, dest, WriteKey, Write);
 
@@ -355,6 +218,31 @@ public sealed partial class MnMSerializer : TypeModel
 		return new KeyValuePair<TKey, TValue>(key, value);
 	}
 
+	/// <summary>
+	/// An enum registered on its own: field 1 carries its value, and a value the enum does not
+	/// define is refused.
+	/// </summary>
+	private static void WriteEnum<T>(T obj, ProtoBuf.ProtoWriter dest) where T : struct, Enum
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		if (!Enum.IsDefined(typeof(T), obj)) ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
+		ProtoBuf.ProtoWriter.WriteInt32(Convert.ToInt32(obj), dest);
+	}
+
+	/// <summary>
+	/// Reads the value that follows the field header; a number the enum does not define is refused.
+	/// </summary>
+	private static T ReadEnum<T>(T obj, ProtoBuf.ProtoReader source) where T : struct, Enum
+	{
+		int num = source.ReadInt32();
+		if (!Enum.IsDefined(typeof(T), num))
+		{
+			source.ThrowEnumException(typeof(T), num);
+			return obj;
+		}
+		return (T)Enum.ToObject(typeof(T), num);
+	}
+
 	private static void WriteKey(int key, ProtoBuf.ProtoWriter dest)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -363,50 +251,9 @@ public sealed partial class MnMSerializer : TypeModel
 
 	private static int ReadKey(int key, ProtoBuf.ProtoReader source) => source.ReadInt32();
 
-	private static void Write(NetworkMessageTypes obj, ProtoBuf.ProtoWriter dest)
-	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		switch (obj)
-		{
-		case NetworkMessageTypes.GameLogic: ProtoBuf.ProtoWriter.WriteInt32(0, dest); return;
-		case NetworkMessageTypes.GameLogicResponse: ProtoBuf.ProtoWriter.WriteInt32(1, dest); return;
-		case NetworkMessageTypes.Authentication: ProtoBuf.ProtoWriter.WriteInt32(2, dest); return;
-		case NetworkMessageTypes.Social: ProtoBuf.ProtoWriter.WriteInt32(3, dest); return;
-		case NetworkMessageTypes.Analytics: ProtoBuf.ProtoWriter.WriteInt32(4, dest); return;
-		case NetworkMessageTypes.Battle: ProtoBuf.ProtoWriter.WriteInt32(5, dest); return;
-		case NetworkMessageTypes.Chat: ProtoBuf.ProtoWriter.WriteInt32(6, dest); return;
-		case NetworkMessageTypes.ClientErrorLog: ProtoBuf.ProtoWriter.WriteInt32(7, dest); return;
-		case NetworkMessageTypes.Heartbeat: ProtoBuf.ProtoWriter.WriteInt32(8, dest); return;
-		case NetworkMessageTypes.IPCAccountManager: ProtoBuf.ProtoWriter.WriteInt32(9, dest); return;
-		case NetworkMessageTypes.IPCRouting: ProtoBuf.ProtoWriter.WriteInt32(10, dest); return;
-		case NetworkMessageTypes.IPCServerControl: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
-		case NetworkMessageTypes.IPCGameLogic: ProtoBuf.ProtoWriter.WriteInt32(12, dest); return;
-		}
-		ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
-	}
+	private static void Write(NetworkMessageTypes obj, ProtoBuf.ProtoWriter dest) => WriteEnum(obj, dest);
 
-	private static NetworkMessageTypes Read(NetworkMessageTypes obj, ProtoBuf.ProtoReader source)
-	{
-		int num = source.ReadInt32();
-		switch (num)
-		{
-		case 0: return NetworkMessageTypes.GameLogic;
-		case 1: return NetworkMessageTypes.GameLogicResponse;
-		case 2: return NetworkMessageTypes.Authentication;
-		case 3: return NetworkMessageTypes.Social;
-		case 4: return NetworkMessageTypes.Analytics;
-		case 5: return NetworkMessageTypes.Battle;
-		case 6: return NetworkMessageTypes.Chat;
-		case 7: return NetworkMessageTypes.ClientErrorLog;
-		case 8: return NetworkMessageTypes.Heartbeat;
-		case 9: return NetworkMessageTypes.IPCAccountManager;
-		case 10: return NetworkMessageTypes.IPCRouting;
-		case 11: return NetworkMessageTypes.IPCServerControl;
-		case 12: return NetworkMessageTypes.IPCGameLogic;
-		}
-		source.ThrowEnumException(typeof(NetworkMessageTypes), num);
-		return obj;
-	}
+	private static NetworkMessageTypes Read(NetworkMessageTypes obj, ProtoBuf.ProtoReader source) => ReadEnum(obj, source);
 
 	/// <summary>
 	/// Reads the eight NetworkMessage fields that its Write emits. The message is created through
@@ -422,10 +269,7 @@ public sealed partial class MnMSerializer : TypeModel
 			switch (field)
 			{
 			case 1:
-				int num = source.ReadInt32();
-				// The same range as the Write: 0 to 12 are message types, anything else is refused.
-				if (num < 0 || num > 12) source.ThrowEnumException(typeof(NetworkMessageTypes), num);
-				obj.MessageType = (NetworkMessageTypes)num;
+				obj.MessageType = ReadEnum(obj.MessageType, source);
 				break;
 			case 2:
 				// Options are flags, so any combination is taken as it stands.
