@@ -95,6 +95,7 @@ namespace TorlaNex.MightAndMayhem.Client.Data
         public GameStruct()
 		{
 			this._Achievements = new Dictionary<int, Achievement>();
+			this._Analytics = new Dictionary<int, AnalyticData>();
 			this._Characters = new Dictionary<int, Character>();
 			this._BattleBoosts = new Dictionary<int, BattleBoost>();
 			this._BattleFlags = new Dictionary<int, BattleFlag>();
