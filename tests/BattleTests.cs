@@ -55,6 +55,8 @@ namespace TorlaNex.Tests
             Assert.Equal(12, source.Players[4].Team.Characters[1].Level);
             Assert.Single(source.Players[9].Team.Characters);
             Assert.Equal(2, source.Players.Count);
+
+            Assert.Empty(new BattleDataModel().Duplicate().Players);
         }
 
         [Fact]
@@ -76,6 +78,7 @@ namespace TorlaNex.Tests
 
             Assert.Equal(0, Battle(Account(1, Hero(100)), Account(2)).GetAverageEnemyLevelForAccount(1));
             Assert.Equal(0, Battle(Account(1, Hero(100)), Account(2, Hero(0))).GetAverageEnemyLevelForAccount(1));
+            Assert.Equal(0, new BattleDataModel().GetAverageEnemyLevelForAccount(1));
         }
 
         [Fact]

@@ -139,8 +139,10 @@ namespace TorlaNex.MightAndMayhem.Client.Models.BattleSystem {
             data.Difficulty = Difficulty;
             data.Players = new Dictionary<int, BattleAccountModel>();
 
-            foreach (BattleAccountModel account in Players.Values) {
-                data.Players.Add(account.ID, account.Duplicate());
+            if (Players != null) {
+                foreach (BattleAccountModel account in Players.Values) {
+                    data.Players.Add(account.ID, account.Duplicate());
+                }
             }
 
             data.Seed = Seed;
@@ -177,6 +179,8 @@ namespace TorlaNex.MightAndMayhem.Client.Models.BattleSystem {
         public int GetAverageEnemyLevelForAccount(int accountId) {
             float totalTeamMembers = 0;
             float totalLevel = 0;
+
+            if (Players == null) return 0;
 
             foreach (BattleAccountModel account in Players.Values) {
                 if (account.ID == accountId) continue;
