@@ -125,6 +125,7 @@ namespace TorlaNex.MightAndMayhem.Client.Models
             MissionTeams = new List<TeamModel>();
             TargetMethods = new List<TargetingMethod>();
             Zones = new List<Zone>();
+            Regions = new List<Region>();
             AssetManifest = new List<GameAssetInfo>();
             Currencies = new List<CurrencyTypeModel>();
             BattleBoosts = new List<BattleBoost>();
