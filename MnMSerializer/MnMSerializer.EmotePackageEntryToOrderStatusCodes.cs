@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using TorlaNex.Network;
 using TorlaNex.Authentication.Client;
 using TorlaNex.MightAndMayhem.Client;
-using TorlaNex.MightAndMayhem.Client;
 using TorlaNex.MightAndMayhem.Client.Data;
 using TorlaNex.MightAndMayhem.Client.Models;
 
