@@ -482,15 +482,13 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 
             foreach (var item in clone.EquippedItems)
             {
-                int itemID = item;
-                EquippedItems.Add(itemID);
+                EquippedItems.Add(item);
             }
 
             this.OwnedSkinPackages = new List<int>();
             foreach (var package in clone.OwnedSkinPackages)
             {
-                int packageID = package;
-                OwnedSkinPackages.Add(packageID);
+                OwnedSkinPackages.Add(package);
             }
         }
     }

@@ -25,13 +25,12 @@ namespace TorlaNex.MightAndMayhem.Client.Data
 		{
 			// Copies only the name, account, friendship type and online flag, so Stats stays null
 			// until set separately.
-			Friendship newF = new Friendship() {
+			return new Friendship() {
 				AccountID = f.AccountID,
 				DisplayName = f.DisplayName,
 				FriendshipType = f.FriendshipType,
 				IsOnline = f.IsOnline
 			};
-			return newF;
 		}
 	}
 }
