@@ -206,7 +206,7 @@ namespace TorlaNex.MightAndMayhem.Client.Models.BattleSystem {
             get {
                 if (Players == null || Players.Count == 0) return 0;
 
-                List<int> allTeamIds = new List<int>();
+                List<int> survivingTeamIds = new List<int>();
                 bool hasAlive;
 
                 foreach (BattleAccountModel accountModel in Players.Values) {
@@ -225,13 +225,13 @@ namespace TorlaNex.MightAndMayhem.Client.Models.BattleSystem {
                     if (accountModel.Team.HordeCounter > 0) hasAlive = true;
 
                     if (hasAlive) {
-                        allTeamIds.Add(accountModel.ID);
+                        survivingTeamIds.Add(accountModel.ID);
                     }
                 }
 
-                if (allTeamIds.Count == 1) {
-                    return allTeamIds[0];
-                } else if (allTeamIds.Count == 0) {
+                if (survivingTeamIds.Count == 1) {
+                    return survivingTeamIds[0];
+                } else if (survivingTeamIds.Count == 0) {
                     return Players[ActiveTeamId].ID;
                 }
 

@@ -8,7 +8,7 @@ namespace TorlaNex.MightAndMayhem.Client.Models.BattleSystem
 	{
         private BattleDataModel battleData;
         private BattleResultsModel battleResults;
-        private List<BattleEvent> battleActions;
+        private List<BattleEvent> battleEvents;
         private bool battleStarted;
         private bool battleEnded;
 
@@ -29,8 +29,8 @@ namespace TorlaNex.MightAndMayhem.Client.Models.BattleSystem
         [ProtoMember(3)]
         public List<BattleEvent> BattleEvents
         {
-            get { return battleActions; }
-            set { battleActions = value; }
+            get { return battleEvents; }
+            set { battleEvents = value; }
         }
 
         [ProtoMember(4)]
@@ -47,9 +47,9 @@ namespace TorlaNex.MightAndMayhem.Client.Models.BattleSystem
             set { battleEnded = value; }
         }
 
-        public void AddEvent(BattleEvent action)
+        public void AddEvent(BattleEvent battleEvent)
         {
-            BattleEvents.Add(action);
+            BattleEvents.Add(battleEvent);
         }
 
         public BattleState()
