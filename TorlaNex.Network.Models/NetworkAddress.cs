@@ -23,10 +23,9 @@ namespace TorlaNex.Network.Models {
 		}
 
 		public NetworkAddress() {
-			Guid aDefaultClientID = Guid.Empty;
-			Client = aDefaultClientID;
-			Server = aDefaultClientID;
-			Application = aDefaultClientID;
+			Client = Guid.Empty;
+			Server = Guid.Empty;
+			Application = Guid.Empty;
 		}
 	}
 }
