@@ -13,19 +13,19 @@ using Xunit;
 namespace TorlaNex.Tests
 {
     /// <summary>
-    /// One test a serialization job: each type is filled, checked both ways against the attribute
+    /// One test per group of contracts: each type is filled, checked both ways against the attribute
     /// model, and each of its enum members runs through every defined value and one undefined one.
     /// </summary>
     public class SerializationTests
     {
         [Fact]
-        public void S1_AuthenticationAndSessionContracts() => Oracle.Check(
+        public void AuthenticationAndSessionContracts_RoundTrip() => Oracle.Check(
             typeof(AuthenticateUserRequestModel), typeof(RegisterUserRequestModel), typeof(DeviceLoginRequestModel),
             typeof(DeviceRegistrationRequestModel), typeof(ValidateSessionRequestModel), typeof(AuthErrorResponseModel),
             typeof(ClientErrorLogModel), typeof(AuthClientConfigModel), typeof(AuthSessionResponseModel));
 
         [Fact]
-        public void S2_NetworkEnvelope()
+        public void NetworkEnvelope_RoundTripsWithItsOptionsAndIV()
         {
             Oracle.Check(typeof(NetworkMessage), typeof(NetworkAddress));
             var message = new NetworkMessage { MessageType = NetworkMessageTypes.Chat, Options = NetworkMessageOptions.Compressed | NetworkMessageOptions.HasTTL };
@@ -37,18 +37,18 @@ namespace TorlaNex.Tests
         }
 
         [Fact]
-        public void S3_Social() => Oracle.Check(
+        public void SocialContracts_RoundTrip() => Oracle.Check(
             typeof(GameMessage), typeof(BindSocialTokenRequest), typeof(UnbindSocialTokenRequest), typeof(PostSocialFriendListRequest),
             typeof(FriendshipManagementRequest), typeof(FriendshipManagementResponse), typeof(AccountFriendshipList), typeof(AccountFriendship));
 
         [Fact]
-        public void S4_AccountState() => Oracle.Check(
+        public void AccountStateContracts_RoundTrip() => Oracle.Check(
             typeof(AccountData), typeof(CharacterData), typeof(ItemData), typeof(AchievementData), typeof(CompletedMission),
             typeof(DailyQuestData), typeof(EliteTournamentData), typeof(FullAccountData), typeof(FriendStatsInfo), typeof(Friendship),
             typeof(LeaderboardDataModel), typeof(LeaderboardAccountDataModel));
 
         [Fact]
-        public void S5_GameMetadata() => Oracle.Check(
+        public void GameMetadataContracts_RoundTrip() => Oracle.Check(
             typeof(GameDataModel), typeof(GameStruct), typeof(Character), typeof(Evolution), typeof(CharacterSkin), typeof(Ability),
             typeof(AbilityEffect), typeof(Region), typeof(Zone), typeof(Mission), typeof(TargetingMethod), typeof(BattleBoost),
             typeof(BattleFlag), typeof(Item), typeof(DailyReward), typeof(Achievement), typeof(ShopProduct), typeof(EmotePackage),
@@ -56,7 +56,7 @@ namespace TorlaNex.Tests
             typeof(AllianceAchievement), typeof(AllianceBoost), typeof(AllianceRaid), typeof(AllianceRaidEncounter), typeof(AllianceFlagIcon));
 
         [Fact]
-        public void S6_Battle() => Oracle.Check(
+        public void BattleContracts_RoundTrip() => Oracle.Check(
             typeof(BattleDataModel), typeof(BattleTeamModel), typeof(BattleAccountModel), typeof(BattleCharacterModel),
             typeof(BattleStatusEffectModel), typeof(StartBattleRequestModel), typeof(DuelRequestModel), typeof(BattleEvent),
             typeof(BattleState), typeof(BattleResultsModel), typeof(BattleResultsAccountModel), typeof(BattleOption),
@@ -65,7 +65,7 @@ namespace TorlaNex.Tests
             typeof(PersistedCharacterHealthModification));
 
         [Fact]
-        public void S7_Alliance() => Oracle.Check(
+        public void AllianceContracts_RoundTrip() => Oracle.Check(
             typeof(AllianceData), typeof(AllianceListData), typeof(AllianceMemberData), typeof(AlliancePendingMemberData),
             typeof(AllianceMemberTransactionModel), typeof(AllianceMemberTransactionTotal), typeof(AllianceMembershipRequestModel),
             typeof(AllianceMembershipAcceptanceModel), typeof(AllianceAchievementData), typeof(AllianceBoostData), typeof(AllianceFlagData),
@@ -73,7 +73,7 @@ namespace TorlaNex.Tests
             typeof(NewAllianceModel), typeof(AllianceLog), typeof(ChatMessage));
 
         [Fact]
-        public void S8_ShopAndRewards() => Oracle.Check(
+        public void ShopAndRewardContracts_RoundTrip() => Oracle.Check(
             typeof(ShopBundleData), typeof(SkinPackage), typeof(Sale), typeof(ActiveSaleData), typeof(ApplePurchase), typeof(GooglePurchase),
             typeof(AmazonPurchase), typeof(OrderStatus), typeof(CurrencyPurchase), typeof(TreasureChest), typeof(AdminChestData),
             typeof(DailyGiftItem), typeof(RedeemedDailyGiftItem), typeof(ReferAFriendResponse), typeof(AccountReward),
@@ -81,13 +81,13 @@ namespace TorlaNex.Tests
             typeof(EliteTournamentReward));
 
         [Fact]
-        public void S9_GameOperations() => Oracle.Check(
+        public void GameOperationContracts_RoundTrip() => Oracle.Check(
             typeof(ClientOperationItemModel), typeof(ServerOperationItemModel), typeof(GameOpRequestModel), typeof(ServerOpResponseModel),
             typeof(ValidateGameRequestModel), typeof(ValidateGameResponseModel), typeof(MissionSuggestionModel), typeof(IntXrefModel),
             typeof(TeamModel), typeof(TargetingMethodModel));
 
         [Fact]
-        public void S10_SerializationDummy_KeepsItsValues()
+        public void SerializationDummy_KeepsItsValues()
         {
             var dummy = (SerializationDummy)Oracle.Fill(typeof(SerializationDummy), 3);
 
@@ -100,7 +100,7 @@ namespace TorlaNex.Tests
         }
 
         [Fact]
-        public void S11_EveryRegisteredEnum()
+        public void EveryRegisteredEnum_RoundTripsAndRefusesUndefinedValues()
         {
             var enums = new[] { typeof(SerializationDummy), typeof(NetworkMessage), typeof(GameMessage), typeof(ClientErrorLogModel) }
                 .SelectMany(t => t.Assembly.GetTypes()).Where(t => t.IsEnum && Oracle.Mnm.IsDefined(t)).ToList();

@@ -40,7 +40,7 @@ namespace TorlaNex.Tests
         {
             var sale = new Sale
             {
-                Id = 1, Type = (SaleTypes)2, TypeId = 3, Name = "Spring", CostAdjustment = -50, CostMultiplier = 0.75f,
+                Id = 1, Type = SaleTypes.PREMIUM_CRATE, TypeId = 3, Name = "Spring", CostAdjustment = -50, CostMultiplier = 0.75f,
                 BannerId = 4, DisplayTitle = "Title", DisplayDescription = "Text",
                 StartDate = new DateTime(2020, 3, 1), EndDate = new DateTime(2020, 3, 8),
             };
@@ -49,7 +49,7 @@ namespace TorlaNex.Tests
 
             Assert.NotSame(sale, copy);
             Assert.Equal(
-                (1, (SaleTypes)2, 3, "Spring", -50, 0.75f, 4, "Title", "Text", new DateTime(2020, 3, 1), new DateTime(2020, 3, 8)),
+                (1, SaleTypes.PREMIUM_CRATE, 3, "Spring", -50, 0.75f, 4, "Title", "Text", new DateTime(2020, 3, 1), new DateTime(2020, 3, 8)),
                 (copy.Id, copy.Type, copy.TypeId, copy.Name, copy.CostAdjustment, copy.CostMultiplier, copy.BannerId, copy.DisplayTitle, copy.DisplayDescription, copy.StartDate, copy.EndDate));
             copy.Name = "Autumn";
             Assert.Equal("Spring", sale.Name);
