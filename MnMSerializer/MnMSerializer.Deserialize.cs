@@ -2,7 +2,7 @@
  * Reads one object from a protobuf-net ProtoReader, with an integer key choosing the type.
  * Deserialize switches on the key. For reference-type keys it casts the supplied object straight
  * to that type and calls the matching Read overload. For value types and key/value pairs it calls
- * small _N helpers, which replace a null object with the type's default before the cast. Every
+ * small ReadBoxed helpers, which replace a null object with the type's default before the cast. Every
  * branch passes the same reader on, so only the chosen Read call moves the reader. The case
  * numbers are the only link between a key and a type, so renumbering a case changes which type an
  * existing key reads.
@@ -144,94 +144,94 @@ public sealed partial class MnMSerializer : TypeModel {
 		// a null object straight to a value type throws NullReferenceException. An inline cast
 		// here would throw every time the caller passes no existing value, so each such key goes
 		// through a helper that checks for null first.
-		case 110: return _110(value, source);
-		case 111: return _111(value, source);
-		case 112: return _112(value, source);
-		case 113: return _113(value, source);
-		case 114: return _114(value, source);
-		case 115: return _115(value, source);
-		case 116: return _116(value, source);
-		case 117: return _117(value, source);
-		case 118: return _118(value, source);
-		case 119: return _119(value, source);
-		case 120: return _120(value, source);
-		case 121: return _121(value, source);
-		case 122: return _122(value, source);
-		case 123: return _123(value, source);
-		case 124: return _124(value, source);
-		case 125: return _125(value, source);
-		case 126: return _126(value, source);
-		case 127: return _127(value, source);
-		case 128: return _128(value, source);
-		case 129: return _129(value, source);
-		case 130: return _130(value, source);
-		case 131: return _131(value, source);
-		case 132: return _132(value, source);
-		case 133: return _133(value, source);
-		case 134: return _134(value, source);
-		case 135: return _135(value, source);
-		case 136: return _136(value, source);
-		case 137: return _137(value, source);
-		case 138: return _138(value, source);
-		case 139: return _139(value, source);
-		case 140: return _140(value, source);
-		case 141: return _141(value, source);
-		case 142: return _142(value, source);
-		case 143: return _143(value, source);
-		case 144: return _144(value, source);
-		case 145: return _145(value, source);
-		case 146: return _146(value, source);
-		case 147: return _147(value, source);
-		case 148: return _148(value, source);
-		case 149: return _149(value, source);
-		case 150: return _150(value, source);
-		case 151: return _151(value, source);
-		case 152: return _152(value, source);
-		case 153: return _153(value, source);
-		case 154: return _154(value, source);
-		case 155: return _155(value, source);
-		case 156: return _156(value, source);
-		case 157: return _157(value, source);
-		case 158: return _158(value, source);
-		case 159: return _159(value, source);
-		case 160: return _160(value, source);
-		case 161: return _161(value, source);
-		case 162: return _162(value, source);
-		case 163: return _163(value, source);
-		case 164: return _164(value, source);
-		case 165: return _165(value, source);
-		case 166: return _166(value, source);
-		case 167: return _167(value, source);
-		case 168: return _168(value, source);
-		case 169: return _169(value, source);
-		case 170: return _170(value, source);
-		case 171: return _171(value, source);
-		case 172: return _172(value, source);
-		case 173: return _173(value, source);
-		case 174: return _174(value, source);
-		case 175: return _175(value, source);
-		case 176: return _176(value, source);
-		case 177: return _177(value, source);
-		case 178: return _178(value, source);
-		case 179: return _179(value, source);
-		case 180: return _180(value, source);
-		case 181: return _181(value, source);
-		case 182: return _182(value, source);
-		case 183: return _183(value, source);
-		case 184: return _184(value, source);
-		case 185: return _185(value, source);
-		case 186: return _186(value, source);
-		case 187: return _187(value, source);
-		case 188: return _188(value, source);
-		case 189: return _189(value, source);
-		case 190: return _190(value, source);
-		case 191: return _191(value, source);
-		case 192: return _192(value, source);
+		case 110: return ReadBoxedSocialNetworkProviders(value, source);
+		case 111: return ReadBoxedAbilityTypes(value, source);
+		case 112: return ReadBoxedEffectTypes(value, source);
+		case 113: return ReadBoxedStatTypes(value, source);
+		case 114: return ReadBoxedTargetingMethods(value, source);
+		case 115: return ReadBoxedTargetingRestrictions(value, source);
+		case 116: return ReadBoxedIntCharacterDataEntry(value, source);
+		case 117: return ReadBoxedIntCompletedMissionEntry(value, source);
+		case 118: return ReadBoxedAccountFlags(value, source);
+		case 119: return ReadBoxedIntIntEntry(value, source);
+		case 120: return ReadBoxedIntItemDataEntry(value, source);
+		case 121: return ReadBoxedIntAchievementDataEntry(value, source);
+		case 122: return ReadBoxedContextualTutorials(value, source);
+		case 123: return ReadBoxedIntAllianceMemberDataEntry(value, source);
+		case 124: return ReadBoxedIntAllianceAchievementDataEntry(value, source);
+		case 125: return ReadBoxedIntAllianceBoostDataEntry(value, source);
+		case 126: return ReadBoxedIntDateTimeEntry(value, source);
+		case 127: return ReadBoxedIntAlliancePendingMemberDataEntry(value, source);
+		case 128: return ReadBoxedIntAllianceRewardDataModelListEntry(value, source);
+		case 129: return ReadBoxedIntTimeSpanEntry(value, source);
+		case 130: return ReadBoxedAllianceFlagIconTypes(value, source);
+		case 131: return ReadBoxedAllianceRanks(value, source);
+		case 132: return ReadBoxedCurrencyTypes(value, source);
+		case 133: return ReadBoxedAllianceTransactionTypes(value, source);
+		case 134: return ReadBoxedBattleTypes(value, source);
+		case 135: return ReadBoxedChestTypes(value, source);
+		case 136: return ReadBoxedIntFloatEntry(value, source);
+		case 137: return ReadBoxedStringDateTimeEntry(value, source);
+		case 138: return ReadBoxedApplePurchaseState(value, source);
+		case 139: return ReadBoxedBattleFlagAbilities(value, source);
+		case 140: return ReadBoxedTeamRoles(value, source);
+		case 141: return ReadBoxedIntEvolutionEntry(value, source);
+		case 142: return ReadBoxedCharacterTypes(value, source);
+		case 143: return ReadBoxedCharacterRaces(value, source);
+		case 144: return ReadBoxedIntCharacterSkinEntry(value, source);
+		case 145: return ReadBoxedIntIntListEntry(value, source);
+		case 146: return ReadBoxedFriendshipTypes(value, source);
+		case 147: return ReadBoxedIntAchievementEntry(value, source);
+		case 148: return ReadBoxedIntAnalyticDataEntry(value, source);
+		case 149: return ReadBoxedIntDailyRewardEntry(value, source);
+		case 150: return ReadBoxedTargetingMethodsTargetingMethodEntry(value, source);
+		case 151: return ReadBoxedIntCharacterEntry(value, source);
+		case 152: return ReadBoxedIntBattleBoostEntry(value, source);
+		case 153: return ReadBoxedIntBattleFlagEntry(value, source);
+		case 154: return ReadBoxedIntItemEntry(value, source);
+		case 155: return ReadBoxedIntRegionEntry(value, source);
+		case 156: return ReadBoxedIntMissionEntry(value, source);
+		case 157: return ReadBoxedIntZoneEntry(value, source);
+		case 158: return ReadBoxedIntAbilityEntry(value, source);
+		case 159: return ReadBoxedIntAbilityEffectEntry(value, source);
+		case 160: return ReadBoxedIntGameAssetInfoEntry(value, source);
+		case 161: return ReadBoxedCurrencyTypesCurrencyTypeModelEntry(value, source);
+		case 162: return ReadBoxedIntShopProductEntry(value, source);
+		case 163: return ReadBoxedIntEmotePackageEntry(value, source);
+		case 164: return ReadBoxedIntWorldEventEntry(value, source);
+		case 165: return ReadBoxedIntDailyQuestEntry(value, source);
+		case 166: return ReadBoxedIntAllianceAchievementEntry(value, source);
+		case 167: return ReadBoxedIntAllianceBoostEntry(value, source);
+		case 168: return ReadBoxedIntAllianceRaidEntry(value, source);
+		case 169: return ReadBoxedIntAllianceRaidEncounterEntry(value, source);
+		case 170: return ReadBoxedIntAllianceFlagIconEntry(value, source);
+		case 171: return ReadBoxedGooglePurchaseState(value, source);
+		case 172: return ReadBoxedMissionTypes(value, source);
+		case 173: return ReadBoxedCharacterTypesIntEntry(value, source);
+		case 174: return ReadBoxedOrderStatusCodes(value, source);
+		case 175: return ReadBoxedSaleTypes(value, source);
+		case 176: return ReadBoxedMapTypes(value, source);
+		case 177: return ReadBoxedAccountRewardConditions(value, source);
+		case 178: return ReadBoxedAnalyticTypes(value, source);
+		case 179: return ReadBoxedAITypes(value, source);
+		case 180: return ReadBoxedIntBattleAccountModelEntry(value, source);
+		case 181: return ReadBoxedBattleEventTypes(value, source);
+		case 182: return ReadBoxedDuelStates(value, source);
+		case 183: return ReadBoxedGameClientOps(value, source);
+		case 184: return ReadBoxedGameOpPriorities(value, source);
+		case 185: return ReadBoxedDailyGiftTypes(value, source);
+		case 186: return ReadBoxedDailyRewardTypes(value, source);
+		case 187: return ReadBoxedStringStringEntry(value, source);
+		case 188: return ReadBoxedAccountStatisticsIntEntry(value, source);
+		case 189: return ReadBoxedLeaderboardTypes(value, source);
+		case 190: return ReadBoxedAccountRewardTypes(value, source);
+		case 191: return ReadBoxedGameServerOps(value, source);
+		case 192: return ReadBoxedSelrolinDeviceTypes(value, source);
 		// Key 193 drops back to a direct cast in the middle of the helper range. So key 192 goes
-		// to _192, key 193 to the NetworkMessage Read overload, and key 194 to _194. A case added
+		// to ReadBoxedSelrolinDeviceTypes, key 193 to the NetworkMessage Read overload, and key 194 to ReadBoxedNetworkMessageTypes. A case added
 		// here must use the form that fits its type: the helper form for value types.
 		case 193: return Read((TorlaNex.Network.Models.NetworkMessage)value, source);
-		case 194: return _194(value, source);
+		case 194: return ReadBoxedNetworkMessageTypes(value, source);
 		// Keys 195 to 209 mix authentication and social message types without grouping them by
 		// namespace. For example, key 201 is a social message between two authentication models,
 		// so look cases up by number.
@@ -250,13 +250,13 @@ public sealed partial class MnMSerializer : TypeModel {
 		case 207: return Read((TorlaNex.Social.Models.FriendshipManagementResponse)value, source);
 		case 208: return Read((TorlaNex.Social.Models.AccountFriendshipList)value, source);
 		case 209: return Read((TorlaNex.Social.Models.AccountFriendship)value, source);
-		case 210: return _210(value, source);
-		case 211: return _211(value, source);
+		case 210: return ReadBoxedAccountStatistics(value, source);
+		case 211: return ReadBoxedNetworkMessageOptions(value, source);
 		// Key 212, a network address model, is another direct cast inside the run of helper keys
 		// 210, 211, 213 and 214.
 		case 212: return Read((TorlaNex.Network.Models.NetworkAddress)value, source);
-		case 213: return _213(value, source);
-		case 214: return _214(value, source);
+		case 213: return ReadBoxedAccountServerResponseCode(value, source);
+		case 214: return ReadBoxedMessageTypes(value, source);
 		// Any key outside 0 to 214, such as 215 or -1, returns null. The source is left where it
 		// was, because no branch that reads from it has run.
 		default: return null;
@@ -267,15 +267,15 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// default(SocialNetworkProviders), the zero-initialised value, so no null is ever unboxed. A
 	/// boxed value is unboxed into a copy, and that copy is what Read receives.
 	/// </summary>
-	internal static object _110(object value, global::ProtoBuf.ProtoReader source) {
+	internal static object ReadBoxedSocialNetworkProviders(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((TorlaNex.Social.Models.SocialNetworkProviders)value, source);
 		else return Read((TorlaNex.Social.Models.SocialNetworkProviders)default(TorlaNex.Social.Models.SocialNetworkProviders), source);
 	}
 	/// <summary>
-	/// Key 111, AbilityTypes, uses the same guard as _110. With no existing object, Read gets the
+	/// Key 111, AbilityTypes, uses the same guard as ReadBoxedSocialNetworkProviders. With no existing object, Read gets the
 	/// zero-initialised AbilityTypes rather than the dispatcher throwing on a null unbox.
 	/// </summary>
-	internal static object _111(object value, global::ProtoBuf.ProtoReader source) {
+	internal static object ReadBoxedAbilityTypes(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((TorlaNex.MightAndMayhem.Client.Models.AbilityTypes)value, source);
 		else return Read((TorlaNex.MightAndMayhem.Client.Models.AbilityTypes)default(TorlaNex.MightAndMayhem.Client.Models.AbilityTypes), source);
 	}
@@ -284,7 +284,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// this type, or its underlying integer type if it is an enum. A box of any other type throws
 	/// InvalidCastException before reading.
 	/// </summary>
-	internal static object _112(object value, global::ProtoBuf.ProtoReader source) {
+	internal static object ReadBoxedEffectTypes(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((TorlaNex.MightAndMayhem.Client.Models.EffectTypes)value, source);
 		else return Read((TorlaNex.MightAndMayhem.Client.Models.EffectTypes)default(TorlaNex.MightAndMayhem.Client.Models.EffectTypes), source);
 	}
@@ -292,7 +292,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// Key 113, StatTypes, uses the same null-to-default guard. A caller passing null always gets a
 	/// read that starts from the zero-initialised StatTypes.
 	/// </summary>
-	internal static object _113(object value, global::ProtoBuf.ProtoReader source) {
+	internal static object ReadBoxedStatTypes(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((TorlaNex.MightAndMayhem.Client.Models.StatTypes)value, source);
 		else return Read((TorlaNex.MightAndMayhem.Client.Models.StatTypes)default(TorlaNex.MightAndMayhem.Client.Models.StatTypes), source);
 	}
@@ -300,7 +300,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// Key 114, TargetingMethods. This plural type is distinct from TargetingMethod at key 63 and
 	/// TargetingMethodModel at key 104, so the object in value must be this exact type.
 	/// </summary>
-	internal static object _114(object value, global::ProtoBuf.ProtoReader source) {
+	internal static object ReadBoxedTargetingMethods(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((TorlaNex.MightAndMayhem.Client.Models.TargetingMethods)value, source);
 		else return Read((TorlaNex.MightAndMayhem.Client.Models.TargetingMethods)default(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods), source);
 	}
@@ -309,7 +309,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// default(TargetingRestrictions) before the call, so the cast only ever sees a real boxed
 	/// value.
 	/// </summary>
-	internal static object _115(object value, global::ProtoBuf.ProtoReader source) {
+	internal static object ReadBoxedTargetingRestrictions(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions)value, source);
 		else return Read((TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions)default(TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions), source);
 	}
@@ -319,7 +319,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// reaches Read as an unboxed copy. Whatever Read produces therefore gets back to the caller
 	/// only through the return value, never through the object that was passed in.
 	/// </summary>
-	internal static object _116(object value, global::ProtoBuf.ProtoReader source) {
+	internal static object ReadBoxedIntCharacterDataEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.CharacterData>)value, source);
 		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.CharacterData>)default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.CharacterData>), source);
 	}
@@ -327,7 +327,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// Key 117 reads a KeyValuePair&lt;int, CompletedMission&gt; entry; CompletedMission alone has
 	/// its own key, 86. A null value starts Read from Key 0 with a default Value.
 	/// </summary>
-	internal static object _117(object value, global::ProtoBuf.ProtoReader source) {
+	internal static object ReadBoxedIntCompletedMissionEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Models.CompletedMission>)value, source);
 		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Models.CompletedMission>)default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Models.CompletedMission>), source);
 	}
@@ -335,7 +335,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// Key 118, AccountFlags, uses the same null guard. With no existing object, Read receives the
 	/// zero-initialised AccountFlags.
 	/// </summary>
-	internal static object _118(object value, global::ProtoBuf.ProtoReader source) {
+	internal static object ReadBoxedAccountFlags(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((TorlaNex.MightAndMayhem.Client.Models.AccountFlags)value, source);
 		else return Read((TorlaNex.MightAndMayhem.Client.Models.AccountFlags)default(TorlaNex.MightAndMayhem.Client.Models.AccountFlags), source);
 	}
@@ -344,7 +344,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// boxed pair (5, 12), it gets a copy with Key 5 and Value 12; the caller's boxed pair is not
 	/// changed by anything Read does.
 	/// </summary>
-	internal static object _119(object value, global::ProtoBuf.ProtoReader source) {
+	internal static object ReadBoxedIntIntEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, System.Int32>)value, source);
 		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, System.Int32>)default(System.Collections.Generic.KeyValuePair<System.Int32, System.Int32>), source);
 	}
@@ -352,7 +352,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// Key 120 reads a KeyValuePair&lt;int, ItemData&gt; entry; ItemData alone is key 52. For null,
 	/// Read starts from Key 0 and a default ItemData Value.
 	/// </summary>
-	internal static object _120(object value, global::ProtoBuf.ProtoReader source) {
+	internal static object ReadBoxedIntItemDataEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.ItemData>)value, source);
 		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.ItemData>)default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.ItemData>), source);
 	}
@@ -360,7 +360,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// Key 121 reads a KeyValuePair&lt;int, AchievementData&gt; entry; AchievementData alone is key
 	/// 6. A null value is replaced by the default pair before the cast.
 	/// </summary>
-	internal static object _121(object value, global::ProtoBuf.ProtoReader source) {
+	internal static object ReadBoxedIntAchievementDataEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AchievementData>)value, source);
 		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AchievementData>)default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AchievementData>), source);
 	}
@@ -368,7 +368,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// Key 122, ContextualTutorials, uses the same guard. A null value becomes
 	/// default(ContextualTutorials), so Read starts from the zero-initialised value.
 	/// </summary>
-	internal static object _122(object value, global::ProtoBuf.ProtoReader source) {
+	internal static object ReadBoxedContextualTutorials(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials)value, source);
 		else return Read((TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials)default(TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials), source);
 	}
@@ -376,7 +376,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// Key 123 reads a KeyValuePair&lt;int, AllianceMemberData&gt; entry; the member type alone is
 	/// key 18. For null, Read starts from Key 0 and a default Value.
 	/// </summary>
-	internal static object _123(object value, global::ProtoBuf.ProtoReader source) {
+	internal static object ReadBoxedIntAllianceMemberDataEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData>)value, source);
 		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData>)default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData>), source);
 	}
@@ -384,7 +384,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// Key 124 reads a KeyValuePair&lt;int, AllianceAchievementData&gt; entry; the value type alone
 	/// is key 9. The same null-to-default replacement applies.
 	/// </summary>
-	internal static object _124(object value, global::ProtoBuf.ProtoReader source) {
+	internal static object ReadBoxedIntAllianceAchievementDataEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData>)value, source);
 		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData>)default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData>), source);
 	}
@@ -392,7 +392,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// Key 125 reads a KeyValuePair&lt;int, AllianceBoostData&gt; entry; AllianceBoostData alone is
 	/// key 11. Null becomes the default pair with Key 0.
 	/// </summary>
-	internal static object _125(object value, global::ProtoBuf.ProtoReader source) {
+	internal static object ReadBoxedIntAllianceBoostDataEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData>)value, source);
 		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData>)default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData>), source);
 	}
@@ -400,7 +400,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// Key 126 reads a KeyValuePair&lt;int, DateTime&gt;. For null, Read starts from Key 0 and
 	/// DateTime.MinValue, which is zero ticks with an unspecified Kind.
 	/// </summary>
-	internal static object _126(object value, global::ProtoBuf.ProtoReader source) {
+	internal static object ReadBoxedIntDateTimeEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, System.DateTime>)value, source);
 		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, System.DateTime>)default(System.Collections.Generic.KeyValuePair<System.Int32, System.DateTime>), source);
 	}
@@ -408,7 +408,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// Key 127 reads a KeyValuePair&lt;int, AlliancePendingMemberData&gt; entry; the pending-member
 	/// type alone is key 23. A null value starts Read from Key 0 and a default Value.
 	/// </summary>
-	internal static object _127(object value, global::ProtoBuf.ProtoReader source) {
+	internal static object ReadBoxedIntAlliancePendingMemberDataEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AlliancePendingMemberData>)value, source);
 		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AlliancePendingMemberData>)default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AlliancePendingMemberData>), source);
 	}
@@ -417,7 +417,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// default pair has Key 0 and a null list, because List is a class. Only the pair is copied by
 	/// the unbox; the list inside it stays the same shared reference.
 	/// </summary>
-	internal static object _128(object value, global::ProtoBuf.ProtoReader source) {
+	internal static object ReadBoxedIntAllianceRewardDataModelListEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, System.Collections.Generic.List<TorlaNex.MightAndMayhem.Client.Data.AllianceRewardDataModel>>)value, source);
 		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, System.Collections.Generic.List<TorlaNex.MightAndMayhem.Client.Data.AllianceRewardDataModel>>)default(System.Collections.Generic.KeyValuePair<System.Int32, System.Collections.Generic.List<TorlaNex.MightAndMayhem.Client.Data.AllianceRewardDataModel>>), source);
 	}
@@ -426,7 +426,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// TimeSpan.Zero. For a boxed pair, Read works on an unboxed copy, so the result comes back
 	/// only as the return value.
 	/// </summary>
-	internal static object _129(object value, global::ProtoBuf.ProtoReader source) {
+	internal static object ReadBoxedIntTimeSpanEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, System.TimeSpan>)value, source);
 		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, System.TimeSpan>)default(System.Collections.Generic.KeyValuePair<System.Int32, System.TimeSpan>), source);
 	}
