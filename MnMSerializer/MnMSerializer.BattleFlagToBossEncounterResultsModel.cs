@@ -20,25 +20,25 @@ using TorlaNex.Social.Models;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         switch (fieldVal2) {
           case global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.NONE:
-            ProtoWriter.WriteInt32((int)0, writer);
+            ProtoWriter.WriteInt32(0, writer);
             break;
           case global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.CHEST_GOLD:
-            ProtoWriter.WriteInt32((int)1, writer);
+            ProtoWriter.WriteInt32(1, writer);
             break;
           case global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.CHEST_ORBS:
-            ProtoWriter.WriteInt32((int)2, writer);
+            ProtoWriter.WriteInt32(2, writer);
             break;
           case global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.CHEST_MATS:
-            ProtoWriter.WriteInt32((int)3, writer);
+            ProtoWriter.WriteInt32(3, writer);
             break;
           case global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.TROOP_TIME:
-            ProtoWriter.WriteInt32((int)4, writer);
+            ProtoWriter.WriteInt32(4, writer);
             break;
           case global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.CHEST_BOOST:
-            ProtoWriter.WriteInt32((int)5, writer);
+            ProtoWriter.WriteInt32(5, writer);
             break;
           case global::TorlaNex.MightAndMayhem.Client.Models.BattleFlagAbilities.PVP_CHEST_QUALITY:
-            ProtoWriter.WriteInt32((int)6, writer);
+            ProtoWriter.WriteInt32(6, writer);
             break;
           default:
             ProtoWriter.ThrowEnumException(writer, fieldVal2);
@@ -70,19 +70,19 @@ using TorlaNex.Social.Models;
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         switch (fieldVal7) {
           case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Orbs:
-            ProtoWriter.WriteInt32((int)1, writer);
+            ProtoWriter.WriteInt32(1, writer);
             break;
           case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold:
-            ProtoWriter.WriteInt32((int)2, writer);
+            ProtoWriter.WriteInt32(2, writer);
             break;
           case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems:
-            ProtoWriter.WriteInt32((int)3, writer);
+            ProtoWriter.WriteInt32(3, writer);
             break;
           case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Dust:
-            ProtoWriter.WriteInt32((int)4, writer);
+            ProtoWriter.WriteInt32(4, writer);
             break;
           case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Tokens:
-            ProtoWriter.WriteInt32((int)5, writer);
+            ProtoWriter.WriteInt32(5, writer);
             break;
           default:
             ProtoWriter.ThrowEnumException(writer, fieldVal7);
@@ -437,16 +437,16 @@ using TorlaNex.Social.Models;
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         switch (fieldVal7) {
           case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.None:
-            ProtoWriter.WriteInt32((int)0, writer);
+            ProtoWriter.WriteInt32(0, writer);
             break;
           case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Tank:
-            ProtoWriter.WriteInt32((int)1, writer);
+            ProtoWriter.WriteInt32(1, writer);
             break;
           case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Healer:
-            ProtoWriter.WriteInt32((int)2, writer);
+            ProtoWriter.WriteInt32(2, writer);
             break;
           case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Damage:
-            ProtoWriter.WriteInt32((int)3, writer);
+            ProtoWriter.WriteInt32(3, writer);
             break;
           default:
             ProtoWriter.ThrowEnumException(writer, fieldVal7);

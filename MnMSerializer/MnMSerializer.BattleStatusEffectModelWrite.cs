@@ -25,583 +25,583 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
                 switch (value)
                 {
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Undefined:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Damage:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Heal:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Poison:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Wounded:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shield:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shroud:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DamageChance:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Stun:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Exposed:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HealChance:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shunt:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.FirstStrike:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Enrage:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Discharge:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Counter:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Guardian:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Reanimate:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Sacrifice:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Invigorate:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Burst:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Weaken:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Buff:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Evade:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Disrupt:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Backlash:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Amp:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Provoke:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Unstoppable:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Dispel:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Ambush:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Repulse:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Momentum:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Cleanse:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Prime:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Revive:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Execute:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.AmpChance:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(37, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.OffBoost:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(38, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DefBoost:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(39, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.LifeDrain:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TimeWarp:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(41, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.PoisonDmg:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(42, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.InjuryDmg:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(43, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Rampage:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(44, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Thorns:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(45, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.WeakenDmg:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(46, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ExposedDmg:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(47, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Adrenaline:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(48, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Sleep:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(49, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Regeneration:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(50, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Ascension:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(51, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Concentrate:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(52, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Turtle:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(53, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Slow:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(54, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SneakAttack:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(55, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Convert:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(56, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HealGuardian:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(57, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Bloodlust:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(58, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.HealOverTime:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(59, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SelfDestruct:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(60, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Hoard:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(61, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Rally:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(62, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DeathDefying:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(63, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Haggard:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(64, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Doom:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(65, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Infect:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(66, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Toxic:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(67, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Fearless:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(68, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Battery:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(69, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Immunity:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(70, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Insult:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(71, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Fester:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(72, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.LifeTap:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(73, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Stealth:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(74, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Chicken:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(75, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Freeze:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(76, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Stone:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(77, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Werewolf:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(78, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Dragon:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(79, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shrink:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(80, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Cursed:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(81, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Blessed:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(82, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MarkOfLight:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(83, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Meditate:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(84, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Nightmare:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(85, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Frog:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(86, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SilverBullet:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(87, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Sunbeam:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(88, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DragonsBane:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(89, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EMP:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(90, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Dominion:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(91, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Bitten:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(92, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RandomMorph:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(93, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Enrager:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(94, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterInjure:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(95, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterSlow:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(96, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Cripple:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(97, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Combo:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(98, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ComboPoison:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(99, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Berserker:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Parry:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)101, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.APBoost:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)102, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(102, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Damnation:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)103, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(103, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Necromancy:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)104, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(104, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.GuardianTarget:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)105, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(105, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Clone:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)106, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(106, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ComboDamage:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)107, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(107, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Boss:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)108, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(108, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)109, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(109, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DischargePoison:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)110, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(110, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RandomDamage:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)111, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(111, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RandomHeal:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)112, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(112, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_Random:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)113, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(113, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Immunized:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)114, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(114, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DischargeSlow:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)115, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(115, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DischargeStun:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)116, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(116, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ApplyRandomSENeg:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)117, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(117, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ApplyRandomSEPos:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)118, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(118, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Charge:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)119, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(119, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_ChickenOrDragon:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)120, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(120, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DefyDeath:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)121, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(121, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ChargeDamage:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)122, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(122, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Reincarnate:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)123, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(123, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.LifeLeech:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)124, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(124, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Glare:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)125, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(125, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ApplyRandomSENegMin2:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)126, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(126, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_ImpDamage:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)127, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(127, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_DamagePoisoned:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)128, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(128, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_BuffPoisoned:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)129, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(129, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_ApplyRandomSENeg:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)130, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(130, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RegrowHead:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)131, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(131, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_RobotDamage:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)132, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(132, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Turtle:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)133, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(133, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_DamageStunned:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)134, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(134, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Execute:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)135, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(135, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.BatteryInstant:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)136, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(136, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VoidTether:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)137, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(137, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Magnetism:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)138, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(138, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.GuardianShield:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)139, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(139, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SummonBot:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)140, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(140, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.RaceShield:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)141, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(141, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.MarkedForDeath:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)142, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(142, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ChargeKill:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)143, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(143, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.VoidRage:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)144, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(144, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ShootKill:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)146, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(146, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Polarize:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)147, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(147, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Dispel:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)148, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(148, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Hologram:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)149, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(149, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_RandomPos:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)150, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(150, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Cleanse:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)151, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(151, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Splinter:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)152, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(152, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Role_Tank:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)153, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(153, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Role_Healer:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)154, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(154, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Role_Damage:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)155, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(155, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Hologram:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)156, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(156, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Ionize:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)157, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(157, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Miniboss:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)158, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(158, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Corruption:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)159, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(159, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Immortality:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)160, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(160, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterCleanseStun:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)161, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(161, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterCleansePoison:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)162, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(162, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterCleanseInjury:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)163, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(163, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterHeal:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)164, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(164, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.NegStatusDamageMultiplier:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)165, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(165, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterPoison:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)166, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(166, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.CounterInjury:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)167, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(167, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Protect:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)168, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(168, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SpeedBoost:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)169, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(169, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.ComboAPBoost:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)170, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(170, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Deadeye:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)171, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(171, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Regenerate:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)172, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(172, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_Bloodlust:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)173, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(173, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Item_SpeedBoost:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)174, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(174, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TimeWarp_Self:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)175, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(175, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.SpeedBoost_OnKill:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)176, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(176, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Vessel:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)177, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(177, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Shatter:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)178, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(178, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Protect_StoneBased:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)179, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(179, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Scavenge:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)180, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(180, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Desecrate:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)181, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(181, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Subversion:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)182, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(182, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_GreaterVampire:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)183, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(183, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Transform_LesserVampire:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)184, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(184, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.EvadeCounter_AllyBased:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)185, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(185, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Summon_LesserVampire:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)186, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(186, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.KillAlliesOnDeath:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)187, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(187, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Bloodbath:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)188, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(188, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Enrage_AnyDamage:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)189, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(189, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Invincibility:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)190, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(190, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.Execute_LowestHP:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)191, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(191, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.TimeWarp_OnKill:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)192, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(192, writer);
                         break;
                     case TorlaNex.MightAndMayhem.Client.Models.EffectTypes.DraculasBlood:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)193, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(193, writer);
                         break;
                     default:
                         ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);

@@ -41,19 +41,19 @@ public sealed partial class MnMSerializer:TypeModel{
 			ProtoWriter.WriteFieldHeader(6,global::ProtoBuf.WireType.Variant,dest);
 			switch(val6){
 			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Tank:
-				ProtoWriter.WriteInt32((int)1,dest);
+				ProtoWriter.WriteInt32(1,dest);
 				break;
 			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Speed:
-				ProtoWriter.WriteInt32((int)2,dest);
+				ProtoWriter.WriteInt32(2,dest);
 				break;
 			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Melee:
-				ProtoWriter.WriteInt32((int)3,dest);
+				ProtoWriter.WriteInt32(3,dest);
 				break;
 			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Heal:
-				ProtoWriter.WriteInt32((int)4,dest);
+				ProtoWriter.WriteInt32(4,dest);
 				break;
 			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Ranged:
-				ProtoWriter.WriteInt32((int)5,dest);
+				ProtoWriter.WriteInt32(5,dest);
 				break;
 			default:
 				ProtoWriter.ThrowEnumException(dest,val6);
@@ -78,19 +78,19 @@ public sealed partial class MnMSerializer:TypeModel{
 			ProtoWriter.WriteFieldHeader(10,global::ProtoBuf.WireType.Variant,dest);
 			switch(val9){
 			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Orbs:
-				ProtoWriter.WriteInt32((int)1,dest);
+				ProtoWriter.WriteInt32(1,dest);
 				break;
 			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gold:
-				ProtoWriter.WriteInt32((int)2,dest);
+				ProtoWriter.WriteInt32(2,dest);
 				break;
 			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Gems:
-				ProtoWriter.WriteInt32((int)3,dest);
+				ProtoWriter.WriteInt32(3,dest);
 				break;
 			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Dust:
-				ProtoWriter.WriteInt32((int)4,dest);
+				ProtoWriter.WriteInt32(4,dest);
 				break;
 			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Tokens:
-				ProtoWriter.WriteInt32((int)5,dest);
+				ProtoWriter.WriteInt32(5,dest);
 				break;
 			default:
 				ProtoWriter.ThrowEnumException(dest,val9);
@@ -127,34 +127,34 @@ public sealed partial class MnMSerializer:TypeModel{
 			ProtoWriter.WriteFieldHeader(16,global::ProtoBuf.WireType.Variant,dest);
 			switch(val14){
 			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Undefined:
-				ProtoWriter.WriteInt32((int)1,dest);
+				ProtoWriter.WriteInt32(1,dest);
 				break;
 			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Beast:
-				ProtoWriter.WriteInt32((int)2,dest);
+				ProtoWriter.WriteInt32(2,dest);
 				break;
 			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Dragon:
-				ProtoWriter.WriteInt32((int)3,dest);
+				ProtoWriter.WriteInt32(3,dest);
 				break;
 			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Orc:
-				ProtoWriter.WriteInt32((int)4,dest);
+				ProtoWriter.WriteInt32(4,dest);
 				break;
 			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Robot:
-				ProtoWriter.WriteInt32((int)5,dest);
+				ProtoWriter.WriteInt32(5,dest);
 				break;
 			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Human:
-				ProtoWriter.WriteInt32((int)6,dest);
+				ProtoWriter.WriteInt32(6,dest);
 				break;
 			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Magical:
-				ProtoWriter.WriteInt32((int)7,dest);
+				ProtoWriter.WriteInt32(7,dest);
 				break;
 			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Undefined2:
-				ProtoWriter.WriteInt32((int)8,dest);
+				ProtoWriter.WriteInt32(8,dest);
 				break;
 			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Undefined3:
-				ProtoWriter.WriteInt32((int)9,dest);
+				ProtoWriter.WriteInt32(9,dest);
 				break;
 			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Undefined4:
-				ProtoWriter.WriteInt32((int)10,dest);
+				ProtoWriter.WriteInt32(10,dest);
 				break;
 			default:
 				ProtoWriter.ThrowEnumException(dest,val14);

@@ -3,15 +3,15 @@
     private static void Write(global::TorlaNex.MightAndMayhem.Client.Models.CompletedMission a, global::ProtoBuf.ProtoWriter b) {
       if((object)a.GetType() != (object)typeof(global::TorlaNex.MightAndMayhem.Client.Models.CompletedMission)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Models.CompletedMission), a.GetType());
       int num;
-      if((num = a.MissionID) != (int)0) {
+      if((num = a.MissionID) != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
       }
-      if((num = a.CurrentDifficulty) != (int)0) {
+      if((num = a.CurrentDifficulty) != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
       }
-      if((num = a.DateCompleted) != (int)0) {
+      if((num = a.DateCompleted) != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
       }
@@ -76,7 +76,7 @@
     private static void Write(global::TorlaNex.MightAndMayhem.Client.Models.CurrencyPurchase a, global::ProtoBuf.ProtoWriter b) {
       if((object)a.GetType() != (object)typeof(global::TorlaNex.MightAndMayhem.Client.Models.CurrencyPurchase)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Models.CurrencyPurchase), a.GetType());
       int num;
-      if((num = a.Amount) != (int)0) {
+      if((num = a.Amount) != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
       }
@@ -186,7 +186,7 @@
         global::ProtoBuf.ProtoWriter.WriteInt64(DailyGiftID, b);
       }
       int num;
-      if((num = a.SenderID) != (int)0) {
+      if((num = a.SenderID) != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
       }
@@ -195,7 +195,7 @@
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
         global::ProtoBuf.ProtoWriter.WriteString(text, b);
       }
-      if((num = a.RecipientID) != (int)0) {
+      if((num = a.RecipientID) != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
       }
@@ -268,7 +268,7 @@
     private static void Write(global::TorlaNex.MightAndMayhem.Client.Models.DailyReward a, global::ProtoBuf.ProtoWriter b) {
       if((object)a.GetType() != (object)typeof(global::TorlaNex.MightAndMayhem.Client.Models.DailyReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Models.DailyReward), a.GetType());
       int num;
-      if((num = a.DailyRewardID) != (int)0) {
+      if((num = a.DailyRewardID) != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
       }
@@ -302,19 +302,19 @@
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, b);
         global::ProtoBuf.ProtoWriter.WriteString(text2, b);
       }
-      if((num = a.ItemQuantity) != (int)0) {
+      if((num = a.ItemQuantity) != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
       }
-      if((num = a.ItemId) != (int)0) {
+      if((num = a.ItemId) != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
       }
-      if((num = a.IconAtlasId) != (int)0) {
+      if((num = a.IconAtlasId) != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
       }
-      if((num = a.IconId) != (int)0) {
+      if((num = a.IconId) != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
       }

@@ -269,7 +269,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// </summary>
 	internal static object ReadBoxedSocialNetworkProviders(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((TorlaNex.Social.Models.SocialNetworkProviders)value, source);
-		else return Read((TorlaNex.Social.Models.SocialNetworkProviders)default(TorlaNex.Social.Models.SocialNetworkProviders), source);
+		else return Read(default(TorlaNex.Social.Models.SocialNetworkProviders), source);
 	}
 	/// <summary>
 	/// Key 111, AbilityTypes, uses the same guard as ReadBoxedSocialNetworkProviders. With no existing object, Read gets the
@@ -277,7 +277,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// </summary>
 	internal static object ReadBoxedAbilityTypes(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((TorlaNex.MightAndMayhem.Client.Models.AbilityTypes)value, source);
-		else return Read((TorlaNex.MightAndMayhem.Client.Models.AbilityTypes)default(TorlaNex.MightAndMayhem.Client.Models.AbilityTypes), source);
+		else return Read(default(TorlaNex.MightAndMayhem.Client.Models.AbilityTypes), source);
 	}
 	/// <summary>
 	/// Key 112, EffectTypes. The unbox in the first branch needs the boxed object to be exactly
@@ -286,7 +286,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// </summary>
 	internal static object ReadBoxedEffectTypes(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((TorlaNex.MightAndMayhem.Client.Models.EffectTypes)value, source);
-		else return Read((TorlaNex.MightAndMayhem.Client.Models.EffectTypes)default(TorlaNex.MightAndMayhem.Client.Models.EffectTypes), source);
+		else return Read(default(TorlaNex.MightAndMayhem.Client.Models.EffectTypes), source);
 	}
 	/// <summary>
 	/// Key 113, StatTypes, uses the same null-to-default guard. A caller passing null always gets a
@@ -294,7 +294,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// </summary>
 	internal static object ReadBoxedStatTypes(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((TorlaNex.MightAndMayhem.Client.Models.StatTypes)value, source);
-		else return Read((TorlaNex.MightAndMayhem.Client.Models.StatTypes)default(TorlaNex.MightAndMayhem.Client.Models.StatTypes), source);
+		else return Read(default(TorlaNex.MightAndMayhem.Client.Models.StatTypes), source);
 	}
 	/// <summary>
 	/// Key 114, TargetingMethods. This plural type is distinct from TargetingMethod at key 63 and
@@ -302,7 +302,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// </summary>
 	internal static object ReadBoxedTargetingMethods(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((TorlaNex.MightAndMayhem.Client.Models.TargetingMethods)value, source);
-		else return Read((TorlaNex.MightAndMayhem.Client.Models.TargetingMethods)default(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods), source);
+		else return Read(default(TorlaNex.MightAndMayhem.Client.Models.TargetingMethods), source);
 	}
 	/// <summary>
 	/// Key 115, TargetingRestrictions, uses the same guard. Null becomes
@@ -311,7 +311,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// </summary>
 	internal static object ReadBoxedTargetingRestrictions(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions)value, source);
-		else return Read((TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions)default(TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions), source);
+		else return Read(default(TorlaNex.MightAndMayhem.Client.Models.TargetingRestrictions), source);
 	}
 	/// <summary>
 	/// Key 116 reads one KeyValuePair&lt;int, CharacterData&gt; entry. If value is null, Read
@@ -321,7 +321,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// </summary>
 	internal static object ReadBoxedIntCharacterDataEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.CharacterData>)value, source);
-		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.CharacterData>)default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.CharacterData>), source);
+		else return Read(default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.CharacterData>), source);
 	}
 	/// <summary>
 	/// Key 117 reads a KeyValuePair&lt;int, CompletedMission&gt; entry; CompletedMission alone has
@@ -329,7 +329,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// </summary>
 	internal static object ReadBoxedIntCompletedMissionEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Models.CompletedMission>)value, source);
-		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Models.CompletedMission>)default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Models.CompletedMission>), source);
+		else return Read(default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Models.CompletedMission>), source);
 	}
 	/// <summary>
 	/// Key 118, AccountFlags, uses the same null guard. With no existing object, Read receives the
@@ -337,7 +337,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// </summary>
 	internal static object ReadBoxedAccountFlags(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((TorlaNex.MightAndMayhem.Client.Models.AccountFlags)value, source);
-		else return Read((TorlaNex.MightAndMayhem.Client.Models.AccountFlags)default(TorlaNex.MightAndMayhem.Client.Models.AccountFlags), source);
+		else return Read(default(TorlaNex.MightAndMayhem.Client.Models.AccountFlags), source);
 	}
 	/// <summary>
 	/// Key 119 reads a KeyValuePair&lt;int, int&gt;. For null, Read gets Key 0 and Value 0. For a
@@ -346,7 +346,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// </summary>
 	internal static object ReadBoxedIntIntEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, System.Int32>)value, source);
-		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, System.Int32>)default(System.Collections.Generic.KeyValuePair<System.Int32, System.Int32>), source);
+		else return Read(default(System.Collections.Generic.KeyValuePair<System.Int32, System.Int32>), source);
 	}
 	/// <summary>
 	/// Key 120 reads a KeyValuePair&lt;int, ItemData&gt; entry; ItemData alone is key 52. For null,
@@ -354,7 +354,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// </summary>
 	internal static object ReadBoxedIntItemDataEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.ItemData>)value, source);
-		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.ItemData>)default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.ItemData>), source);
+		else return Read(default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.ItemData>), source);
 	}
 	/// <summary>
 	/// Key 121 reads a KeyValuePair&lt;int, AchievementData&gt; entry; AchievementData alone is key
@@ -362,7 +362,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// </summary>
 	internal static object ReadBoxedIntAchievementDataEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AchievementData>)value, source);
-		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AchievementData>)default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AchievementData>), source);
+		else return Read(default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AchievementData>), source);
 	}
 	/// <summary>
 	/// Key 122, ContextualTutorials, uses the same guard. A null value becomes
@@ -370,7 +370,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// </summary>
 	internal static object ReadBoxedContextualTutorials(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials)value, source);
-		else return Read((TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials)default(TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials), source);
+		else return Read(default(TorlaNex.MightAndMayhem.Client.Data.ContextualTutorials), source);
 	}
 	/// <summary>
 	/// Key 123 reads a KeyValuePair&lt;int, AllianceMemberData&gt; entry; the member type alone is
@@ -378,7 +378,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// </summary>
 	internal static object ReadBoxedIntAllianceMemberDataEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData>)value, source);
-		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData>)default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData>), source);
+		else return Read(default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData>), source);
 	}
 	/// <summary>
 	/// Key 124 reads a KeyValuePair&lt;int, AllianceAchievementData&gt; entry; the value type alone
@@ -386,7 +386,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// </summary>
 	internal static object ReadBoxedIntAllianceAchievementDataEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData>)value, source);
-		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData>)default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData>), source);
+		else return Read(default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData>), source);
 	}
 	/// <summary>
 	/// Key 125 reads a KeyValuePair&lt;int, AllianceBoostData&gt; entry; AllianceBoostData alone is
@@ -394,7 +394,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// </summary>
 	internal static object ReadBoxedIntAllianceBoostDataEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData>)value, source);
-		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData>)default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData>), source);
+		else return Read(default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData>), source);
 	}
 	/// <summary>
 	/// Key 126 reads a KeyValuePair&lt;int, DateTime&gt;. For null, Read starts from Key 0 and
@@ -402,7 +402,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// </summary>
 	internal static object ReadBoxedIntDateTimeEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, System.DateTime>)value, source);
-		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, System.DateTime>)default(System.Collections.Generic.KeyValuePair<System.Int32, System.DateTime>), source);
+		else return Read(default(System.Collections.Generic.KeyValuePair<System.Int32, System.DateTime>), source);
 	}
 	/// <summary>
 	/// Key 127 reads a KeyValuePair&lt;int, AlliancePendingMemberData&gt; entry; the pending-member
@@ -410,7 +410,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// </summary>
 	internal static object ReadBoxedIntAlliancePendingMemberDataEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AlliancePendingMemberData>)value, source);
-		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AlliancePendingMemberData>)default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AlliancePendingMemberData>), source);
+		else return Read(default(System.Collections.Generic.KeyValuePair<System.Int32, TorlaNex.MightAndMayhem.Client.Data.AlliancePendingMemberData>), source);
 	}
 	/// <summary>
 	/// Key 128 reads a KeyValuePair&lt;int, List&lt;AllianceRewardDataModel&gt;&gt;. For null, the
@@ -419,7 +419,7 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// </summary>
 	internal static object ReadBoxedIntAllianceRewardDataModelListEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, System.Collections.Generic.List<TorlaNex.MightAndMayhem.Client.Data.AllianceRewardDataModel>>)value, source);
-		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, System.Collections.Generic.List<TorlaNex.MightAndMayhem.Client.Data.AllianceRewardDataModel>>)default(System.Collections.Generic.KeyValuePair<System.Int32, System.Collections.Generic.List<TorlaNex.MightAndMayhem.Client.Data.AllianceRewardDataModel>>), source);
+		else return Read(default(System.Collections.Generic.KeyValuePair<System.Int32, System.Collections.Generic.List<TorlaNex.MightAndMayhem.Client.Data.AllianceRewardDataModel>>), source);
 	}
 	/// <summary>
 	/// Key 129 reads a KeyValuePair&lt;int, TimeSpan&gt;. For null, Read starts from Key 0 and
@@ -428,6 +428,6 @@ public sealed partial class MnMSerializer : TypeModel {
 	/// </summary>
 	internal static object ReadBoxedIntTimeSpanEntry(object value, global::ProtoBuf.ProtoReader source) {
 		if (value != null) return Read((System.Collections.Generic.KeyValuePair<System.Int32, System.TimeSpan>)value, source);
-		else return Read((System.Collections.Generic.KeyValuePair<System.Int32, System.TimeSpan>)default(System.Collections.Generic.KeyValuePair<System.Int32, System.TimeSpan>), source);
+		else return Read(default(System.Collections.Generic.KeyValuePair<System.Int32, System.TimeSpan>), source);
 	}
 }

@@ -206,22 +206,22 @@ public sealed partial class MnMSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.BclHelpers.WriteGuid(obj.BattleGuid, writer);
         }
-        if (obj.RaidId != (int)0)
+        if (obj.RaidId != 0)
         {
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.RaidId, writer);
         }
-        if (obj.EncounterId != (int)0)
+        if (obj.EncounterId != 0)
         {
             ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.EncounterId, writer);
         }
-        if (obj.SourceId != (int)0)
+        if (obj.SourceId != 0)
         {
             ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.SourceId, writer);
         }
-        if (obj.EnemiesDefeated != (int)0)
+        if (obj.EnemiesDefeated != 0)
         {
             ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.EnemiesDefeated, writer);
@@ -308,7 +308,7 @@ public sealed partial class MnMSerializer : TypeModel
     {
         if (obj.GetType() != typeof(global::TorlaNex.MightAndMayhem.Client.Data.Item))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.Item), obj.GetType());
-        if (obj.ID != (int)0)
+        if (obj.ID != 0)
         {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.ID, writer);
@@ -318,17 +318,17 @@ public sealed partial class MnMSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
             ProtoWriter.WriteString(obj.Name, writer);
         }
-        if (obj.Quality != (int)0)
+        if (obj.Quality != 0)
         {
             ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.Quality, writer);
         }
-        if (obj.IconID != (int)0)
+        if (obj.IconID != 0)
         {
             ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.IconID, writer);
         }
-        if (obj.IconAtlasID != (int)0)
+        if (obj.IconAtlasID != 0)
         {
             ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.IconAtlasID, writer);
@@ -358,12 +358,12 @@ public sealed partial class MnMSerializer : TypeModel
                     break;
             }
         }
-        if (obj.UpgradeItem != (int)0)
+        if (obj.UpgradeItem != 0)
         {
             ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.UpgradeItem, writer);
         }
-        if (obj.AssetBundleId != (int)0)
+        if (obj.AssetBundleId != 0)
         {
             ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.AssetBundleId, writer);
@@ -373,7 +373,7 @@ public sealed partial class MnMSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, writer);
             ProtoWriter.WriteString(obj.Description, writer);
         }
-        if (obj.AbilityId != (int)0)
+        if (obj.AbilityId != 0)
         {
             ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.AbilityId, writer);
@@ -570,14 +570,14 @@ public sealed partial class MnMSerializer : TypeModel
     {
         if (obj.GetType() != typeof(global::TorlaNex.MightAndMayhem.Client.Data.ItemData))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.ItemData), obj.GetType());
-        if (obj.ID != (int)0)
+        if (obj.ID != 0)
         {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.ID, writer);
         }
         ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.BclHelpers.WriteDateTime(obj.CompletionTime, writer);
-        if (obj.Quantity != (int)0)
+        if (obj.Quantity != 0)
         {
             ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.Quantity, writer);

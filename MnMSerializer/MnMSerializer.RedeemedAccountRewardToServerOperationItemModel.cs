@@ -110,291 +110,291 @@ public sealed partial class MnMSerializer : TypeModel
         switch ((int)value.op)
         {
           case 1:
-            ProtoWriter.WriteInt32((int)1, dest); break;
+            ProtoWriter.WriteInt32(1, dest); break;
           case 2:
-            ProtoWriter.WriteInt32((int)2, dest); break;
+            ProtoWriter.WriteInt32(2, dest); break;
           case 3:
-            ProtoWriter.WriteInt32((int)3, dest); break;
+            ProtoWriter.WriteInt32(3, dest); break;
           case 4:
-            ProtoWriter.WriteInt32((int)4, dest); break;
+            ProtoWriter.WriteInt32(4, dest); break;
           case 5:
-            ProtoWriter.WriteInt32((int)5, dest); break;
+            ProtoWriter.WriteInt32(5, dest); break;
           case 6:
-            ProtoWriter.WriteInt32((int)6, dest); break;
+            ProtoWriter.WriteInt32(6, dest); break;
           case 7:
-            ProtoWriter.WriteInt32((int)7, dest); break;
+            ProtoWriter.WriteInt32(7, dest); break;
           case 8:
-            ProtoWriter.WriteInt32((int)8, dest); break;
+            ProtoWriter.WriteInt32(8, dest); break;
           case 9:
-            ProtoWriter.WriteInt32((int)9, dest); break;
+            ProtoWriter.WriteInt32(9, dest); break;
           case 10:
-            ProtoWriter.WriteInt32((int)10, dest); break;
+            ProtoWriter.WriteInt32(10, dest); break;
           case 11:
-            ProtoWriter.WriteInt32((int)11, dest); break;
+            ProtoWriter.WriteInt32(11, dest); break;
           case 257:
-            ProtoWriter.WriteInt32((int)257, dest); break;
+            ProtoWriter.WriteInt32(257, dest); break;
           case 258:
-            ProtoWriter.WriteInt32((int)258, dest); break;
+            ProtoWriter.WriteInt32(258, dest); break;
           case 259:
-            ProtoWriter.WriteInt32((int)259, dest); break;
+            ProtoWriter.WriteInt32(259, dest); break;
           case 260:
-            ProtoWriter.WriteInt32((int)260, dest); break;
+            ProtoWriter.WriteInt32(260, dest); break;
           case 261:
-            ProtoWriter.WriteInt32((int)261, dest); break;
+            ProtoWriter.WriteInt32(261, dest); break;
           case 262:
-            ProtoWriter.WriteInt32((int)262, dest); break;
+            ProtoWriter.WriteInt32(262, dest); break;
           case 263:
-            ProtoWriter.WriteInt32((int)263, dest); break;
+            ProtoWriter.WriteInt32(263, dest); break;
           case 264:
-            ProtoWriter.WriteInt32((int)264, dest); break;
+            ProtoWriter.WriteInt32(264, dest); break;
           case 265:
-            ProtoWriter.WriteInt32((int)265, dest); break;
+            ProtoWriter.WriteInt32(265, dest); break;
           case 266:
-            ProtoWriter.WriteInt32((int)266, dest); break;
+            ProtoWriter.WriteInt32(266, dest); break;
           case 267:
-            ProtoWriter.WriteInt32((int)267, dest); break;
+            ProtoWriter.WriteInt32(267, dest); break;
           case 268:
-            ProtoWriter.WriteInt32((int)268, dest); break;
+            ProtoWriter.WriteInt32(268, dest); break;
           case 269:
-            ProtoWriter.WriteInt32((int)269, dest); break;
+            ProtoWriter.WriteInt32(269, dest); break;
           case 270:
-            ProtoWriter.WriteInt32((int)270, dest); break;
+            ProtoWriter.WriteInt32(270, dest); break;
           case 271:
-            ProtoWriter.WriteInt32((int)271, dest); break;
+            ProtoWriter.WriteInt32(271, dest); break;
           case 272:
-            ProtoWriter.WriteInt32((int)272, dest); break;
+            ProtoWriter.WriteInt32(272, dest); break;
           case 273:
-            ProtoWriter.WriteInt32((int)273, dest); break;
+            ProtoWriter.WriteInt32(273, dest); break;
           case 274:
-            ProtoWriter.WriteInt32((int)274, dest); break;
+            ProtoWriter.WriteInt32(274, dest); break;
           case 514:
-            ProtoWriter.WriteInt32((int)514, dest); break;
+            ProtoWriter.WriteInt32(514, dest); break;
           case 769:
-            ProtoWriter.WriteInt32((int)769, dest); break;
+            ProtoWriter.WriteInt32(769, dest); break;
           case 770:
-            ProtoWriter.WriteInt32((int)770, dest); break;
+            ProtoWriter.WriteInt32(770, dest); break;
           case 1025:
-            ProtoWriter.WriteInt32((int)1025, dest); break;
+            ProtoWriter.WriteInt32(1025, dest); break;
           case 1026:
-            ProtoWriter.WriteInt32((int)1026, dest); break;
+            ProtoWriter.WriteInt32(1026, dest); break;
           case 1027:
-            ProtoWriter.WriteInt32((int)1027, dest); break;
+            ProtoWriter.WriteInt32(1027, dest); break;
           case 1028:
-            ProtoWriter.WriteInt32((int)1028, dest); break;
+            ProtoWriter.WriteInt32(1028, dest); break;
           case 1029:
-            ProtoWriter.WriteInt32((int)1029, dest); break;
+            ProtoWriter.WriteInt32(1029, dest); break;
           case 1281:
-            ProtoWriter.WriteInt32((int)1281, dest); break;
+            ProtoWriter.WriteInt32(1281, dest); break;
           case 1282:
-            ProtoWriter.WriteInt32((int)1282, dest); break;
+            ProtoWriter.WriteInt32(1282, dest); break;
           case 1283:
-            ProtoWriter.WriteInt32((int)1283, dest); break;
+            ProtoWriter.WriteInt32(1283, dest); break;
           case 1284:
-            ProtoWriter.WriteInt32((int)1284, dest); break;
+            ProtoWriter.WriteInt32(1284, dest); break;
           case 1285:
-            ProtoWriter.WriteInt32((int)1285, dest); break;
+            ProtoWriter.WriteInt32(1285, dest); break;
           case 1537:
-            ProtoWriter.WriteInt32((int)1537, dest); break;
+            ProtoWriter.WriteInt32(1537, dest); break;
           case 1538:
-            ProtoWriter.WriteInt32((int)1538, dest); break;
+            ProtoWriter.WriteInt32(1538, dest); break;
           case 1539:
-            ProtoWriter.WriteInt32((int)1539, dest); break;
+            ProtoWriter.WriteInt32(1539, dest); break;
           case 1540:
-            ProtoWriter.WriteInt32((int)1540, dest); break;
+            ProtoWriter.WriteInt32(1540, dest); break;
           case 1541:
-            ProtoWriter.WriteInt32((int)1541, dest); break;
+            ProtoWriter.WriteInt32(1541, dest); break;
           case 1542:
-            ProtoWriter.WriteInt32((int)1542, dest); break;
+            ProtoWriter.WriteInt32(1542, dest); break;
           case 1543:
-            ProtoWriter.WriteInt32((int)1543, dest); break;
+            ProtoWriter.WriteInt32(1543, dest); break;
           case 1544:
-            ProtoWriter.WriteInt32((int)1544, dest); break;
+            ProtoWriter.WriteInt32(1544, dest); break;
           case 1545:
-            ProtoWriter.WriteInt32((int)1545, dest); break;
+            ProtoWriter.WriteInt32(1545, dest); break;
           case 1546:
-            ProtoWriter.WriteInt32((int)1546, dest); break;
+            ProtoWriter.WriteInt32(1546, dest); break;
           case 1547:
-            ProtoWriter.WriteInt32((int)1547, dest); break;
+            ProtoWriter.WriteInt32(1547, dest); break;
           case 1548:
-            ProtoWriter.WriteInt32((int)1548, dest); break;
+            ProtoWriter.WriteInt32(1548, dest); break;
           case 1549:
-            ProtoWriter.WriteInt32((int)1549, dest); break;
+            ProtoWriter.WriteInt32(1549, dest); break;
           case 1550:
-            ProtoWriter.WriteInt32((int)1550, dest); break;
+            ProtoWriter.WriteInt32(1550, dest); break;
           case 2049:
-            ProtoWriter.WriteInt32((int)2049, dest); break;
+            ProtoWriter.WriteInt32(2049, dest); break;
           case 2050:
-            ProtoWriter.WriteInt32((int)2050, dest); break;
+            ProtoWriter.WriteInt32(2050, dest); break;
           case 2052:
-            ProtoWriter.WriteInt32((int)2052, dest); break;
+            ProtoWriter.WriteInt32(2052, dest); break;
           case 2305:
-            ProtoWriter.WriteInt32((int)2305, dest); break;
+            ProtoWriter.WriteInt32(2305, dest); break;
           case 2306:
-            ProtoWriter.WriteInt32((int)2306, dest); break;
+            ProtoWriter.WriteInt32(2306, dest); break;
           case 2307:
-            ProtoWriter.WriteInt32((int)2307, dest); break;
+            ProtoWriter.WriteInt32(2307, dest); break;
           case 2308:
-            ProtoWriter.WriteInt32((int)2308, dest); break;
+            ProtoWriter.WriteInt32(2308, dest); break;
           case 2309:
-            ProtoWriter.WriteInt32((int)2309, dest); break;
+            ProtoWriter.WriteInt32(2309, dest); break;
           case 2310:
-            ProtoWriter.WriteInt32((int)2310, dest); break;
+            ProtoWriter.WriteInt32(2310, dest); break;
           case 2311:
-            ProtoWriter.WriteInt32((int)2311, dest); break;
+            ProtoWriter.WriteInt32(2311, dest); break;
           case 2312:
-            ProtoWriter.WriteInt32((int)2312, dest); break;
+            ProtoWriter.WriteInt32(2312, dest); break;
           case 2313:
-            ProtoWriter.WriteInt32((int)2313, dest); break;
+            ProtoWriter.WriteInt32(2313, dest); break;
           case 2314:
-            ProtoWriter.WriteInt32((int)2314, dest); break;
+            ProtoWriter.WriteInt32(2314, dest); break;
           case 2315:
-            ProtoWriter.WriteInt32((int)2315, dest); break;
+            ProtoWriter.WriteInt32(2315, dest); break;
           case 2316:
-            ProtoWriter.WriteInt32((int)2316, dest); break;
+            ProtoWriter.WriteInt32(2316, dest); break;
           case 2317:
-            ProtoWriter.WriteInt32((int)2317, dest); break;
+            ProtoWriter.WriteInt32(2317, dest); break;
           case 2318:
-            ProtoWriter.WriteInt32((int)2318, dest); break;
+            ProtoWriter.WriteInt32(2318, dest); break;
           case 2319:
-            ProtoWriter.WriteInt32((int)2319, dest); break;
+            ProtoWriter.WriteInt32(2319, dest); break;
           case 2320:
-            ProtoWriter.WriteInt32((int)2320, dest); break;
+            ProtoWriter.WriteInt32(2320, dest); break;
           case 2321:
-            ProtoWriter.WriteInt32((int)2321, dest); break;
+            ProtoWriter.WriteInt32(2321, dest); break;
           case 2322:
-            ProtoWriter.WriteInt32((int)2322, dest); break;
+            ProtoWriter.WriteInt32(2322, dest); break;
           case 2323:
-            ProtoWriter.WriteInt32((int)2323, dest); break;
+            ProtoWriter.WriteInt32(2323, dest); break;
           case 2324:
-            ProtoWriter.WriteInt32((int)2324, dest); break;
+            ProtoWriter.WriteInt32(2324, dest); break;
           case 2560:
-            ProtoWriter.WriteInt32((int)2560, dest); break;
+            ProtoWriter.WriteInt32(2560, dest); break;
           case 2561:
-            ProtoWriter.WriteInt32((int)2561, dest); break;
+            ProtoWriter.WriteInt32(2561, dest); break;
           case 2562:
-            ProtoWriter.WriteInt32((int)2562, dest); break;
+            ProtoWriter.WriteInt32(2562, dest); break;
           case 2563:
-            ProtoWriter.WriteInt32((int)2563, dest); break;
+            ProtoWriter.WriteInt32(2563, dest); break;
           case 2565:
-            ProtoWriter.WriteInt32((int)2565, dest); break;
+            ProtoWriter.WriteInt32(2565, dest); break;
           case 2568:
-            ProtoWriter.WriteInt32((int)2568, dest); break;
+            ProtoWriter.WriteInt32(2568, dest); break;
           case 2569:
-            ProtoWriter.WriteInt32((int)2569, dest); break;
+            ProtoWriter.WriteInt32(2569, dest); break;
           case 2570:
-            ProtoWriter.WriteInt32((int)2570, dest); break;
+            ProtoWriter.WriteInt32(2570, dest); break;
           case 2571:
-            ProtoWriter.WriteInt32((int)2571, dest); break;
+            ProtoWriter.WriteInt32(2571, dest); break;
           case 2573:
-            ProtoWriter.WriteInt32((int)2573, dest); break;
+            ProtoWriter.WriteInt32(2573, dest); break;
           case 2574:
-            ProtoWriter.WriteInt32((int)2574, dest); break;
+            ProtoWriter.WriteInt32(2574, dest); break;
           case 2578:
-            ProtoWriter.WriteInt32((int)2578, dest); break;
+            ProtoWriter.WriteInt32(2578, dest); break;
           case 2579:
-            ProtoWriter.WriteInt32((int)2579, dest); break;
+            ProtoWriter.WriteInt32(2579, dest); break;
           case 2580:
-            ProtoWriter.WriteInt32((int)2580, dest); break;
+            ProtoWriter.WriteInt32(2580, dest); break;
           case 2581:
-            ProtoWriter.WriteInt32((int)2581, dest); break;
+            ProtoWriter.WriteInt32(2581, dest); break;
           case 2582:
-            ProtoWriter.WriteInt32((int)2582, dest); break;
+            ProtoWriter.WriteInt32(2582, dest); break;
           case 2583:
-            ProtoWriter.WriteInt32((int)2583, dest); break;
+            ProtoWriter.WriteInt32(2583, dest); break;
           case 2584:
-            ProtoWriter.WriteInt32((int)2584, dest); break;
+            ProtoWriter.WriteInt32(2584, dest); break;
           case 2585:
-            ProtoWriter.WriteInt32((int)2585, dest); break;
+            ProtoWriter.WriteInt32(2585, dest); break;
           case 2586:
-            ProtoWriter.WriteInt32((int)2586, dest); break;
+            ProtoWriter.WriteInt32(2586, dest); break;
           case 2587:
-            ProtoWriter.WriteInt32((int)2587, dest); break;
+            ProtoWriter.WriteInt32(2587, dest); break;
           case 2816:
-            ProtoWriter.WriteInt32((int)2816, dest); break;
+            ProtoWriter.WriteInt32(2816, dest); break;
           case 2817:
-            ProtoWriter.WriteInt32((int)2817, dest); break;
+            ProtoWriter.WriteInt32(2817, dest); break;
           case 2818:
-            ProtoWriter.WriteInt32((int)2818, dest); break;
+            ProtoWriter.WriteInt32(2818, dest); break;
           case 3072:
-            ProtoWriter.WriteInt32((int)3072, dest); break;
+            ProtoWriter.WriteInt32(3072, dest); break;
           case 3073:
-            ProtoWriter.WriteInt32((int)3073, dest); break;
+            ProtoWriter.WriteInt32(3073, dest); break;
           case 3074:
-            ProtoWriter.WriteInt32((int)3074, dest); break;
+            ProtoWriter.WriteInt32(3074, dest); break;
           case 3075:
-            ProtoWriter.WriteInt32((int)3075, dest); break;
+            ProtoWriter.WriteInt32(3075, dest); break;
           case 3076:
-            ProtoWriter.WriteInt32((int)3076, dest); break;
+            ProtoWriter.WriteInt32(3076, dest); break;
           case 3077:
-            ProtoWriter.WriteInt32((int)3077, dest); break;
+            ProtoWriter.WriteInt32(3077, dest); break;
           case 3078:
-            ProtoWriter.WriteInt32((int)3078, dest); break;
+            ProtoWriter.WriteInt32(3078, dest); break;
           case 3079:
-            ProtoWriter.WriteInt32((int)3079, dest); break;
+            ProtoWriter.WriteInt32(3079, dest); break;
           case 3080:
-            ProtoWriter.WriteInt32((int)3080, dest); break;
+            ProtoWriter.WriteInt32(3080, dest); break;
           case 3081:
-            ProtoWriter.WriteInt32((int)3081, dest); break;
+            ProtoWriter.WriteInt32(3081, dest); break;
           case 3082:
-            ProtoWriter.WriteInt32((int)3082, dest); break;
+            ProtoWriter.WriteInt32(3082, dest); break;
           case 3083:
-            ProtoWriter.WriteInt32((int)3083, dest); break;
+            ProtoWriter.WriteInt32(3083, dest); break;
           case 3085:
-            ProtoWriter.WriteInt32((int)3085, dest); break;
+            ProtoWriter.WriteInt32(3085, dest); break;
           case 3087:
-            ProtoWriter.WriteInt32((int)3087, dest); break;
+            ProtoWriter.WriteInt32(3087, dest); break;
           case 3089:
-            ProtoWriter.WriteInt32((int)3089, dest); break;
+            ProtoWriter.WriteInt32(3089, dest); break;
           case 3090:
-            ProtoWriter.WriteInt32((int)3090, dest); break;
+            ProtoWriter.WriteInt32(3090, dest); break;
           case 3091:
-            ProtoWriter.WriteInt32((int)3091, dest); break;
+            ProtoWriter.WriteInt32(3091, dest); break;
           case 3092:
-            ProtoWriter.WriteInt32((int)3092, dest); break;
+            ProtoWriter.WriteInt32(3092, dest); break;
           case 3093:
-            ProtoWriter.WriteInt32((int)3093, dest); break;
+            ProtoWriter.WriteInt32(3093, dest); break;
           case 3094:
-            ProtoWriter.WriteInt32((int)3094, dest); break;
+            ProtoWriter.WriteInt32(3094, dest); break;
           case 3095:
-            ProtoWriter.WriteInt32((int)3095, dest); break;
+            ProtoWriter.WriteInt32(3095, dest); break;
           case 3096:
-            ProtoWriter.WriteInt32((int)3096, dest); break;
+            ProtoWriter.WriteInt32(3096, dest); break;
           case 3097:
-            ProtoWriter.WriteInt32((int)3097, dest); break;
+            ProtoWriter.WriteInt32(3097, dest); break;
           case 3098:
-            ProtoWriter.WriteInt32((int)3098, dest); break;
+            ProtoWriter.WriteInt32(3098, dest); break;
           case 3099:
-            ProtoWriter.WriteInt32((int)3099, dest); break;
+            ProtoWriter.WriteInt32(3099, dest); break;
           case 3100:
-            ProtoWriter.WriteInt32((int)3100, dest); break;
+            ProtoWriter.WriteInt32(3100, dest); break;
           case 3101:
-            ProtoWriter.WriteInt32((int)3101, dest); break;
+            ProtoWriter.WriteInt32(3101, dest); break;
           case 3103:
-            ProtoWriter.WriteInt32((int)3103, dest); break;
+            ProtoWriter.WriteInt32(3103, dest); break;
           case 3105:
-            ProtoWriter.WriteInt32((int)3105, dest); break;
+            ProtoWriter.WriteInt32(3105, dest); break;
           case 3106:
-            ProtoWriter.WriteInt32((int)3106, dest); break;
+            ProtoWriter.WriteInt32(3106, dest); break;
           case 3108:
-            ProtoWriter.WriteInt32((int)3108, dest); break;
+            ProtoWriter.WriteInt32(3108, dest); break;
           case 3109:
-            ProtoWriter.WriteInt32((int)3109, dest); break;
+            ProtoWriter.WriteInt32(3109, dest); break;
           case 3110:
-            ProtoWriter.WriteInt32((int)3110, dest); break;
+            ProtoWriter.WriteInt32(3110, dest); break;
           case 3328:
-            ProtoWriter.WriteInt32((int)3328, dest); break;
+            ProtoWriter.WriteInt32(3328, dest); break;
           case 40960:
-            ProtoWriter.WriteInt32((int)40960, dest); break;
+            ProtoWriter.WriteInt32(40960, dest); break;
           case 40961:
-            ProtoWriter.WriteInt32((int)40961, dest); break;
+            ProtoWriter.WriteInt32(40961, dest); break;
           case 61441:
-            ProtoWriter.WriteInt32((int)61441, dest); break;
+            ProtoWriter.WriteInt32(61441, dest); break;
           case 61442:
-            ProtoWriter.WriteInt32((int)61442, dest); break;
+            ProtoWriter.WriteInt32(61442, dest); break;
           case 61443:
-            ProtoWriter.WriteInt32((int)61443, dest); break;
+            ProtoWriter.WriteInt32(61443, dest); break;
           case 61444:
-            ProtoWriter.WriteInt32((int)61444, dest); break;
+            ProtoWriter.WriteInt32(61444, dest); break;
           default:
             ProtoWriter.ThrowEnumException(dest, value.op);
             break;

@@ -76,7 +76,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Unboxing needs the exact KeyValuePair<int, float> type. A boxed KeyValuePair with
         // different type arguments, such as <int, double>, throws InvalidCastException here.
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, float>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, float>)default(global::System.Collections.Generic.KeyValuePair<int, float>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, float>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, float>), source);
     }
 
     /// <summary>
@@ -86,7 +86,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedStringDateTimeEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<string, global::System.DateTime>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<string, global::System.DateTime>)default(global::System.Collections.Generic.KeyValuePair<string, global::System.DateTime>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<string, global::System.DateTime>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<string, global::System.DateTime>), source);
     }
 
     /// <summary>
@@ -122,7 +122,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntEvolutionEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Evolution>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Evolution>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Evolution>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Evolution>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Evolution>), source);
     }
 
     /// <summary>
@@ -149,7 +149,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntCharacterSkinEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.CharacterSkin>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.CharacterSkin>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.CharacterSkin>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.CharacterSkin>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.CharacterSkin>), source);
     }
 
     /// <summary>
@@ -158,7 +158,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntIntListEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.List<int>>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.List<int>>)default(global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.List<int>>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.List<int>>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.List<int>>), source);
     }
 
     /// <summary>
@@ -176,7 +176,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntAchievementEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Achievement>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Achievement>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Achievement>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Achievement>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Achievement>), source);
     }
 
     /// <summary>
@@ -185,7 +185,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntAnalyticDataEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Models.AnalyticData>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Models.AnalyticData>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Models.AnalyticData>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Models.AnalyticData>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Models.AnalyticData>), source);
     }
 
     /// <summary>
@@ -194,7 +194,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntDailyRewardEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Models.DailyReward>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Models.DailyReward>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Models.DailyReward>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Models.DailyReward>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Models.DailyReward>), source);
     }
 
     /// <summary>
@@ -204,7 +204,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedTargetingMethodsTargetingMethodEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods, global::TorlaNex.MightAndMayhem.Client.Data.TargetingMethod>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods, global::TorlaNex.MightAndMayhem.Client.Data.TargetingMethod>)default(global::System.Collections.Generic.KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods, global::TorlaNex.MightAndMayhem.Client.Data.TargetingMethod>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods, global::TorlaNex.MightAndMayhem.Client.Data.TargetingMethod>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Models.TargetingMethods, global::TorlaNex.MightAndMayhem.Client.Data.TargetingMethod>), source);
     }
 
     /// <summary>
@@ -213,7 +213,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntCharacterEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Character>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Character>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Character>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Character>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Character>), source);
     }
 
     /// <summary>
@@ -222,7 +222,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntBattleBoostEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.BattleBoost>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.BattleBoost>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.BattleBoost>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.BattleBoost>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.BattleBoost>), source);
     }
 
     /// <summary>
@@ -230,7 +230,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntBattleFlagEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.BattleFlag>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.BattleFlag>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.BattleFlag>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.BattleFlag>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.BattleFlag>), source);
     }
 
     /// <summary>
@@ -239,7 +239,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntItemEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Item>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Item>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Item>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Item>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Item>), source);
     }
 
     /// <summary>
@@ -248,7 +248,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntRegionEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Region>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Region>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Region>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Region>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Region>), source);
     }
 
     /// <summary>
@@ -257,7 +257,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntMissionEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Mission>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Mission>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Mission>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Mission>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Mission>), source);
     }
 
     /// <summary>
@@ -266,7 +266,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntZoneEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Zone>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Zone>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Zone>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Zone>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Zone>), source);
     }
 
     /// <summary>
@@ -275,7 +275,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntAbilityEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Ability>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Ability>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Ability>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Ability>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.Ability>), source);
     }
 
     /// <summary>
@@ -284,7 +284,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntAbilityEffectEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AbilityEffect>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AbilityEffect>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AbilityEffect>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AbilityEffect>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AbilityEffect>), source);
     }
 
     /// <summary>
@@ -293,7 +293,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntGameAssetInfoEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.GameAssetInfo>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.GameAssetInfo>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.GameAssetInfo>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.GameAssetInfo>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.GameAssetInfo>), source);
     }
 
     /// <summary>
@@ -302,7 +302,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedCurrencyTypesCurrencyTypeModelEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes, global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypeModel>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes, global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypeModel>)default(global::System.Collections.Generic.KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes, global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypeModel>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes, global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypeModel>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes, global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypeModel>), source);
     }
 
     /// <summary>
@@ -311,7 +311,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntShopProductEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.ShopProduct>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.ShopProduct>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.ShopProduct>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.ShopProduct>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.ShopProduct>), source);
     }
 
     /// <summary>
@@ -319,7 +319,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntEmotePackageEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.EmotePackage>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.EmotePackage>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.EmotePackage>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.EmotePackage>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.EmotePackage>), source);
     }
 
     /// <summary>
@@ -328,7 +328,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntWorldEventEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.WorldEvent>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.WorldEvent>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.WorldEvent>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.WorldEvent>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.WorldEvent>), source);
     }
 
     /// <summary>
@@ -337,7 +337,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntDailyQuestEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.DailyQuest>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.DailyQuest>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.DailyQuest>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.DailyQuest>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.DailyQuest>), source);
     }
 
     /// <summary>
@@ -345,7 +345,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntAllianceAchievementEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceAchievement>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceAchievement>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceAchievement>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceAchievement>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceAchievement>), source);
     }
 
     /// <summary>
@@ -354,7 +354,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntAllianceBoostEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceBoost>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceBoost>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceBoost>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceBoost>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceBoost>), source);
     }
 
     /// <summary>
@@ -363,7 +363,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntAllianceRaidEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceRaid>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceRaid>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceRaid>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceRaid>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceRaid>), source);
     }
 
     /// <summary>
@@ -372,7 +372,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntAllianceRaidEncounterEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceRaidEncounter>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceRaidEncounter>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceRaidEncounter>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceRaidEncounter>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceRaidEncounter>), source);
     }
 
     /// <summary>
@@ -381,7 +381,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntAllianceFlagIconEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceFlagIcon>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceFlagIcon>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceFlagIcon>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceFlagIcon>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceFlagIcon>), source);
     }
 
     /// <summary>
@@ -409,7 +409,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedCharacterTypesIntEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes, int>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes, int>)default(global::System.Collections.Generic.KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes, int>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes, int>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes, int>), source);
     }
 
     /// <summary>
@@ -466,7 +466,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedIntBattleAccountModelEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel>)default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleAccountModel>), source);
     }
 
     /// <summary>
@@ -523,7 +523,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedStringStringEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<string, string>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<string, string>)default(global::System.Collections.Generic.KeyValuePair<string, string>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<string, string>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<string, string>), source);
     }
 
     /// <summary>
@@ -532,7 +532,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     internal static object ReadBoxedAccountStatisticsIntEntry(object value, global::ProtoBuf.ProtoReader source)
     {
-        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Data.AccountStatistics, int>)value), source) : Read((global::System.Collections.Generic.KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Data.AccountStatistics, int>)default(global::System.Collections.Generic.KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Data.AccountStatistics, int>), source);
+        return value != null ? Read(((global::System.Collections.Generic.KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Data.AccountStatistics, int>)value), source) : Read(default(global::System.Collections.Generic.KeyValuePair<global::TorlaNex.MightAndMayhem.Client.Data.AccountStatistics, int>), source);
     }
 
     /// <summary>
