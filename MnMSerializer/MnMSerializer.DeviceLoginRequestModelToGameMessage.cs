@@ -122,8 +122,8 @@ public sealed partial class MnMSerializer : TypeModel
         if (deviceType != (SelrolinDeviceTypes)0)
         {
             ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-            // Members map to fixed wire integers that Read reverses: MacOSX 1, Windows 3, Linux 4,
-            // iOS 7. For example, a Windows device writes the field 4 varint header followed by
+            // Members map to fixed wire integers that Read reverses: Apple 1, Android 3, Windows 4,
+            // WebPlayer 7. For example, an Android device writes the field 4 varint header followed by
             // the integer 3. A member added to the enum without a case here reaches
             // ThrowEnumException.
             switch (deviceType)
@@ -191,7 +191,7 @@ public sealed partial class MnMSerializer : TypeModel
                 case 4:
                     if (value == null) { value = new DeviceRegistrationRequestModel(); ProtoReader.NoteObject(value, reader); }
                     int deviceTypeValue = reader.ReadInt32();
-                    // Reverses Write's mapping: 1 MacOSX, 3 Windows, 4 Linux, 7 iOS. Any other
+                    // Reverses Write's mapping: 1 Apple, 3 Android, 4 Windows, 7 WebPlayer. Any other
                     // integer, including 0, throws through ThrowEnumException, so the assignment
                     // to DeviceTypeID after the switch is reached only with a mapped member.
                     switch (deviceTypeValue)
@@ -239,7 +239,7 @@ public sealed partial class MnMSerializer : TypeModel
     }
     /// <summary>
     /// Writes eleven fields in ascending field-number order. Strings are omitted when null, Guids
-    /// when empty, and the social provider when it is None.
+    /// when empty, and the social provider when it is (SocialNetworkProviders)0.
     /// </summary>
     private static void Write(RegisterUserRequestModel value, ProtoWriter writer)
     {
@@ -265,7 +265,7 @@ public sealed partial class MnMSerializer : TypeModel
             ProtoWriter.WriteString(password, writer);
         }
         // (SocialNetworkProviders)0 means "no provider" and is not written. The switch maps
-        // Facebook 1, Guest 2, Twitter 3, Weibo 4, and any other member throws.
+        // Selrolin 1, Facebook 2, AppleGameCenter 3, GooglePlus 4, and any other member throws.
         SocialNetworkProviders socialProvider = value.SocialProvider;
         if (socialProvider != (SocialNetworkProviders)0)
         {
@@ -365,7 +365,7 @@ public sealed partial class MnMSerializer : TypeModel
                 case 4:
                     if (value == null) { value = new RegisterUserRequestModel(); ProtoReader.NoteObject(value, reader); }
                     int socialProviderValue = reader.ReadInt32();
-                    // For example, stream value 3 gives Twitter. Both 0 and 5 throw: None is never
+                    // For example, stream value 3 gives AppleGameCenter. Both 0 and 5 throw: 0 is never
                     // written, so it has no case here.
                     switch (socialProviderValue)
                     {
@@ -536,7 +536,7 @@ public sealed partial class MnMSerializer : TypeModel
         }
         MessageTypes messageType = value.MessageType;
         // (MessageTypes)0 is omitted. The nine handled members map to 1 through 9 in the
-        // order of the cases below, for example Chat 3 and Journey 9, and any other member throws.
+        // order of the cases below, for example GIFTED_PORTAL 3 and SYSTEM_MESSAGE 9, and any other member throws.
         if (messageType != (MessageTypes)0)
         {
             ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);

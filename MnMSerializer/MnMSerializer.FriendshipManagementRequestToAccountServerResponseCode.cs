@@ -307,8 +307,8 @@ public sealed partial class MnMSerializer : TypeModel
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, destination);
             TorlaNex.Social.Models.FriendshipTypes friendshipTypes = field3;
-            // Each member maps to a fixed wire number, for example Blocked is written as 4 and
-            // None as 5. The reader below uses the same numbers, so the two tables must be changed
+            // Each member maps to a fixed wire number, for example PendingSource is written as 4 and
+            // SocialFriend as 5. The reader below uses the same numbers, so the two tables must be changed
             // together.
             switch (friendshipTypes)
             {
@@ -372,8 +372,8 @@ public sealed partial class MnMSerializer : TypeModel
                     if (obj == null) { obj = new TorlaNex.Social.Models.AccountFriendship(); ProtoReader.NoteObject(obj, source); }
                     int num3 = source.ReadInt32();
                     TorlaNex.Social.Models.FriendshipTypes num4;
-                    // Mirrors the writer's table: 1 to 5 map back to Requested, Accepted, Ignored,
-                    // Blocked and None. For example, a stored 3 becomes Ignored.
+                    // Mirrors the writer's table: 1 to 5 map back to Friend, Ignored, Pending,
+                    // PendingSource and SocialFriend. For example, a stored 3 becomes Pending.
                     switch (num3)
                     {
                         case 1:
@@ -392,7 +392,7 @@ public sealed partial class MnMSerializer : TypeModel
                             num4 = FriendshipTypes.SocialFriend;
                             break;
                         default:
-                            // Any other number, including 0, raises an exception, so the None
+                            // Any other number, including 0, raises an exception, so the (FriendshipTypes)0
                             // assignment that follows only gives num4 a value on every path.
                             source.ThrowEnumException(typeof(TorlaNex.Social.Models.FriendshipTypes), num3);
                             num4 = (FriendshipTypes)0;
@@ -504,7 +504,7 @@ public sealed partial class MnMSerializer : TypeModel
     private static TorlaNex.MightAndMayhem.Client.Data.AccountStatistics Read(TorlaNex.MightAndMayhem.Client.Data.AccountStatistics obj, ProtoReader source)
     {
         TorlaNex.MightAndMayhem.Client.Data.AccountStatistics num;
-        // For example, a stored 7 becomes Wins and 21 becomes OwnedSkins.
+        // For example, a stored 7 becomes TotalPvpKnockouts and 21 becomes MaxTrophies.
         int num2 = source.ReadInt32();
         switch (num2)
         {
@@ -572,7 +572,7 @@ public sealed partial class MnMSerializer : TypeModel
                 num = AccountStatistics.MaxTrophies;
                 break;
             default:
-                // Numbers outside 1 to 21 raise an exception, so the HasSeenStats assignment only
+                // Numbers outside 1 to 21 raise an exception, so the (AccountStatistics)0 assignment only
                 // gives num a value on every path.
                 source.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Data.AccountStatistics), num2);
                 num = (AccountStatistics)0;

@@ -28,7 +28,7 @@
         /// Decodes one GameServerOps value: it reads a single Int32 and switches on it, so the
         /// stream must be positioned on this enum's field value before the call. The incoming value
         /// parameter plays no part in the result, and only the listed numbers are accepted. For
-        /// example, a stream holding 1538 returns GameMessageConnectionMessage, while 1536 matches
+        /// example, a stream holding 1538 returns TransactionComplete, while 1536 matches
         /// no case and ends in the default branch's exception.
         /// </summary>
         private static TorlaNex.MightAndMayhem.Client.Models.GameServerOps Read(TorlaNex.MightAndMayhem.Client.Models.GameServerOps value, ProtoBuf.ProtoReader reader)
@@ -160,7 +160,7 @@
                 break;
                 case 1550: result = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.ShopBundlePurchased;
                 break;
-                // 2051 is skipped between FriendRequestAccept (2050) and FriendRequestReject
+                // 2051 is skipped between LeaderboardData (2050) and TournamentInfo
                 // (2052), so reading 2051 throws instead of returning either neighbour.
                 case 2049: result = TorlaNex.MightAndMayhem.Client.Models.GameServerOps.TrophiesModified;
                 break;
@@ -365,8 +365,8 @@
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                // The mapping is not sequential: PhoneIOS becomes 1, PhoneAndroid 3,
-                // PhoneWindowsMobile 4 and TabletIOS 7. For example, writing PhoneAndroid puts the
+                // The mapping is not sequential: Apple becomes 1, Android 3,
+                // Windows 4 and WebPlayer 7. For example, writing Android puts the
                 // varint 3 after the header, whatever that member's own numeric value is.
                 case TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes.Apple: ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;

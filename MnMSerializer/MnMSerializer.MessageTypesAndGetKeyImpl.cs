@@ -25,8 +25,8 @@ public sealed partial class MnMSerializer : TypeModel
         int value = source.ReadInt32();
         switch (value)
         {
-            // Example: a wire value of 5 becomes MaintenanceIsOn, and 19 becomes
-            // PortraitRemoveError.
+            // Example: a wire value of 5 becomes INVALID_ACCT_ID, and 19 becomes
+            // SOCIAL_ID_UNKNOWN.
             case 0: result = AccountServerResponseCode.SUCCESS; break;
             case 1: result = AccountServerResponseCode.CANCELED; break;
             case 2: result = AccountServerResponseCode.NET_ERROR; break;

@@ -21,7 +21,7 @@ public sealed partial class MnMSerializer : TypeModel
 {
     /// <summary>
     /// Sale categories use codes 1 through 33 with no member on 0, unlike the other enums here,
-    /// which start at 0; for example Sight is written as 7 and WeaponStandart as 29.
+    /// which start at 0; for example BATTLE_BOOST_ID is written as 7 and ALLIANCE_RAID_COOLDOWN as 29.
     /// </summary>
     private static void Write(SaleTypes a, ProtoWriter b)
     {
@@ -77,7 +77,7 @@ public sealed partial class MnMSerializer : TypeModel
         SaleTypes z = default(SaleTypes);
         Int32 i = b.ReadInt32();
         // Code 0 matches nothing here, so a zero on the wire is rejected rather than read as the
-        // enum's default; code 7 yields Sight.
+        // enum's default; code 7 yields BATTLE_BOOST_ID.
         if (i == 1) z = SaleTypes.STANDARD_CRATE;
         else if (i == 2) z = SaleTypes.PREMIUM_CRATE;
         else if (i == 3) z = SaleTypes.ELITE_TOURNAMENT_ENTRY_FEE;
@@ -116,7 +116,7 @@ public sealed partial class MnMSerializer : TypeModel
     }
 
     /// <summary>
-    /// Map codes run from 0 to 4 in the order listed, so Canyon is 2; a new map needs a code
+    /// Map codes run from 0 to 4 in the order listed, so FREE is 2; a new map needs a code
     /// appended to both this chain and the Read below.
     /// </summary>
     private static void Write(MapTypes a, ProtoWriter b)
@@ -134,7 +134,7 @@ public sealed partial class MnMSerializer : TypeModel
     {
         MapTypes z = default(MapTypes);
         Int32 i = b.ReadInt32();
-        // This is the reverse of the Write table: 3 gives Lake, while 5 or any negative number is
+        // This is the reverse of the Write table: 3 gives LOCKED, while 5 or any negative number is
         // rejected.
         if (i == 0) z = MapTypes.VERTICAL;
         else if (i == 1) z = MapTypes.HORIZONTAL;
@@ -146,7 +146,7 @@ public sealed partial class MnMSerializer : TypeModel
     }
 
     /// <summary>
-    /// Codes run from 0 to 4, and None is written explicitly as 0, so an unset condition still
+    /// Codes run from 0 to 4, and RAF_Castle3 is written explicitly as 0, so the enum's default still
     /// produces a header and a value.
     /// </summary>
     private static void Write(AccountRewardConditions a, ProtoWriter b)
@@ -164,7 +164,7 @@ public sealed partial class MnMSerializer : TypeModel
     {
         AccountRewardConditions z = default(AccountRewardConditions);
         Int32 i = b.ReadInt32();
-        // 0 decodes to None, so a zero written by the Write above reads back as the same member.
+        // 0 decodes to RAF_Castle3, so a zero written by the Write above reads back as the same member.
         if (i == 0) z = AccountRewardConditions.RAF_Castle3;
         else if (i == 1) z = AccountRewardConditions.RAF_Castle5;
         else if (i == 2) z = AccountRewardConditions.RAF_Castle7;
@@ -175,7 +175,7 @@ public sealed partial class MnMSerializer : TypeModel
     }
 
     /// <summary>
-    /// Only two codes exist, 0 for Common and 1 for UniqueToDay, and any other value is rejected on
+    /// Only two codes exist, 0 for USER and 1 for SYSTEM, and any other value is rejected on
     /// both the write and the read side.
     /// </summary>
     private static void Write(AnalyticTypes a, ProtoWriter b)
@@ -199,7 +199,7 @@ public sealed partial class MnMSerializer : TypeModel
     private static void Write(AITypes a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        // PvP, Raid and Zombie are written as 0, 1 and 2, in that order.
+        // Simple, Smart and Tutorial are written as 0, 1 and 2, in that order.
         if (a == AITypes.Simple) ProtoWriter.WriteInt32(0, b);
         else if (a == AITypes.Smart) ProtoWriter.WriteInt32(1, b);
         else if (a == AITypes.Tutorial) ProtoWriter.WriteInt32(2, b);
@@ -210,7 +210,7 @@ public sealed partial class MnMSerializer : TypeModel
     {
         AITypes z = default(AITypes);
         Int32 i = b.ReadInt32();
-        // The reverse table is 0 for PvP, 1 for Raid and 2 for Zombie.
+        // The reverse table is 0 for Simple, 1 for Smart and 2 for Tutorial.
         if (i == 0) z = AITypes.Simple;
         else if (i == 1) z = AITypes.Smart;
         else if (i == 2) z = AITypes.Tutorial;
@@ -277,8 +277,8 @@ public sealed partial class MnMSerializer : TypeModel
     private static void Write(BattleEventTypes a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        // Battle event codes 0 to 9 follow the listed order from AddPlayer to Finish, so Damage is
-        // 6 and DamageNpc is 8.
+        // Battle event codes 0 to 9 follow the listed order from UseAbility to PlayerReconnected, so BeginTurn is
+        // 6 and PlayerReconnecting is 8.
         if (a == BattleEventTypes.UseAbility) ProtoWriter.WriteInt32(0, b);
         else if (a == BattleEventTypes.UseBattleBoost) ProtoWriter.WriteInt32(1, b);
         else if (a == BattleEventTypes.EndRound) ProtoWriter.WriteInt32(2, b);
@@ -296,7 +296,7 @@ public sealed partial class MnMSerializer : TypeModel
     {
         BattleEventTypes z = default(BattleEventTypes);
         Int32 i = b.ReadInt32();
-        // The reverse chain keeps the same codes, so a 9 on the wire gives Finish and a 10 is
+        // The reverse chain keeps the same codes, so a 9 on the wire gives PlayerReconnected and a 10 is
         // rejected.
         if (i == 0) z = BattleEventTypes.UseAbility;
         else if (i == 1) z = BattleEventTypes.UseBattleBoost;
@@ -315,7 +315,7 @@ public sealed partial class MnMSerializer : TypeModel
     private static void Write(DuelStates a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        // Duel states use codes 0 to 5, with None as 0 and Canceled as 5.
+        // Duel states use codes 0 to 5, with PENDING as 0 and COMPLETED as 5.
         if (a == DuelStates.PENDING) ProtoWriter.WriteInt32(0, b);
         else if (a == DuelStates.ACCEPTED) ProtoWriter.WriteInt32(1, b);
         else if (a == DuelStates.REJECTED_TARGETDECLINED) ProtoWriter.WriteInt32(2, b);
@@ -329,7 +329,7 @@ public sealed partial class MnMSerializer : TypeModel
     {
         DuelStates z = default(DuelStates);
         Int32 i = b.ReadInt32();
-        // A valid code maps back to the member written with it, so 4 returns Matched, while an
+        // A valid code maps back to the member written with it, so 4 returns REJECTED_TARGETOFFLINE, while an
         // out-of-range code such as 6 is rejected.
         if (i == 0) z = DuelStates.PENDING;
         else if (i == 1) z = DuelStates.ACCEPTED;
