@@ -30,10 +30,10 @@ using T = global::TorlaNex.MightAndMayhem.Client.SerializationDummy;
             // Declared outside the loop and assigned only after a successful match, so if field 2
             // appears twice on the wire the second value overwrites mt and the last occurrence
             // wins.
-            global::TorlaNex.Network.Models.NetworkMessageTypes mT = default;
-            // Works like mT but for field 7; each occurrence of that field re-reads the varint and
+            global::TorlaNex.Network.Models.NetworkMessageTypes messageType = default;
+            // Works like messageType but for field 7; each occurrence of that field re-reads the varint and
             // overwrites kt, so only the final device value survives.
-            global::TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes kT = default;
+            global::TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes deviceType = default;
             int field;
             // Kept separately from the enum locals only so the raw integer can be passed to
             // ThrowEnumException when it matches no listed member.
@@ -74,43 +74,43 @@ using T = global::TorlaNex.MightAndMayhem.Client.SerializationDummy;
                             // member itself. For an accepted number the result is the same as a
                             // cast, but the explicit list is what decides which numbers are valid.
                             case (int) NetworkMessageTypes.GameLogic:
-                                mT = NetworkMessageTypes.GameLogic;
+                                messageType = NetworkMessageTypes.GameLogic;
                                 break;
                             case (int) NetworkMessageTypes.GameLogicResponse:
-                                mT = NetworkMessageTypes.GameLogicResponse;
+                                messageType = NetworkMessageTypes.GameLogicResponse;
                                 break;
                             case (int) NetworkMessageTypes.Authentication:
-                                mT = NetworkMessageTypes.Authentication;
+                                messageType = NetworkMessageTypes.Authentication;
                                 break;
                             case (int) NetworkMessageTypes.Social:
-                                mT = NetworkMessageTypes.Social;
+                                messageType = NetworkMessageTypes.Social;
                                 break;
                             case (int) NetworkMessageTypes.Analytics:
-                                mT = NetworkMessageTypes.Analytics;
+                                messageType = NetworkMessageTypes.Analytics;
                                 break;
                             case (int) NetworkMessageTypes.Battle:
-                                mT = NetworkMessageTypes.Battle;
+                                messageType = NetworkMessageTypes.Battle;
                                 break;
                             case (int) NetworkMessageTypes.Chat:
-                                mT = NetworkMessageTypes.Chat;
+                                messageType = NetworkMessageTypes.Chat;
                                 break;
                             case (int) NetworkMessageTypes.ClientErrorLog:
-                                mT = NetworkMessageTypes.ClientErrorLog;
+                                messageType = NetworkMessageTypes.ClientErrorLog;
                                 break;
                             case (int) NetworkMessageTypes.Heartbeat:
-                                mT = NetworkMessageTypes.Heartbeat;
+                                messageType = NetworkMessageTypes.Heartbeat;
                                 break;
                             case (int) NetworkMessageTypes.IPCAccountManager:
-                                mT = NetworkMessageTypes.IPCAccountManager;
+                                messageType = NetworkMessageTypes.IPCAccountManager;
                                 break;
                             case (int) NetworkMessageTypes.IPCRouting:
-                                mT = NetworkMessageTypes.IPCRouting;
+                                messageType = NetworkMessageTypes.IPCRouting;
                                 break;
                             case (int) NetworkMessageTypes.IPCServerControl:
-                                mT = NetworkMessageTypes.IPCServerControl;
+                                messageType = NetworkMessageTypes.IPCServerControl;
                                 break;
                             case (int) NetworkMessageTypes.IPCGameLogic:
-                                mT = NetworkMessageTypes.IPCGameLogic;
+                                messageType = NetworkMessageTypes.IPCGameLogic;
                                 break;
                             default:
                                 // ThrowEnumException raises a protobuf-net exception that reports
@@ -123,7 +123,7 @@ using T = global::TorlaNex.MightAndMayhem.Client.SerializationDummy;
                         // This assignment runs only after one of the thirteen listed members
                         // matched, so mt always holds a named NetworkMessageTypes value once field
                         // 2 has been seen.
-                        instance.mt = mT;
+                        instance.mt = messageType;
                         break;
                     case 3:
                         if (instance == null) { instance = new T(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -153,20 +153,20 @@ using T = global::TorlaNex.MightAndMayhem.Client.SerializationDummy;
                         // ThrowEnumException before kt is touched.
                         switch(value = source.ReadInt32())
                         {
-                            // UnknownDevice is an accepted member here, so a sender reporting it
+                            // Apple is an accepted member here, so a sender reporting it
                             // is stored normally; only integers outside the four listed members
                             // reach the default branch.
                             case (int) SelrolinDeviceTypes.Apple:
-                                kT = SelrolinDeviceTypes.Apple;
+                                deviceType = SelrolinDeviceTypes.Apple;
                                 break;
                             case (int) SelrolinDeviceTypes.Android:
-                                kT = SelrolinDeviceTypes.Android;
+                                deviceType = SelrolinDeviceTypes.Android;
                                 break;
                             case (int) SelrolinDeviceTypes.Windows:
-                                kT = SelrolinDeviceTypes.Windows;
+                                deviceType = SelrolinDeviceTypes.Windows;
                                 break;
                             case (int) SelrolinDeviceTypes.WebPlayer:
-                                kT = SelrolinDeviceTypes.WebPlayer;
+                                deviceType = SelrolinDeviceTypes.WebPlayer;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::TorlaNex.Authentication.Client.Models.SelrolinDeviceTypes), value);
@@ -174,7 +174,7 @@ using T = global::TorlaNex.MightAndMayhem.Client.SerializationDummy;
                         }
                         // This assignment is reached only when the varint matched one of the four
                         // listed members, so kt never holds an unnamed device value.
-                        instance.kt = kT;
+                        instance.kt = deviceType;
                         break;
                     case 8:
                         if (instance == null) { instance = new T(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
