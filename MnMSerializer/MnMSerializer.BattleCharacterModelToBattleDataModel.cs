@@ -16,7 +16,7 @@ public sealed partial class MnMSerializer : TypeModel {
                         obj = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    int tmp =(int) reader.ReadInt32();
+                    int tmp = reader.ReadInt32();
                     obj.CharacterID = tmp;
                     continue;
                 }
@@ -25,7 +25,7 @@ public sealed partial class MnMSerializer : TypeModel {
                         obj = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    int tmp0 =(int) reader.ReadInt32();
+                    int tmp0 = reader.ReadInt32();
                     obj.Power = tmp0;
                     continue;
                 }
@@ -34,7 +34,7 @@ public sealed partial class MnMSerializer : TypeModel {
                         obj = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    int tmp1 =(int) reader.ReadInt32();
+                    int tmp1 = reader.ReadInt32();
                     obj.Health = tmp1;
                     continue;
                 }
@@ -43,7 +43,7 @@ public sealed partial class MnMSerializer : TypeModel {
                         obj = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    int tmp2 =(int) reader.ReadInt32();
+                    int tmp2 = reader.ReadInt32();
                     obj.Level = tmp2;
                     continue;
                 }
@@ -52,7 +52,7 @@ public sealed partial class MnMSerializer : TypeModel {
                         obj = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    int tmp3 =(int) reader.ReadInt32();
+                    int tmp3 = reader.ReadInt32();
                     obj.Evolution = tmp3;
                     continue;
                 }
@@ -79,12 +79,12 @@ public sealed partial class MnMSerializer : TypeModel {
                     if (reader.WireType != WireType.String) {
                         int num = reader.FieldNumber;
                         do {
-                            tmp5.Add((int) reader.ReadInt32());
+                            tmp5.Add(reader.ReadInt32());
                         } while (reader.TryReadFieldHeader(num));
                     } else {
                         var subReader = ProtoReader.StartSubItem(reader);
                         while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
-                            tmp5.Add((int) reader.ReadInt32());
+                            tmp5.Add(reader.ReadInt32());
                         }
                         ProtoReader.EndSubItem(subReader, reader);
                     }
@@ -102,7 +102,7 @@ public sealed partial class MnMSerializer : TypeModel {
                         obj = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    int tmp8 =(int) reader.ReadInt32();
+                    int tmp8 = reader.ReadInt32();
                     obj.ActiveSkinPackage = tmp8;
                     continue;
                 }
@@ -111,7 +111,7 @@ public sealed partial class MnMSerializer : TypeModel {
                         obj = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    bool tmp9 =(bool) reader.ReadBoolean();
+                    bool tmp9 = reader.ReadBoolean();
                     obj.Defeated = tmp9;
                     continue;
                 }
@@ -120,7 +120,7 @@ public sealed partial class MnMSerializer : TypeModel {
                         obj = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    int tmp10 =(int) reader.ReadInt32();
+                    int tmp10 = reader.ReadInt32();
                     obj.HealthMod = tmp10;
                     continue;
                 }
@@ -129,7 +129,7 @@ public sealed partial class MnMSerializer : TypeModel {
                         obj = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    int tmp11 =(int) reader.ReadInt32();
+                    int tmp11 = reader.ReadInt32();
                     obj.PowerMod = tmp11;
                     continue;
                 }
@@ -138,7 +138,7 @@ public sealed partial class MnMSerializer : TypeModel {
                         obj = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    bool tmp12 =(bool) reader.ReadBoolean();
+                    bool tmp12 = reader.ReadBoolean();
                     obj.IsActive = tmp12;
                     continue;
                 }
@@ -173,7 +173,7 @@ public sealed partial class MnMSerializer : TypeModel {
                         obj = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    bool tmp20 =(bool) reader.ReadBoolean();
+                    bool tmp20 = reader.ReadBoolean();
                     obj.DefeatedThisRound = tmp20;
                     continue;
                 }
@@ -182,7 +182,7 @@ public sealed partial class MnMSerializer : TypeModel {
                         obj = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    int tmp21 =(int) reader.ReadInt32();
+                    int tmp21 = reader.ReadInt32();
                     obj.DamageTakenThisRound = tmp21;
                     continue;
                 }
@@ -191,7 +191,7 @@ public sealed partial class MnMSerializer : TypeModel {
                         obj = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    int tmp22 =(int) reader.ReadInt32();
+                    int tmp22 = reader.ReadInt32();
                     obj.DamageTakenThisBattle = tmp22;
                     continue;
                 }
@@ -200,7 +200,7 @@ public sealed partial class MnMSerializer : TypeModel {
                         obj = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    bool tmp23 =(bool) reader.ReadBoolean();
+                    bool tmp23 = reader.ReadBoolean();
                     obj.DefeatedThisBattle = tmp23;
                     continue;
                 }
@@ -209,7 +209,7 @@ public sealed partial class MnMSerializer : TypeModel {
                         obj = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    int tmp24 =(int) reader.ReadInt32();
+                    int tmp24 = reader.ReadInt32();
                     obj.DamageDealtThisRound = tmp24;
                     continue;
                 }
@@ -218,7 +218,7 @@ public sealed partial class MnMSerializer : TypeModel {
                         obj = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    int tmp25 =(int) reader.ReadInt32();
+                    int tmp25 = reader.ReadInt32();
                     obj.DamageDealtThisBattle = tmp25;
                     continue;
                 }
@@ -227,7 +227,7 @@ public sealed partial class MnMSerializer : TypeModel {
                         obj = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    int tmp26 =(int) reader.ReadInt32();
+                    int tmp26 = reader.ReadInt32();
                     obj.HealingReceivedThisRound = tmp26;
                     continue;
                 }
@@ -236,7 +236,7 @@ public sealed partial class MnMSerializer : TypeModel {
                         obj = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    int tmp27 =(int) reader.ReadInt32();
+                    int tmp27 = reader.ReadInt32();
                     obj.HealingReceivedThisBattle = tmp27;
                     continue;
                 }
@@ -245,7 +245,7 @@ public sealed partial class MnMSerializer : TypeModel {
                         obj = new TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleCharacterModel();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    bool tmp28 =(bool) reader.ReadBoolean();
+                    bool tmp28 = reader.ReadBoolean();
                     obj.IsPersisted = tmp28;
                     continue;
                 }

@@ -230,7 +230,7 @@ public sealed partial class MnMSerializer : TypeModel {
 				case 2:
 					if (instance == null) { var newinstance = new TorlaNex.MightAndMayhem.Client.Models.ClientOperationItemModel() ; ProtoReader.NoteObject(newinstance, source) ; instance = newinstance; } 
 					long sequence = source.ReadInt64();
-					instance.sequence = (long)sequence;
+					instance.sequence = sequence;
 					break;
 				case 3:
 					if (instance == null) { var newinstance = new TorlaNex.MightAndMayhem.Client.Models.ClientOperationItemModel() ; ProtoReader.NoteObject(newinstance, source) ; instance = newinstance; } 

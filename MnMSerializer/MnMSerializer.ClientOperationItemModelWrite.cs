@@ -236,7 +236,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
         if(val__sequence != default(long)) /* proto3 suppressed */
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64((long)(val__sequence), dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(val__sequence, dest);
         }
         
         // required GameOpPriorities priority

@@ -181,7 +181,7 @@
     private static void Write(global::TorlaNex.MightAndMayhem.Client.Models.DailyGiftItem a, global::ProtoBuf.ProtoWriter b) {
       if((object)a.GetType() != (object)typeof(global::TorlaNex.MightAndMayhem.Client.Models.DailyGiftItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Models.DailyGiftItem), a.GetType());
       long DailyGiftID;
-      if((DailyGiftID = a.DailyGiftID) != (long)0L) {
+      if((DailyGiftID = a.DailyGiftID) != 0L) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(DailyGiftID, b);
       }

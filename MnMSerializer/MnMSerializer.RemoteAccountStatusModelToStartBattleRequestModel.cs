@@ -51,40 +51,40 @@ public sealed partial class MnMSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch(value.BattleType){
 				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.None:
-					ProtoWriter.WriteInt32((global::System.Int32)0, dest);
+					ProtoWriter.WriteInt32(0, dest);
 					break;
 				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Arena:
-					ProtoWriter.WriteInt32((global::System.Int32)1, dest);
+					ProtoWriter.WriteInt32(1, dest);
 					break;
 				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Duel:
-					ProtoWriter.WriteInt32((global::System.Int32)2, dest);
+					ProtoWriter.WriteInt32(2, dest);
 					break;
 				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.WorldEvent:
-					ProtoWriter.WriteInt32((global::System.Int32)3, dest);
+					ProtoWriter.WriteInt32(3, dest);
 					break;
 				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Sandbox:
-					ProtoWriter.WriteInt32((global::System.Int32)4, dest);
+					ProtoWriter.WriteInt32(4, dest);
 					break;
 				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Custom:
-					ProtoWriter.WriteInt32((global::System.Int32)5, dest);
+					ProtoWriter.WriteInt32(5, dest);
 					break;
 				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Draft:
-					ProtoWriter.WriteInt32((global::System.Int32)6, dest);
+					ProtoWriter.WriteInt32(6, dest);
 					break;
 				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.HordeEncounter:
-					ProtoWriter.WriteInt32((global::System.Int32)7, dest);
+					ProtoWriter.WriteInt32(7, dest);
 					break;
 				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Tutorial:
-					ProtoWriter.WriteInt32((global::System.Int32)8, dest);
+					ProtoWriter.WriteInt32(8, dest);
 					break;
 				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.BossEncounter:
-					ProtoWriter.WriteInt32((global::System.Int32)9, dest);
+					ProtoWriter.WriteInt32(9, dest);
 					break;
 				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.SoloEncounter:
-					ProtoWriter.WriteInt32((global::System.Int32)10, dest);
+					ProtoWriter.WriteInt32(10, dest);
 					break;
 				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.BattleTypes.Campaign:
-					ProtoWriter.WriteInt32((global::System.Int32)11, dest);
+					ProtoWriter.WriteInt32(11, dest);
 					break;
 				default:
 					ProtoWriter.ThrowEnumException(dest, value.BattleType);
@@ -124,16 +124,16 @@ public sealed partial class MnMSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                 switch(value.Role){
 				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.None:
-					ProtoWriter.WriteInt32((global::System.Int32)0, dest);
+					ProtoWriter.WriteInt32(0, dest);
 					break;
 				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Tank:
-					ProtoWriter.WriteInt32((global::System.Int32)1, dest);
+					ProtoWriter.WriteInt32(1, dest);
 					break;
 				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Healer:
-					ProtoWriter.WriteInt32((global::System.Int32)2, dest);
+					ProtoWriter.WriteInt32(2, dest);
 					break;
 				case global::TorlaNex.MightAndMayhem.Client.Models.BattleSystem.TeamRoles.Damage:
-					ProtoWriter.WriteInt32((global::System.Int32)3, dest);
+					ProtoWriter.WriteInt32(3, dest);
 					break;
 				default:
 					ProtoWriter.ThrowEnumException(dest, value.Role);

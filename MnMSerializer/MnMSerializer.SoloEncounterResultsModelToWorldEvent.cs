@@ -93,19 +93,19 @@ public sealed partial class MnMSerializer:TypeModel
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				switch(val3)
 				{
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleEnemy: ProtoBuf.ProtoWriter.WriteInt32((Int32)(1), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleFriendly: ProtoBuf.ProtoWriter.WriteInt32((Int32)(2), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllEnemies: ProtoBuf.ProtoWriter.WriteInt32((Int32)(3), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllFriendlies: ProtoBuf.ProtoWriter.WriteInt32((Int32)(4), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllCharacters: ProtoBuf.ProtoWriter.WriteInt32((Int32)(5), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Self: ProtoBuf.ProtoWriter.WriteInt32((Int32)(6), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomFriendly: ProtoBuf.ProtoWriter.WriteInt32((Int32)(7), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomEnemy: ProtoBuf.ProtoWriter.WriteInt32((Int32)(8), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomAny: ProtoBuf.ProtoWriter.WriteInt32((Int32)(9), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomAnyNotSelf: ProtoBuf.ProtoWriter.WriteInt32((Int32)(10), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Any: ProtoBuf.ProtoWriter.WriteInt32((Int32)(11), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AnyNotSelf: ProtoBuf.ProtoWriter.WriteInt32((Int32)(12), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.FriendlyNotSelf: ProtoBuf.ProtoWriter.WriteInt32((Int32)(15), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleEnemy: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.SingleFriendly: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllEnemies: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllFriendlies: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AllCharacters: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Self: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomFriendly: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomEnemy: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomAny: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.RandomAnyNotSelf: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.Any: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.AnyNotSelf: ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.TargetingMethods.FriendlyNotSelf: ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
 					default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val3); break;
 				}
 			}
@@ -193,16 +193,16 @@ public sealed partial class MnMSerializer:TypeModel
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				switch(val7)
 				{
-					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.EMPTY: ProtoBuf.ProtoWriter.WriteInt32((Int32)(0), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.SMALL: ProtoBuf.ProtoWriter.WriteInt32((Int32)(1), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.NORMAL: ProtoBuf.ProtoWriter.WriteInt32((Int32)(2), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.LARGE: ProtoBuf.ProtoWriter.WriteInt32((Int32)(3), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.LOCKED: ProtoBuf.ProtoWriter.WriteInt32((Int32)(4), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.BOSS: ProtoBuf.ProtoWriter.WriteInt32((Int32)(5), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.CRATE: ProtoBuf.ProtoWriter.WriteInt32((Int32)(6), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.PREMIUM_CRATE: ProtoBuf.ProtoWriter.WriteInt32((Int32)(7), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.GIFT_CHEST: ProtoBuf.ProtoWriter.WriteInt32((Int32)(8), writer); break;
-					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.EVENT_CHEST: ProtoBuf.ProtoWriter.WriteInt32((Int32)(9), writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.EMPTY: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.SMALL: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.NORMAL: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.LARGE: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.LOCKED: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.BOSS: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.CRATE: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.PREMIUM_CRATE: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.GIFT_CHEST: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+					case TorlaNex.MightAndMayhem.Client.Models.ChestTypes.EVENT_CHEST: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
 					default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val7); break;
 				}
 			}
