@@ -4,31 +4,31 @@ using ProtoBuf.Meta;
 public sealed partial class MnMSerializer:TypeModel{
 	private static void Write(global::TorlaNex.MightAndMayhem.Client.Data.Character obj, ProtoWriter dest){
 		if(obj.GetType()!=typeof(global::TorlaNex.MightAndMayhem.Client.Data.Character))TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.Character),obj.GetType());
-		int num0 = ((global::TorlaNex.MightAndMayhem.Client.Data.Character)obj).CharacterID;
-		if(num0 != (int)(default(int))){
+		int num0 = obj.CharacterID;
+		if(num0 != default(int)){
 			ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteInt32(num0,dest);
 		}
 		
-		int num1 = ((global::TorlaNex.MightAndMayhem.Client.Data.Character)obj).RegionID;
-		if(num1 != (int)(default(int))){
+		int num1 = obj.RegionID;
+		if(num1 != default(int)){
 			ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteInt32(num1,dest);
 		}
 		
-		bool val2 = ((global::TorlaNex.MightAndMayhem.Client.Data.Character)obj).IsElite;
-		if(val2 != (bool)(default(bool))){
+		bool val2 = obj.IsElite;
+		if(val2 != default(bool)){
 			ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteBoolean(val2,dest);
 		}
 		
-		bool val3 = ((global::TorlaNex.MightAndMayhem.Client.Data.Character)obj).IsNPC;
-		if(val3 != (bool)(default(bool))){
+		bool val3 = obj.IsNPC;
+		if(val3 != default(bool)){
 			ProtoWriter.WriteFieldHeader(4,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteBoolean(val3,dest);
 		}
 		
-		global::System.Collections.Generic.Dictionary<int,global::TorlaNex.MightAndMayhem.Client.Data.Evolution> val4 = ((global::TorlaNex.MightAndMayhem.Client.Data.Character)obj).Evolutions;
+		global::System.Collections.Generic.Dictionary<int,global::TorlaNex.MightAndMayhem.Client.Data.Evolution> val4 = obj.Evolutions;
 		if(val4 != null)foreach(global::System.Collections.Generic.KeyValuePair<int,global::TorlaNex.MightAndMayhem.Client.Data.Evolution> tmp in val4){
 			ProtoWriter.WriteFieldHeader(5,global::ProtoBuf.WireType.String,dest);
 			SubItemToken subToken5 = ProtoWriter.StartSubItem(null,dest);
@@ -36,8 +36,8 @@ public sealed partial class MnMSerializer:TypeModel{
 			ProtoWriter.EndSubItem(subToken5,dest);
 		}
 		
-		global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes val6 = ((global::TorlaNex.MightAndMayhem.Client.Data.Character)obj).CharacterType;
-		if(val6 != (global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes)(default(global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes))){
+		global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes val6 = obj.CharacterType;
+		if(val6 != default(global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes)){
 			ProtoWriter.WriteFieldHeader(6,global::ProtoBuf.WireType.Variant,dest);
 			switch(val6){
 			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterTypes.Tank:
@@ -61,20 +61,20 @@ public sealed partial class MnMSerializer:TypeModel{
 			}
 		}
 		
-		int num7 = ((global::TorlaNex.MightAndMayhem.Client.Data.Character)obj).AssetBundleID;
-		if(num7 != (int)(default(int))){
+		int num7 = obj.AssetBundleID;
+		if(num7 != default(int)){
 			ProtoWriter.WriteFieldHeader(7,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteInt32(num7,dest);
 		}
 		
-		int num8 = ((global::TorlaNex.MightAndMayhem.Client.Data.Character)obj).PurchaseCost;
-		if(num8 != (int)(default(int))){
+		int num8 = obj.PurchaseCost;
+		if(num8 != default(int)){
 			ProtoWriter.WriteFieldHeader(8,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteInt32(num8,dest);
 		}
 		
-		global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes val9 = ((global::TorlaNex.MightAndMayhem.Client.Data.Character)obj).PurchaseCurrencyType;
-		if(val9 != (global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes)(default(global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes))){
+		global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes val9 = obj.PurchaseCurrencyType;
+		if(val9 != default(global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes)){
 			ProtoWriter.WriteFieldHeader(10,global::ProtoBuf.WireType.Variant,dest);
 			switch(val9){
 			case global::TorlaNex.MightAndMayhem.Client.Models.CurrencyTypes.Orbs:
@@ -98,32 +98,32 @@ public sealed partial class MnMSerializer:TypeModel{
 			}
 		}
 		
-		int num10 = ((global::TorlaNex.MightAndMayhem.Client.Data.Character)obj).LinkedEliteID;
-		if(num10 != (int)(default(int))){
+		int num10 = obj.LinkedEliteID;
+		if(num10 != default(int)){
 			ProtoWriter.WriteFieldHeader(11,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteInt32(num10,dest);
 		}
 		
-		int num11 = ((global::TorlaNex.MightAndMayhem.Client.Data.Character)obj).LinkedFighterId;
-		if(num11 != (int)(default(int))){
+		int num11 = obj.LinkedFighterId;
+		if(num11 != default(int)){
 			ProtoWriter.WriteFieldHeader(12,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteInt32(num11,dest);
 		}
 		
-		int num12 = ((global::TorlaNex.MightAndMayhem.Client.Data.Character)obj).StartingLevel;
-		if(num12 != (int)(default(int))){
+		int num12 = obj.StartingLevel;
+		if(num12 != default(int)){
 			ProtoWriter.WriteFieldHeader(14,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteInt32(num12,dest);
 		}
 		
-		int num13 = ((global::TorlaNex.MightAndMayhem.Client.Data.Character)obj).EventId;
-		if(num13 != (int)(default(int))){
+		int num13 = obj.EventId;
+		if(num13 != default(int)){
 			ProtoWriter.WriteFieldHeader(15,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteInt32(num13,dest);
 		}
 		
-		global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces val14 = ((global::TorlaNex.MightAndMayhem.Client.Data.Character)obj).CharacterRace;
-		if(val14 != (global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces)(default(global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces))){
+		global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces val14 = obj.CharacterRace;
+		if(val14 != default(global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces)){
 			ProtoWriter.WriteFieldHeader(16,global::ProtoBuf.WireType.Variant,dest);
 			switch(val14){
 			case global::TorlaNex.MightAndMayhem.Client.Models.CharacterRaces.Undefined:
@@ -162,13 +162,13 @@ public sealed partial class MnMSerializer:TypeModel{
 			}
 		}
 		
-		int num15 = ((global::TorlaNex.MightAndMayhem.Client.Data.Character)obj).Size;
-		if(num15 != (int)(default(int))){
+		int num15 = obj.Size;
+		if(num15 != default(int)){
 			ProtoWriter.WriteFieldHeader(17,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteInt32(num15,dest);
 		}
 		
-		global::System.Collections.Generic.Dictionary<int,global::TorlaNex.MightAndMayhem.Client.Data.CharacterSkin> val16 = ((global::TorlaNex.MightAndMayhem.Client.Data.Character)obj).Skins;
+		global::System.Collections.Generic.Dictionary<int,global::TorlaNex.MightAndMayhem.Client.Data.CharacterSkin> val16 = obj.Skins;
 		if(val16 != null)foreach(global::System.Collections.Generic.KeyValuePair<int,global::TorlaNex.MightAndMayhem.Client.Data.CharacterSkin> tmp in val16){
 			ProtoWriter.WriteFieldHeader(18,global::ProtoBuf.WireType.String,dest);
 			SubItemToken subToken17 = ProtoWriter.StartSubItem(null,dest);
@@ -176,8 +176,8 @@ public sealed partial class MnMSerializer:TypeModel{
 			ProtoWriter.EndSubItem(subToken17,dest);
 		}
 		
-		bool val18 = ((global::TorlaNex.MightAndMayhem.Client.Data.Character)obj).IsAvailableInDraft;
-		if(val18 != (bool)(default(bool))){
+		bool val18 = obj.IsAvailableInDraft;
+		if(val18 != default(bool)){
 			ProtoWriter.WriteFieldHeader(19,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteBoolean(val18,dest);
 		}
@@ -190,25 +190,25 @@ public sealed partial class MnMSerializer:TypeModel{
 		int num192;
 		while((num192 = source.ReadFieldHeader())>0)switch(num192){
 		case 1:
-			int num193 = (int)(default(int));
+			int num193 = default(int);
 			if(val_ == null)ProtoReader.NoteObject(val_ = new global::TorlaNex.MightAndMayhem.Client.Data.Character(),source);
 			num193 = source.ReadInt32();
 			val_.CharacterID = num193;
 			break;
 		case 2:
-			int num194 = (int)(default(int));
+			int num194 = default(int);
 			if(val_ == null)ProtoReader.NoteObject(val_ = new global::TorlaNex.MightAndMayhem.Client.Data.Character(),source);
 			num194 = source.ReadInt32();
 			val_.RegionID = num194;
 			break;
 		case 3:
-			bool val195 = (bool)(default(bool));
+			bool val195 = default(bool);
 			if(val_ == null)ProtoReader.NoteObject(val_ = new global::TorlaNex.MightAndMayhem.Client.Data.Character(),source);
 			val195 = source.ReadBoolean();
 			val_.IsElite = val195;
 			break;
 		case 4:
-			bool val196 = (bool)(default(bool));
+			bool val196 = default(bool);
 			if(val_ == null)ProtoReader.NoteObject(val_ = new global::TorlaNex.MightAndMayhem.Client.Data.Character(),source);
 			val196 = source.ReadBoolean();
 			val_.IsNPC = val196;
@@ -261,13 +261,13 @@ public sealed partial class MnMSerializer:TypeModel{
 			val_.CharacterType = val205;
 			break;
 		case 7:
-			int num207 = (int)(default(int));
+			int num207 = default(int);
 			if(val_ == null)ProtoReader.NoteObject(val_ = new global::TorlaNex.MightAndMayhem.Client.Data.Character(),source);
 			num207 = source.ReadInt32();
 			val_.AssetBundleID = num207;
 			break;
 		case 8:
-			int num208 = (int)(default(int));
+			int num208 = default(int);
 			if(val_ == null)ProtoReader.NoteObject(val_ = new global::TorlaNex.MightAndMayhem.Client.Data.Character(),source);
 			num208 = source.ReadInt32();
 			val_.PurchaseCost = num208;
@@ -299,25 +299,25 @@ public sealed partial class MnMSerializer:TypeModel{
 			val_.PurchaseCurrencyType = val209;
 			break;
 		case 11:
-			int num211 = (int)(default(int));
+			int num211 = default(int);
 			if(val_ == null)ProtoReader.NoteObject(val_ = new global::TorlaNex.MightAndMayhem.Client.Data.Character(),source);
 			num211 = source.ReadInt32();
 			val_.LinkedEliteID = num211;
 			break;
 		case 12:
-			int num212 = (int)(default(int));
+			int num212 = default(int);
 			if(val_ == null)ProtoReader.NoteObject(val_ = new global::TorlaNex.MightAndMayhem.Client.Data.Character(),source);
 			num212 = source.ReadInt32();
 			val_.LinkedFighterId = num212;
 			break;
 		case 14:
-			int num213 = (int)(default(int));
+			int num213 = default(int);
 			if(val_ == null)ProtoReader.NoteObject(val_ = new global::TorlaNex.MightAndMayhem.Client.Data.Character(),source);
 			num213 = source.ReadInt32();
 			val_.StartingLevel = num213;
 			break;
 		case 15:
-			int num214 = (int)(default(int));
+			int num214 = default(int);
 			if(val_ == null)ProtoReader.NoteObject(val_ = new global::TorlaNex.MightAndMayhem.Client.Data.Character(),source);
 			num214 = source.ReadInt32();
 			val_.EventId = num214;
@@ -364,7 +364,7 @@ public sealed partial class MnMSerializer:TypeModel{
 			val_.CharacterRace = val215;
 			break;
 		case 17:
-			int num217 = (int)(default(int));
+			int num217 = default(int);
 			if(val_ == null)ProtoReader.NoteObject(val_ = new global::TorlaNex.MightAndMayhem.Client.Data.Character(),source);
 			num217 = source.ReadInt32();
 			val_.Size = num217;
@@ -391,7 +391,7 @@ public sealed partial class MnMSerializer:TypeModel{
 			if(val219 != null) val_.Skins = val219;
 			break;
 		case 19:
-			bool val226 = (bool)(default(bool));
+			bool val226 = default(bool);
 			if(val_ == null)ProtoReader.NoteObject(val_ = new global::TorlaNex.MightAndMayhem.Client.Data.Character(),source);
 			val226 = source.ReadBoolean();
 			val_.IsAvailableInDraft = val226;
@@ -407,104 +407,104 @@ public sealed partial class MnMSerializer:TypeModel{
 	
 	private static void Write(global::TorlaNex.MightAndMayhem.Client.Data.CharacterData obj, ProtoWriter dest){
 		if(obj.GetType()!=typeof(global::TorlaNex.MightAndMayhem.Client.Data.CharacterData))TypeModel.ThrowUnexpectedSubtype(typeof(global::TorlaNex.MightAndMayhem.Client.Data.CharacterData),obj.GetType());
-		int num0 = ((global::TorlaNex.MightAndMayhem.Client.Data.CharacterData)obj).CharacterID;
-		if(num0 != (int)(default(int))){
+		int num0 = obj.CharacterID;
+		if(num0 != default(int)){
 			ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteInt32(num0,dest);
 		}
 		
-		string val1 = ((global::TorlaNex.MightAndMayhem.Client.Data.CharacterData)obj).CustomName;
+		string val1 = obj.CustomName;
 		if(val1 != null){
 			ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.String,dest);
 			ProtoWriter.WriteString(val1,dest);
 		}
 		
-		int num2 = ((global::TorlaNex.MightAndMayhem.Client.Data.CharacterData)obj).Evolution;
-		if(num2 != (int)(default(int))){
+		int num2 = obj.Evolution;
+		if(num2 != default(int)){
 			ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteInt32(num2,dest);
 		}
 		
-		int num3 = ((global::TorlaNex.MightAndMayhem.Client.Data.CharacterData)obj).Boost;
-		if(num3 != (int)(default(int))){
+		int num3 = obj.Boost;
+		if(num3 != default(int)){
 			ProtoWriter.WriteFieldHeader(4,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteInt32(num3,dest);
 		}
 		
-		int num4 = ((global::TorlaNex.MightAndMayhem.Client.Data.CharacterData)obj).DefeatTime;
-		if(num4 != (int)(default(int))){
+		int num4 = obj.DefeatTime;
+		if(num4 != default(int)){
 			ProtoWriter.WriteFieldHeader(5,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteInt32(num4,dest);
 		}
 		
-		int num5 = ((global::TorlaNex.MightAndMayhem.Client.Data.CharacterData)obj).DeploymentCount;
-		if(num5 != (int)(default(int))){
+		int num5 = obj.DeploymentCount;
+		if(num5 != default(int)){
 			ProtoWriter.WriteFieldHeader(6,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteInt32(num5,dest);
 		}
 		
-		string val6 = ((global::TorlaNex.MightAndMayhem.Client.Data.CharacterData)obj).Tint;
+		string val6 = obj.Tint;
 		if(val6 != null){
 			ProtoWriter.WriteFieldHeader(7,global::ProtoBuf.WireType.String,dest);
 			ProtoWriter.WriteString(val6,dest);
 		}
 		
-		global::System.DateTime val7 = ((global::TorlaNex.MightAndMayhem.Client.Data.CharacterData)obj).CompletionTime;
+		global::System.DateTime val7 = obj.CompletionTime;
 		ProtoWriter.WriteFieldHeader(9,global::ProtoBuf.WireType.String,dest);
 		BclHelpers.WriteDateTime(val7,dest);
 		
-		bool val8 = ((global::TorlaNex.MightAndMayhem.Client.Data.CharacterData)obj).IsBotCharacter;
-		if(val8 != (bool)(default(bool))){
+		bool val8 = obj.IsBotCharacter;
+		if(val8 != default(bool)){
 			ProtoWriter.WriteFieldHeader(11,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteBoolean(val8,dest);
 		}
 		
-		int num9 = ((global::TorlaNex.MightAndMayhem.Client.Data.CharacterData)obj).DefeatCount;
-		if(num9 != (int)(default(int))){
+		int num9 = obj.DefeatCount;
+		if(num9 != default(int)){
 			ProtoWriter.WriteFieldHeader(12,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteInt32(num9,dest);
 		}
 		
-		int num10 = ((global::TorlaNex.MightAndMayhem.Client.Data.CharacterData)obj).TrainedCount;
-		if(num10 != (int)(default(int))){
+		int num10 = obj.TrainedCount;
+		if(num10 != default(int)){
 			ProtoWriter.WriteFieldHeader(13,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteInt32(num10,dest);
 		}
 		
-		int num11 = ((global::TorlaNex.MightAndMayhem.Client.Data.CharacterData)obj).LoadOrder;
-		if(num11 != (int)(default(int))){
+		int num11 = obj.LoadOrder;
+		if(num11 != default(int)){
 			ProtoWriter.WriteFieldHeader(14,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteInt32(num11,dest);
 		}
 		
-		global::System.Collections.Generic.List<int> val12 = ((global::TorlaNex.MightAndMayhem.Client.Data.CharacterData)obj).EquippedItems;
+		global::System.Collections.Generic.List<int> val12 = obj.EquippedItems;
 		if(val12 != null)foreach(int tmp in val12){
 			ProtoWriter.WriteFieldHeader(16,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteInt32(tmp,dest);
 		}
 		
-		global::System.Collections.Generic.List<int> val13 = ((global::TorlaNex.MightAndMayhem.Client.Data.CharacterData)obj).OwnedSkinPackages;
+		global::System.Collections.Generic.List<int> val13 = obj.OwnedSkinPackages;
 		if(val13 != null)foreach(int tmp in val13){
 			ProtoWriter.WriteFieldHeader(17,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteInt32(tmp,dest);
 		}
 		
-		int num14 = ((global::TorlaNex.MightAndMayhem.Client.Data.CharacterData)obj).ActiveSkinPackage;
-		if(num14 != (int)(default(int))){
+		int num14 = obj.ActiveSkinPackage;
+		if(num14 != default(int)){
 			ProtoWriter.WriteFieldHeader(18,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteInt32(num14,dest);
 		}
 		
-		global::System.DateTime val15 = ((global::TorlaNex.MightAndMayhem.Client.Data.CharacterData)obj).LastModified;
+		global::System.DateTime val15 = obj.LastModified;
 		ProtoWriter.WriteFieldHeader(19,global::ProtoBuf.WireType.String,dest);
 		BclHelpers.WriteDateTime(val15,dest);
 		
-		global::System.DateTime val16 = ((global::TorlaNex.MightAndMayhem.Client.Data.CharacterData)obj).DateAdded;
+		global::System.DateTime val16 = obj.DateAdded;
 		ProtoWriter.WriteFieldHeader(20,global::ProtoBuf.WireType.String,dest);
 		BclHelpers.WriteDateTime(val16,dest);
 		
-		int num17 = ((global::TorlaNex.MightAndMayhem.Client.Data.CharacterData)obj).Level;
-		if(num17 != (int)(default(int))){
+		int num17 = obj.Level;
+		if(num17 != default(int)){
 			ProtoWriter.WriteFieldHeader(21,global::ProtoBuf.WireType.Variant,dest);
 			ProtoWriter.WriteInt32(num17,dest);
 		}
