@@ -14,7 +14,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
             if (value != default(Guid))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.BclHelpers.WriteGuid((global::System.Guid)value, writer);
+                global::ProtoBuf.BclHelpers.WriteGuid(value, writer);
             }
         }
         {
@@ -614,7 +614,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
             if (value != default(Guid))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.BclHelpers.WriteGuid((global::System.Guid)value, writer);
+                global::ProtoBuf.BclHelpers.WriteGuid(value, writer);
             }
         }
         {
@@ -622,7 +622,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
             if (value != default(Guid))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.BclHelpers.WriteGuid((global::System.Guid)value, writer);
+                global::ProtoBuf.BclHelpers.WriteGuid(value, writer);
             }
         }
         {
@@ -630,7 +630,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
             if (value != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)value, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
         }
         {
@@ -638,7 +638,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
             if (value != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)value, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
         }
         {
@@ -646,7 +646,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
             if (value != default(float))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Fixed32, writer);
-                global::ProtoBuf.ProtoWriter.WriteSingle((float)value, writer);
+                global::ProtoBuf.ProtoWriter.WriteSingle(value, writer);
             }
         }
         {
@@ -654,7 +654,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
             if (value != default(bool))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteBoolean((bool)value, writer);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
             }
         }
         {
@@ -662,7 +662,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
             if (value != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)value, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
         }
         {
@@ -670,7 +670,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
             if (value != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString((string)value, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(value, writer);
             }
         }
         {
@@ -678,7 +678,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
             if (value != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString((string)value, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(value, writer);
             }
         }
         {
@@ -686,7 +686,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
             if (value != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString((string)value, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(value, writer);
             }
         }
         {
@@ -694,7 +694,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
             if (value != default(bool))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteBoolean((bool)value, writer);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
             }
         }
         {
@@ -702,7 +702,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
             if (value != default(bool))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteBoolean((bool)value, writer);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
             }
         }
         {
@@ -710,7 +710,7 @@ public sealed partial class MnMSerializer : ProtoBuf.Meta.TypeModel
             if (value != default(bool))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteBoolean((bool)value, writer);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
             }
         }
     }
