@@ -344,7 +344,7 @@ public sealed partial class MnMSerializer : TypeModel
                         var value2 = instance.Players;
                         var valueList = value2 ?? new List<BattleResultsAccountModel>();
                         int num25;
-                        var num2 = num25 = source.FieldNumber;
+                        num25 = source.FieldNumber;
                         do
                         {
                             var list = valueList;
@@ -452,7 +452,7 @@ public sealed partial class MnMSerializer : TypeModel
                         var value6 = instance.BattleEvents;
                         var valueList = value6 ?? new List<BattleEvent>();
                         int num25;
-                        var num3 = num25 = source.FieldNumber;
+                        num25 = source.FieldNumber;
                         do
                         {
                             var list = valueList;

@@ -14,9 +14,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
         if(val__op != default(global::TorlaNex.MightAndMayhem.Client.Models.GameClientOps))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            var tmp = ((global::TorlaNex.MightAndMayhem.Client.Models.GameClientOps)(val__op));
-            
-            switch(tmp)
+            switch(val__op)
             {
                 case global::TorlaNex.MightAndMayhem.Client.Models.GameClientOps.ReloadAccountData: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);break;
                 case global::TorlaNex.MightAndMayhem.Client.Models.GameClientOps.GameValidation: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);break;
@@ -226,7 +224,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
                 case global::TorlaNex.MightAndMayhem.Client.Models.GameClientOps.HackDisbandAllAlliances: global::ProtoBuf.ProtoWriter.WriteInt32(65311, dest);break;
                 case global::TorlaNex.MightAndMayhem.Client.Models.GameClientOps.HackListAlliances: global::ProtoBuf.ProtoWriter.WriteInt32(65312, dest);break;
                 case global::TorlaNex.MightAndMayhem.Client.Models.GameClientOps.HackEndAllianceRaid: global::ProtoBuf.ProtoWriter.WriteInt32(65313, dest);break;
-                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);break;
+                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val__op);break;
             }
             
         }
@@ -244,14 +242,13 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel
         if(val__priority != default(global::TorlaNex.MightAndMayhem.Client.Models.GameOpPriorities))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            var tmp = ((global::TorlaNex.MightAndMayhem.Client.Models.GameOpPriorities)(val__priority));
-            switch(tmp)
+            switch(val__priority)
             {
                 case global::TorlaNex.MightAndMayhem.Client.Models.GameOpPriorities.Background: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);break;
                 case global::TorlaNex.MightAndMayhem.Client.Models.GameOpPriorities.Normal: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);break;
                 case global::TorlaNex.MightAndMayhem.Client.Models.GameOpPriorities.High: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);break;
                 case global::TorlaNex.MightAndMayhem.Client.Models.GameOpPriorities.Immediate: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);break;
-                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);break;
+                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val__priority);break;
             }
             
         }

@@ -306,11 +306,10 @@ public sealed partial class MnMSerializer : TypeModel
         if (field3 != default(TorlaNex.Social.Models.FriendshipTypes))
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, destination);
-            TorlaNex.Social.Models.FriendshipTypes friendshipTypes = field3;
             // Each member maps to a fixed wire number, for example PendingSource is written as 4 and
             // SocialFriend as 5. The reader below uses the same numbers, so the two tables must be changed
             // together.
-            switch (friendshipTypes)
+            switch (field3)
             {
                 case FriendshipTypes.Friend:
                     ProtoWriter.WriteInt32(1, destination);
@@ -330,7 +329,7 @@ public sealed partial class MnMSerializer : TypeModel
                 default:
                     // A value outside the table raises an exception after the field header has
                     // already been written.
-                    ProtoWriter.ThrowEnumException(destination, friendshipTypes);
+                    ProtoWriter.ThrowEnumException(destination, field3);
                     break;
             }
         }
@@ -596,8 +595,7 @@ public sealed partial class MnMSerializer : TypeModel
     /// </summary>
     private static TorlaNex.Network.Models.NetworkMessageOptions Read(TorlaNex.Network.Models.NetworkMessageOptions obj, ProtoReader source)
     {
-        TorlaNex.Network.Models.NetworkMessageOptions num = (NetworkMessageOptions)source.ReadInt32();
-        return num;
+        return (NetworkMessageOptions)source.ReadInt32();
     }
     /// <summary>
     /// Writes the three Guids of a NetworkAddress as fields 1 to 3. Each one is left out when it

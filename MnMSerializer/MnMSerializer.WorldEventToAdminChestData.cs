@@ -538,10 +538,9 @@ public sealed partial class MnMSerializer  : TypeModel {
                       // The nested read has to sit between StartSubItem and EndSubItem. That way
                       // it sees only the bytes of this entry, and the outer loop resumes right
                       // after the chest.
-                      var test = Read(tmp, source);
+                      var chest = Read(tmp, source);
                       global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
-                      TreasureChest chest = test;
                       // The property is only assigned when the nested read returned an object. A
                       // null result leaves the previous ChestData untouched.
                       if (chest != null) instance.ChestData = chest;
