@@ -8,13 +8,13 @@ public sealed partial class MnMSerializer : TypeModel {
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			int key;
+			int wireValue;
 			switch (fieldNumber)
 			{
 				case 1:
 					if (instance == null) { var newinstance = new TorlaNex.MightAndMayhem.Client.Models.ClientOperationItemModel() ; ProtoReader.NoteObject(newinstance, source) ; instance = newinstance; } 
-					key = source.ReadInt32();
-					switch(key)
+					wireValue = source.ReadInt32();
+					switch(wireValue)
 					{
 					case 1: instance.op = (TorlaNex.MightAndMayhem.Client.Models.GameClientOps)1; break;
 					case 2: instance.op = (TorlaNex.MightAndMayhem.Client.Models.GameClientOps)2; break;
@@ -224,7 +224,7 @@ public sealed partial class MnMSerializer : TypeModel {
 					case 65311: instance.op = (TorlaNex.MightAndMayhem.Client.Models.GameClientOps)65311; break;
 					case 65312: instance.op = (TorlaNex.MightAndMayhem.Client.Models.GameClientOps)65312; break;
 					case 65313: instance.op = (TorlaNex.MightAndMayhem.Client.Models.GameClientOps)65313; break;
-					default: source.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.GameClientOps), key); break;
+					default: source.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.GameClientOps), wireValue); break;
 					}
 					break;
 				case 2:
@@ -234,14 +234,14 @@ public sealed partial class MnMSerializer : TypeModel {
 					break;
 				case 3:
 					if (instance == null) { var newinstance = new TorlaNex.MightAndMayhem.Client.Models.ClientOperationItemModel() ; ProtoReader.NoteObject(newinstance, source) ; instance = newinstance; } 
-					key = source.ReadInt32();
-					switch(key)
+					wireValue = source.ReadInt32();
+					switch(wireValue)
 					{
 					case 0: instance.priority = (TorlaNex.MightAndMayhem.Client.Models.GameOpPriorities)0; break;
 					case 1: instance.priority = (TorlaNex.MightAndMayhem.Client.Models.GameOpPriorities)1; break;
 					case 2: instance.priority = (TorlaNex.MightAndMayhem.Client.Models.GameOpPriorities)2; break;
 					case 3: instance.priority = (TorlaNex.MightAndMayhem.Client.Models.GameOpPriorities)3; break;
-					default: source.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.GameOpPriorities), key); break;
+					default: source.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.GameOpPriorities), wireValue); break;
 					}
 					break;
 				case 4:

@@ -1,8 +1,8 @@
 public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel {
     
     private static TorlaNex.MightAndMayhem.Client.Models.EffectTypes Read(TorlaNex.MightAndMayhem.Client.Models.EffectTypes value, global::ProtoBuf.ProtoReader source) {
-        int token = source.ReadInt32();
-        switch (token) {
+        int wireValue = source.ReadInt32();
+        switch (wireValue) {
             case 0:
                 value = ((TorlaNex.MightAndMayhem.Client.Models.EffectTypes)(0));
                 break;
@@ -583,7 +583,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel {
                 value = ((TorlaNex.MightAndMayhem.Client.Models.EffectTypes)(193));
                 break;
             default:
-                source.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.EffectTypes), token);
+                source.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.EffectTypes), wireValue);
                 break;
         }
         return value;
@@ -605,8 +605,8 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel {
     }
     
     private static TorlaNex.MightAndMayhem.Client.Models.StatTypes Read(TorlaNex.MightAndMayhem.Client.Models.StatTypes value, global::ProtoBuf.ProtoReader source) {
-        int token = source.ReadInt32();
-        switch (token) {
+        int wireValue = source.ReadInt32();
+        switch (wireValue) {
             case 0:
                 value = ((TorlaNex.MightAndMayhem.Client.Models.StatTypes)(0));
                 break;
@@ -614,7 +614,7 @@ public sealed partial class MnMSerializer : global::ProtoBuf.Meta.TypeModel {
                 value = ((TorlaNex.MightAndMayhem.Client.Models.StatTypes)(1));
                 break;
             default:
-                source.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.StatTypes), token);
+                source.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Models.StatTypes), wireValue);
                 break;
         }
         return value;
