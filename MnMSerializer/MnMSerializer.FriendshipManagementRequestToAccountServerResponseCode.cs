@@ -54,45 +54,45 @@ public sealed partial class MnMSerializer : TypeModel
                     continue;
                 case 5:
                     if (obj == null) { obj = new TorlaNex.Social.Models.FriendshipManagementRequest(); ProtoReader.NoteObject(obj, source); }
-                    int num4 = source.ReadInt32();
-                    TorlaNex.Social.Models.SocialNetworkProviders num5;
+                    int wireValue = source.ReadInt32();
+                    TorlaNex.Social.Models.SocialNetworkProviders provider;
                     // Wire values 1 to 4 each select one SocialNetworkProviders member. For
                     // example, 2 reaches the branch on the Facebook member and 4 reaches the GooglePlus
                     // branch. Any other value, including 0, falls through to the exception.
-                    if (num4 != 1)
+                    if (wireValue != 1)
                     {
-                        if (num4 != 2)
+                        if (wireValue != 2)
                         {
-                            if (num4 != 3)
+                            if (wireValue != 3)
                             {
-                                if (num4 != 4)
+                                if (wireValue != 4)
                                 {
                                     // ThrowEnumException raises an exception for the unrecognised
-                                    // number, so the assignment below it only gives num5 a value
+                                    // number, so the assignment below it only gives provider a value
                                     // on every path.
-                                    source.ThrowEnumException(typeof(TorlaNex.Social.Models.SocialNetworkProviders), num4);
-                                    num5 = (SocialNetworkProviders)0;
+                                    source.ThrowEnumException(typeof(TorlaNex.Social.Models.SocialNetworkProviders), wireValue);
+                                    provider = (SocialNetworkProviders)0;
                                 }
                                 else
                                 {
-                                    num5 = SocialNetworkProviders.GooglePlus;
+                                    provider = SocialNetworkProviders.GooglePlus;
                                 }
                             }
                             else
                             {
-                                num5 = SocialNetworkProviders.AppleGameCenter;
+                                provider = SocialNetworkProviders.AppleGameCenter;
                             }
                         }
                         else
                         {
-                            num5 = SocialNetworkProviders.Facebook;
+                            provider = SocialNetworkProviders.Facebook;
                         }
                     }
                     else
                     {
-                        num5 = SocialNetworkProviders.Selrolin;
+                        provider = SocialNetworkProviders.Selrolin;
                     }
-                    obj.SocialProvider = num5;
+                    obj.SocialProvider = provider;
                     continue;
                 default:
                     // Even an unknown field creates the object, so a message made only of
@@ -369,35 +369,35 @@ public sealed partial class MnMSerializer : TypeModel
                     }
                 case 3:
                     if (obj == null) { obj = new TorlaNex.Social.Models.AccountFriendship(); ProtoReader.NoteObject(obj, source); }
-                    int num3 = source.ReadInt32();
-                    TorlaNex.Social.Models.FriendshipTypes num4;
+                    int wireValue = source.ReadInt32();
+                    TorlaNex.Social.Models.FriendshipTypes friendshipType;
                     // Mirrors the writer's table: 1 to 5 map back to Friend, Ignored, Pending,
                     // PendingSource and SocialFriend. For example, a stored 3 becomes Pending.
-                    switch (num3)
+                    switch (wireValue)
                     {
                         case 1:
-                            num4 = FriendshipTypes.Friend;
+                            friendshipType = FriendshipTypes.Friend;
                             break;
                         case 2:
-                            num4 = FriendshipTypes.Ignored;
+                            friendshipType = FriendshipTypes.Ignored;
                             break;
                         case 3:
-                            num4 = FriendshipTypes.Pending;
+                            friendshipType = FriendshipTypes.Pending;
                             break;
                         case 4:
-                            num4 = FriendshipTypes.PendingSource;
+                            friendshipType = FriendshipTypes.PendingSource;
                             break;
                         case 5:
-                            num4 = FriendshipTypes.SocialFriend;
+                            friendshipType = FriendshipTypes.SocialFriend;
                             break;
                         default:
                             // Any other number, including 0, raises an exception, so the (FriendshipTypes)0
-                            // assignment that follows only gives num4 a value on every path.
-                            source.ThrowEnumException(typeof(TorlaNex.Social.Models.FriendshipTypes), num3);
-                            num4 = (FriendshipTypes)0;
+                            // assignment that follows only gives friendshipType a value on every path.
+                            source.ThrowEnumException(typeof(TorlaNex.Social.Models.FriendshipTypes), wireValue);
+                            friendshipType = (FriendshipTypes)0;
                             break;
                     }
-                    obj.FriendshipType = num4;
+                    obj.FriendshipType = friendshipType;
                     continue;
                 case 4:
                     {
@@ -502,82 +502,82 @@ public sealed partial class MnMSerializer : TypeModel
     /// </summary>
     private static TorlaNex.MightAndMayhem.Client.Data.AccountStatistics Read(TorlaNex.MightAndMayhem.Client.Data.AccountStatistics obj, ProtoReader source)
     {
-        TorlaNex.MightAndMayhem.Client.Data.AccountStatistics num;
+        TorlaNex.MightAndMayhem.Client.Data.AccountStatistics statistic;
         // For example, a stored 7 becomes TotalPvpKnockouts and 21 becomes MaxTrophies.
-        int num2 = source.ReadInt32();
-        switch (num2)
+        int wireValue = source.ReadInt32();
+        switch (wireValue)
         {
             case 1:
-                num = AccountStatistics.OrbsCollected;
+                statistic = AccountStatistics.OrbsCollected;
                 break;
             case 2:
-                num = AccountStatistics.GemsCollected;
+                statistic = AccountStatistics.GemsCollected;
                 break;
             case 3:
-                num = AccountStatistics.GoldCollected;
+                statistic = AccountStatistics.GoldCollected;
                 break;
             case 4:
-                num = AccountStatistics.GoldSpent;
+                statistic = AccountStatistics.GoldSpent;
                 break;
             case 5:
-                num = AccountStatistics.OrbsSpent;
+                statistic = AccountStatistics.OrbsSpent;
                 break;
             case 6:
-                num = AccountStatistics.GemsSpent;
+                statistic = AccountStatistics.GemsSpent;
                 break;
             case 7:
-                num = AccountStatistics.TotalPvpKnockouts;
+                statistic = AccountStatistics.TotalPvpKnockouts;
                 break;
             case 8:
-                num = AccountStatistics.TotalPveKnockouts;
+                statistic = AccountStatistics.TotalPveKnockouts;
                 break;
             case 9:
-                num = AccountStatistics.TotalPvpTroopsLost;
+                statistic = AccountStatistics.TotalPvpTroopsLost;
                 break;
             case 10:
-                num = AccountStatistics.TotalPveTroopsLost;
+                statistic = AccountStatistics.TotalPveTroopsLost;
                 break;
             case 11:
-                num = AccountStatistics.TotalPvpWins;
+                statistic = AccountStatistics.TotalPvpWins;
                 break;
             case 12:
-                num = AccountStatistics.UpgradePartsFound;
+                statistic = AccountStatistics.UpgradePartsFound;
                 break;
             case 13:
-                num = AccountStatistics.BattleBoostsUsed;
+                statistic = AccountStatistics.BattleBoostsUsed;
                 break;
             case 14:
-                num = AccountStatistics.LootBagsCollected;
+                statistic = AccountStatistics.LootBagsCollected;
                 break;
             case 15:
-                num = AccountStatistics.GoldFromLootBags;
+                statistic = AccountStatistics.GoldFromLootBags;
                 break;
             case 16:
-                num = AccountStatistics.FlawlessPvpVictories;
+                statistic = AccountStatistics.FlawlessPvpVictories;
                 break;
             case 17:
-                num = AccountStatistics.ChestsGifted;
+                statistic = AccountStatistics.ChestsGifted;
                 break;
             case 18:
-                num = AccountStatistics.TotalPvpBattles;
+                statistic = AccountStatistics.TotalPvpBattles;
                 break;
             case 19:
-                num = AccountStatistics.ChestsReceived;
+                statistic = AccountStatistics.ChestsReceived;
                 break;
             case 20:
-                num = AccountStatistics.FlawlessPveVictories;
+                statistic = AccountStatistics.FlawlessPveVictories;
                 break;
             case 21:
-                num = AccountStatistics.MaxTrophies;
+                statistic = AccountStatistics.MaxTrophies;
                 break;
             default:
                 // Numbers outside 1 to 21 raise an exception, so the (AccountStatistics)0 assignment only
-                // gives num a value on every path.
-                source.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Data.AccountStatistics), num2);
-                num = (AccountStatistics)0;
+                // gives statistic a value on every path.
+                source.ThrowEnumException(typeof(TorlaNex.MightAndMayhem.Client.Data.AccountStatistics), wireValue);
+                statistic = (AccountStatistics)0;
                 break;
         }
-        return num;
+        return statistic;
     }
     /// <summary>
     /// Writes NetworkMessageOptions as field 1 using its underlying integer directly, with no
