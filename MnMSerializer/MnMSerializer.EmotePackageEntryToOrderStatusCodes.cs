@@ -26,8 +26,7 @@ using TorlaNex.MightAndMayhem.Client.Models;
                     break;
                 case 2:
                     SubItemToken f = ProtoReader.StartSubItem(b);
-                    EmotePackage g = d;
-                    EmotePackage h = Read(g, b);
+                    EmotePackage h = Read(d, b);
                     ProtoReader.EndSubItem(f, b);
                     if (h != null)
                         d = h;
@@ -68,8 +67,7 @@ using TorlaNex.MightAndMayhem.Client.Models;
                     break;
                 case 2:
                     SubItemToken f = ProtoReader.StartSubItem(b);
-                    WorldEvent g = d;
-                    WorldEvent h = Read(g, b);
+                    WorldEvent h = Read(d, b);
                     ProtoReader.EndSubItem(f, b);
                     if (h != null)
                         d = h;
@@ -110,8 +108,7 @@ using TorlaNex.MightAndMayhem.Client.Models;
                     break;
                 case 2:
                     SubItemToken f = ProtoReader.StartSubItem(b);
-                    DailyQuest g = d;
-                    DailyQuest h = Read(g, b);
+                    DailyQuest h = Read(d, b);
                     ProtoReader.EndSubItem(f, b);
                     if (h != null)
                         d = h;
@@ -152,8 +149,7 @@ using TorlaNex.MightAndMayhem.Client.Models;
                     break;
                 case 2:
                     SubItemToken f = ProtoReader.StartSubItem(b);
-                    AllianceAchievement g = d;
-                    AllianceAchievement h = Read(g, b);
+                    AllianceAchievement h = Read(d, b);
                     ProtoReader.EndSubItem(f, b);
                     if (h != null)
                         d = h;
@@ -194,8 +190,7 @@ using TorlaNex.MightAndMayhem.Client.Models;
                     break;
                 case 2:
                     SubItemToken f = ProtoReader.StartSubItem(b);
-                    AllianceBoost g = d;
-                    AllianceBoost h = Read(g, b);
+                    AllianceBoost h = Read(d, b);
                     ProtoReader.EndSubItem(f, b);
                     if (h != null)
                         d = h;
@@ -236,8 +231,7 @@ using TorlaNex.MightAndMayhem.Client.Models;
                     break;
                 case 2:
                     SubItemToken f = ProtoReader.StartSubItem(b);
-                    AllianceRaid g = d;
-                    AllianceRaid h = Read(g, b);
+                    AllianceRaid h = Read(d, b);
                     ProtoReader.EndSubItem(f, b);
                     if (h != null)
                         d = h;
@@ -278,8 +272,7 @@ using TorlaNex.MightAndMayhem.Client.Models;
                     break;
                 case 2:
                     SubItemToken f = ProtoReader.StartSubItem(b);
-                    AllianceRaidEncounter g = d;
-                    AllianceRaidEncounter h = Read(g, b);
+                    AllianceRaidEncounter h = Read(d, b);
                     ProtoReader.EndSubItem(f, b);
                     if (h != null)
                         d = h;
@@ -320,8 +313,7 @@ using TorlaNex.MightAndMayhem.Client.Models;
                     break;
                 case 2:
                     SubItemToken f = ProtoReader.StartSubItem(b);
-                    AllianceFlagIcon g = d;
-                    AllianceFlagIcon h = Read(g, b);
+                    AllianceFlagIcon h = Read(d, b);
                     ProtoReader.EndSubItem(f, b);
                     if (h != null)
                         d = h;

@@ -72,8 +72,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.profile;
             if (c != null)
             {
-                var f = c;
-                foreach (var g in f)
+                foreach (var g in c)
                 {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(null, b);
@@ -88,8 +87,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.stats;
             if (c != null)
             {
-                var e = c;
-                foreach (var f in e)
+                foreach (var f in c)
                 {
                     ProtoWriter.WriteFieldHeader(3, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(null, b);
@@ -119,8 +117,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.Characters;
             if (c != null)
             {
-                var e = c;
-                foreach (var f in e)
+                foreach (var f in c)
                 {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(f, b);
@@ -135,8 +132,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.Abilities;
             if (c != null)
             {
-                var f = c;
-                foreach (var g in f)
+                foreach (var g in c)
                 {
                     ProtoWriter.WriteFieldHeader(4, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(g, b);
@@ -151,8 +147,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.AbilityEffects;
             if (c != null)
             {
-                var h = c;
-                foreach (var i in h)
+                foreach (var i in c)
                 {
                     ProtoWriter.WriteFieldHeader(5, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(i, b);
@@ -167,8 +162,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.Regions;
             if (c != null)
             {
-                var j = c;
-                foreach (var k in j)
+                foreach (var k in c)
                 {
                     ProtoWriter.WriteFieldHeader(8, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(k, b);
@@ -183,8 +177,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.Zones;
             if (c != null)
             {
-                var l = c;
-                foreach (var m in l)
+                foreach (var m in c)
                 {
                     ProtoWriter.WriteFieldHeader(9, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(m, b);
@@ -199,8 +192,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.Missions;
             if (c != null)
             {
-                var n = c;
-                foreach (var o in n)
+                foreach (var o in c)
                 {
                     ProtoWriter.WriteFieldHeader(10, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(o, b);
@@ -215,8 +207,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.TargetMethods;
             if (c != null)
             {
-                var p = c;
-                foreach (var q in p)
+                foreach (var q in c)
                 {
                     ProtoWriter.WriteFieldHeader(12, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(q, b);
@@ -231,8 +222,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.AssetManifest;
             if (c != null)
             {
-                var r = c;
-                foreach (var s in r)
+                foreach (var s in c)
                 {
                     ProtoWriter.WriteFieldHeader(14, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(s, b);
@@ -247,8 +237,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.Currencies;
             if (c != null)
             {
-                var t = c;
-                foreach (var u in t)
+                foreach (var u in c)
                 {
                     ProtoWriter.WriteFieldHeader(15, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(u, b);
@@ -263,8 +252,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.BattleBoosts;
             if (c != null)
             {
-                var v = c;
-                foreach (var w in v)
+                foreach (var w in c)
                 {
                     ProtoWriter.WriteFieldHeader(16, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(w, b);
@@ -279,8 +267,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.Items;
             if (c != null)
             {
-                var x = c;
-                foreach (var y in x)
+                foreach (var y in c)
                 {
                     ProtoWriter.WriteFieldHeader(17, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(y, b);
@@ -295,8 +282,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.BattleFlags;
             if (c != null)
             {
-                var z = c;
-                foreach (var aa in z)
+                foreach (var aa in c)
                 {
                     ProtoWriter.WriteFieldHeader(18, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(aa, b);
@@ -311,8 +297,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.DailyRewards;
             if (c != null)
             {
-                var ab = c;
-                foreach (var ac in ab)
+                foreach (var ac in c)
                 {
                     ProtoWriter.WriteFieldHeader(19, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(ac, b);
@@ -327,8 +312,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.Achievements;
             if (c != null)
             {
-                var ad = c;
-                foreach (var ae in ad)
+                foreach (var ae in c)
                 {
                     ProtoWriter.WriteFieldHeader(20, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(ae, b);
@@ -343,8 +327,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.Products;
             if (c != null)
             {
-                var af = c;
-                foreach (var ag in af)
+                foreach (var ag in c)
                 {
                     ProtoWriter.WriteFieldHeader(21, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(ag, b);
@@ -359,8 +342,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.EmotePackages;
             if (c != null)
             {
-                var ah = c;
-                foreach (var ai in ah)
+                foreach (var ai in c)
                 {
                     ProtoWriter.WriteFieldHeader(22, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(ai, b);
@@ -375,8 +357,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.CharacterSkins;
             if (c != null)
             {
-                var aj = c;
-                foreach (var ak in aj)
+                foreach (var ak in c)
                 {
                     ProtoWriter.WriteFieldHeader(23, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(ak, b);
@@ -391,8 +372,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.WorldEvents;
             if (c != null)
             {
-                var al = c;
-                foreach (var am in al)
+                foreach (var am in c)
                 {
                     ProtoWriter.WriteFieldHeader(24, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(am, b);
@@ -407,8 +387,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.DailyQuests;
             if (c != null)
             {
-                var an = c;
-                foreach (var ao in an)
+                foreach (var ao in c)
                 {
                     ProtoWriter.WriteFieldHeader(25, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(ao, b);
@@ -423,8 +402,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.AllianceAchievements;
             if (c != null)
             {
-                var ap = c;
-                foreach (var aq in ap)
+                foreach (var aq in c)
                 {
                     ProtoWriter.WriteFieldHeader(26, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(aq, b);
@@ -439,8 +417,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.AllianceBoosts;
             if (c != null)
             {
-                var ar = c;
-                foreach (var @as in ar)
+                foreach (var @as in c)
                 {
                     ProtoWriter.WriteFieldHeader(27, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(@as, b);
@@ -455,8 +432,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.AllianceRaids;
             if (c != null)
             {
-                var at = c;
-                foreach (var au in at)
+                foreach (var au in c)
                 {
                     ProtoWriter.WriteFieldHeader(28, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(au, b);
@@ -471,8 +447,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.AllianceRaidEncounters;
             if (c != null)
             {
-                var av = c;
-                foreach (var aw in av)
+                foreach (var aw in c)
                 {
                     ProtoWriter.WriteFieldHeader(29, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(aw, b);
@@ -487,8 +462,7 @@ public sealed partial class MnMSerializer : TypeModel
             var c = a.AllianceFlagIcons;
             if (c != null)
             {
-                var ax = c;
-                foreach (var ay in ax)
+                foreach (var ay in c)
                 {
                     ProtoWriter.WriteFieldHeader(30, WireType.String, b);
                     var d = ProtoWriter.StartSubItem(ay, b);
