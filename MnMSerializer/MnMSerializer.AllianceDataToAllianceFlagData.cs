@@ -42,14 +42,13 @@
 				var dictionaryField_7 = object_instance.Members;
 				var snapshotField_7 = dictionaryField_7;
 				if (dictionaryField_7 == null) dictionaryField_7 = new global::System.Collections.Generic.Dictionary<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData>();
-				var tuple_7 = default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData>);
+				var pair_7 = default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData>);
 				var field_7 = source.FieldNumber;
 				do
 				{
-					tuple_7 = new global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData>();
-					var dictionaryValuePair_7 = tuple_7;
+					pair_7 = new global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData>();
 					ProtoBuf.SubItemToken token_7 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var result_7 = MnMSerializer.Read(dictionaryValuePair_7, source);
+					var result_7 = MnMSerializer.Read(pair_7, source);
 					ProtoBuf.ProtoReader.EndSubItem(token_7, source);
 					((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData>>)dictionaryField_7).Add(result_7);
 				}
@@ -132,14 +131,13 @@
 				var dictionaryField_15 = object_instance.Achievements;
 				var snapshotField_15 = dictionaryField_15;
 				if (dictionaryField_15 == null) dictionaryField_15 = new global::System.Collections.Generic.Dictionary<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData>();
-				var tuple_15 = default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData>);
+				var pair_15 = default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData>);
 				field_7 = source.FieldNumber;
 				do
 				{
-					tuple_15 = new global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData>();
-					var dictionaryValuePair_15 = tuple_15;
+					pair_15 = new global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData>();
 					ProtoBuf.SubItemToken token_15 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var result_15 = MnMSerializer.Read(dictionaryValuePair_15, source);
+					var result_15 = MnMSerializer.Read(pair_15, source);
 					ProtoBuf.ProtoReader.EndSubItem(token_15, source);
 					((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData>>)dictionaryField_15).Add(result_15);
 				}
@@ -152,14 +150,13 @@
 				var dictionaryField_16 = object_instance.Boosts;
 				var snapshotField_16 = dictionaryField_16;
 				if (dictionaryField_16 == null) dictionaryField_16 = new global::System.Collections.Generic.Dictionary<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData>();
-				var tuple_16 = default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData>);
+				var pair_16 = default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData>);
 				field_7 = source.FieldNumber;
 				do
 				{
-					tuple_16 = new global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData>();
-					var dictionaryValuePair_16 = tuple_16;
+					pair_16 = new global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData>();
 					ProtoBuf.SubItemToken token_16 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var result_16 = MnMSerializer.Read(dictionaryValuePair_16, source);
+					var result_16 = MnMSerializer.Read(pair_16, source);
 					ProtoBuf.ProtoReader.EndSubItem(token_16, source);
 					((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AllianceBoostData>>)dictionaryField_16).Add(result_16);
 				}
@@ -180,14 +177,13 @@
 				var dictionaryField_19 = object_instance.RaidCooldowns;
 				var snapshotField_19 = dictionaryField_19;
 				if (dictionaryField_19 == null) dictionaryField_19 = new global::System.Collections.Generic.Dictionary<int, global::System.DateTime>();
-				var tuple_19 = default(global::System.Collections.Generic.KeyValuePair<int, global::System.DateTime>);
+				var pair_19 = default(global::System.Collections.Generic.KeyValuePair<int, global::System.DateTime>);
 				field_7 = source.FieldNumber;
 				do
 				{
-					tuple_19 = new global::System.Collections.Generic.KeyValuePair<int, global::System.DateTime>();
-					var dictionaryValuePair_19 = tuple_19;
+					pair_19 = new global::System.Collections.Generic.KeyValuePair<int, global::System.DateTime>();
 					ProtoBuf.SubItemToken token_19 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var result_19 = MnMSerializer.Read(dictionaryValuePair_19, source);
+					var result_19 = MnMSerializer.Read(pair_19, source);
 					ProtoBuf.ProtoReader.EndSubItem(token_19, source);
 					((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::System.DateTime>>)dictionaryField_19).Add(result_19);
 				}
@@ -200,14 +196,13 @@
 				var dictionaryField_20 = object_instance.PendingMembers;
 				var snapshotField_20 = dictionaryField_20;
 				if (dictionaryField_20 == null) dictionaryField_20 = new global::System.Collections.Generic.Dictionary<int, global::TorlaNex.MightAndMayhem.Client.Data.AlliancePendingMemberData>();
-				var tuple_20 = default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AlliancePendingMemberData>);
+				var pair_20 = default(global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AlliancePendingMemberData>);
 				field_7 = source.FieldNumber;
 				do
 				{
-					tuple_20 = new global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AlliancePendingMemberData>();
-					var dictionaryValuePair_20 = tuple_20;
+					pair_20 = new global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AlliancePendingMemberData>();
 					ProtoBuf.SubItemToken token_20 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var result_20 = MnMSerializer.Read(dictionaryValuePair_20, source);
+					var result_20 = MnMSerializer.Read(pair_20, source);
 					ProtoBuf.ProtoReader.EndSubItem(token_20, source);
 					((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::TorlaNex.MightAndMayhem.Client.Data.AlliancePendingMemberData>>)dictionaryField_20).Add(result_20);
 				}
@@ -224,14 +219,13 @@
 				var dictionaryField_22 = object_instance.UnclaimedRewards;
 				var snapshotField_22 = dictionaryField_22;
 				if (dictionaryField_22 == null) dictionaryField_22 = new global::System.Collections.Generic.Dictionary<int, global::System.Collections.Generic.List<global::TorlaNex.MightAndMayhem.Client.Data.AllianceRewardDataModel>>();
-				var tuple_22 = default(global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.List<global::TorlaNex.MightAndMayhem.Client.Data.AllianceRewardDataModel>>);
+				var pair_22 = default(global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.List<global::TorlaNex.MightAndMayhem.Client.Data.AllianceRewardDataModel>>);
 				field_7 = source.FieldNumber;
 				do
 				{
-					tuple_22 = new global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.List<global::TorlaNex.MightAndMayhem.Client.Data.AllianceRewardDataModel>>();
-					var dictionaryValuePair_22 = tuple_22;
+					pair_22 = new global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.List<global::TorlaNex.MightAndMayhem.Client.Data.AllianceRewardDataModel>>();
 					ProtoBuf.SubItemToken token_22 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var result_22 = MnMSerializer.Read(dictionaryValuePair_22, source);
+					var result_22 = MnMSerializer.Read(pair_22, source);
 					ProtoBuf.ProtoReader.EndSubItem(token_22, source);
 					((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.List<global::TorlaNex.MightAndMayhem.Client.Data.AllianceRewardDataModel>>>)dictionaryField_22).Add(result_22);
 				}
@@ -244,14 +238,13 @@
 				var dictionaryField_23 = object_instance.EncounterCompletionTimes;
 				var snapshotField_23 = dictionaryField_23;
 				if (dictionaryField_23 == null) dictionaryField_23 = new global::System.Collections.Generic.Dictionary<int, global::System.TimeSpan>();
-				var tuple_23 = default(global::System.Collections.Generic.KeyValuePair<int, global::System.TimeSpan>);
+				var pair_23 = default(global::System.Collections.Generic.KeyValuePair<int, global::System.TimeSpan>);
 				field_7 = source.FieldNumber;
 				do
 				{
-					tuple_23 = new global::System.Collections.Generic.KeyValuePair<int, global::System.TimeSpan>();
-					var dictionaryValuePair_23 = tuple_23;
+					pair_23 = new global::System.Collections.Generic.KeyValuePair<int, global::System.TimeSpan>();
 					ProtoBuf.SubItemToken token_23 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var result_23 = MnMSerializer.Read(dictionaryValuePair_23, source);
+					var result_23 = MnMSerializer.Read(pair_23, source);
 					ProtoBuf.ProtoReader.EndSubItem(token_23, source);
 					((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::System.TimeSpan>>)dictionaryField_23).Add(result_23);
 				}
@@ -301,14 +294,13 @@
 				var dictionaryField_30 = object_instance.CompletedRaids;
 				var snapshotField_30 = dictionaryField_30;
 				if (dictionaryField_30 == null) dictionaryField_30 = new global::System.Collections.Generic.Dictionary<int, int>();
-				var tuple_30 = default(global::System.Collections.Generic.KeyValuePair<int, int>);
+				var pair_30 = default(global::System.Collections.Generic.KeyValuePair<int, int>);
 				field_7 = source.FieldNumber;
 				do
 				{
-					tuple_30 = new global::System.Collections.Generic.KeyValuePair<int, int>();
-					var dictionaryValuePair_30 = tuple_30;
+					pair_30 = new global::System.Collections.Generic.KeyValuePair<int, int>();
 					ProtoBuf.SubItemToken token_30 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var result_30 = MnMSerializer.Read(dictionaryValuePair_30, source);
+					var result_30 = MnMSerializer.Read(pair_30, source);
 					ProtoBuf.ProtoReader.EndSubItem(token_30, source);
 					((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, int>>)dictionaryField_30).Add(result_30);
 				}

@@ -287,9 +287,8 @@ public sealed partial class MnMSerializer : TypeModel
                     key = reader.ReadInt32();
                     break;
                 case 2:
-                    TorlaNex.MightAndMayhem.Client.Data.CharacterData existing = item;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    TorlaNex.MightAndMayhem.Client.Data.CharacterData read = Read(existing, reader);
+                    TorlaNex.MightAndMayhem.Client.Data.CharacterData read = Read(item, reader);
                     ProtoReader.EndSubItem(token, reader);
                     if (object.ReferenceEquals(read, null))
                     {
@@ -335,9 +334,8 @@ public sealed partial class MnMSerializer : TypeModel
                     key = reader.ReadInt32();
                     break;
                 case 2:
-                    TorlaNex.MightAndMayhem.Client.Models.CompletedMission existing = item;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    TorlaNex.MightAndMayhem.Client.Models.CompletedMission read = Read(existing, reader);
+                    TorlaNex.MightAndMayhem.Client.Models.CompletedMission read = Read(item, reader);
                     ProtoReader.EndSubItem(token, reader);
                     if (object.ReferenceEquals(read, null))
                     {
@@ -428,9 +426,8 @@ public sealed partial class MnMSerializer : TypeModel
                     key = reader.ReadInt32();
                     break;
                 case 2:
-                    TorlaNex.MightAndMayhem.Client.Data.ItemData existing = item;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    TorlaNex.MightAndMayhem.Client.Data.ItemData read = Read(existing, reader);
+                    TorlaNex.MightAndMayhem.Client.Data.ItemData read = Read(item, reader);
                     ProtoReader.EndSubItem(token, reader);
                     if (object.ReferenceEquals(read, null))
                     {
@@ -476,9 +473,8 @@ public sealed partial class MnMSerializer : TypeModel
                     key = reader.ReadInt32();
                     break;
                 case 2:
-                    TorlaNex.MightAndMayhem.Client.Data.AchievementData existing = item;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    TorlaNex.MightAndMayhem.Client.Data.AchievementData read = Read(existing, reader);
+                    TorlaNex.MightAndMayhem.Client.Data.AchievementData read = Read(item, reader);
                     ProtoReader.EndSubItem(token, reader);
                     if (object.ReferenceEquals(read, null))
                     {
@@ -930,9 +926,8 @@ public sealed partial class MnMSerializer : TypeModel
                     key = reader.ReadInt32();
                     break;
                 case 2:
-                    TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData existing = item;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData read = Read(existing, reader);
+                    TorlaNex.MightAndMayhem.Client.Data.AllianceMemberData read = Read(item, reader);
                     ProtoReader.EndSubItem(token, reader);
                     if (object.ReferenceEquals(read, null))
                     {
@@ -978,9 +973,8 @@ public sealed partial class MnMSerializer : TypeModel
                     key = reader.ReadInt32();
                     break;
                 case 2:
-                    TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData existing = item;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData read = Read(existing, reader);
+                    TorlaNex.MightAndMayhem.Client.Data.AllianceAchievementData read = Read(item, reader);
                     ProtoReader.EndSubItem(token, reader);
                     if (object.ReferenceEquals(read, null))
                     {
