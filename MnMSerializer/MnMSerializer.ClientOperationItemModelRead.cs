@@ -12,7 +12,7 @@ public sealed partial class MnMSerializer : TypeModel {
 			switch (fieldNumber)
 			{
 				case 1:
-					if (instance == null) { var newinstance = new TorlaNex.MightAndMayhem.Client.Models.ClientOperationItemModel() ; ProtoReader.NoteObject(newinstance, source) ; instance = newinstance; } 
+					if (instance == null) { instance = new TorlaNex.MightAndMayhem.Client.Models.ClientOperationItemModel() ; ProtoReader.NoteObject(instance, source) ; } 
 					wireValue = source.ReadInt32();
 					switch(wireValue)
 					{
@@ -228,12 +228,12 @@ public sealed partial class MnMSerializer : TypeModel {
 					}
 					break;
 				case 2:
-					if (instance == null) { var newinstance = new TorlaNex.MightAndMayhem.Client.Models.ClientOperationItemModel() ; ProtoReader.NoteObject(newinstance, source) ; instance = newinstance; } 
+					if (instance == null) { instance = new TorlaNex.MightAndMayhem.Client.Models.ClientOperationItemModel() ; ProtoReader.NoteObject(instance, source) ; } 
 					long sequence = source.ReadInt64();
 					instance.sequence = sequence;
 					break;
 				case 3:
-					if (instance == null) { var newinstance = new TorlaNex.MightAndMayhem.Client.Models.ClientOperationItemModel() ; ProtoReader.NoteObject(newinstance, source) ; instance = newinstance; } 
+					if (instance == null) { instance = new TorlaNex.MightAndMayhem.Client.Models.ClientOperationItemModel() ; ProtoReader.NoteObject(instance, source) ; } 
 					wireValue = source.ReadInt32();
 					switch(wireValue)
 					{
@@ -245,17 +245,17 @@ public sealed partial class MnMSerializer : TypeModel {
 					}
 					break;
 				case 4:
-					if (instance == null) { var newinstance = new TorlaNex.MightAndMayhem.Client.Models.ClientOperationItemModel() ; ProtoReader.NoteObject(newinstance, source) ; instance = newinstance; } 
+					if (instance == null) { instance = new TorlaNex.MightAndMayhem.Client.Models.ClientOperationItemModel() ; ProtoReader.NoteObject(instance, source) ; } 
 					byte[] bytes = ProtoReader.AppendBytes(instance.data, source);
 					if (bytes != null) { instance.data = bytes; }
 					break;
 				default:
-					if (instance == null) { var newinstance = new TorlaNex.MightAndMayhem.Client.Models.ClientOperationItemModel() ; ProtoReader.NoteObject(newinstance, source) ; instance = newinstance; } 
+					if (instance == null) { instance = new TorlaNex.MightAndMayhem.Client.Models.ClientOperationItemModel() ; ProtoReader.NoteObject(instance, source) ; } 
 					source.SkipField();
 					break;
 			}
 		}
-		if (instance == null) { var newinstance = new TorlaNex.MightAndMayhem.Client.Models.ClientOperationItemModel() ; ProtoReader.NoteObject(newinstance, source) ; instance = newinstance; } 
+		if (instance == null) { instance = new TorlaNex.MightAndMayhem.Client.Models.ClientOperationItemModel() ; ProtoReader.NoteObject(instance, source) ; } 
 		return instance;
 	}
 

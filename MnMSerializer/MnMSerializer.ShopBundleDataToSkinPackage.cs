@@ -9,8 +9,7 @@ public sealed partial class MnMSerializer : TypeModel
 {
 	private static void Write(ShopBundleData a, ProtoWriter b)
 	{
-		bool flag = a.GetType() != typeof(ShopBundleData);
-		if (flag)
+		if (a.GetType() != typeof(ShopBundleData))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(ShopBundleData), a.GetType());
 		}
@@ -33,8 +32,7 @@ public sealed partial class MnMSerializer : TypeModel
 			ProtoWriter.WriteInt32(num3, b);
 		}
 		Dictionary<int, int> battleBoosts = a.BattleBoosts;
-		bool flag2 = battleBoosts != null;
-		if (flag2)
+		if (battleBoosts != null)
 		{
 			foreach (KeyValuePair<int, int> item in battleBoosts)
 			{
@@ -45,8 +43,7 @@ public sealed partial class MnMSerializer : TypeModel
 			}
 		}
 		List<TreasureChest> items = a.Items;
-		bool flag3 = items != null;
-		if (flag3)
+		if (items != null)
 		{
 			List<TreasureChest> list = items;
 			int i = 0;
@@ -61,8 +58,7 @@ public sealed partial class MnMSerializer : TypeModel
 			}
 		}
 		List<int> battleFlags = a.BattleFlags;
-		bool flag4 = battleFlags != null;
-		if (flag4)
+		if (battleFlags != null)
 		{
 			List<int> list2 = battleFlags;
 			int i = 0;
@@ -75,8 +71,7 @@ public sealed partial class MnMSerializer : TypeModel
 			}
 		}
 		List<int> characters = a.Characters;
-		bool flag5 = characters != null;
-		if (flag5)
+		if (characters != null)
 		{
 			List<int> list3 = characters;
 			int i = 0;
@@ -166,8 +161,7 @@ public sealed partial class MnMSerializer : TypeModel
 				}
 				while (b.TryReadFieldHeader(num3));
 				dictionary = ((dictionary == battleBoosts) ? null : battleBoosts);
-				bool flag8 = dictionary != null;
-				if (flag8)
+				if (dictionary != null)
 				{
 					a.BattleBoosts = dictionary;
 				}
@@ -198,8 +192,7 @@ public sealed partial class MnMSerializer : TypeModel
 				}
 				while (b.TryReadFieldHeader(num3));
 				list = ((list == items) ? null : items);
-				bool flag9 = list != null;
-				if (flag9)
+				if (list != null)
 				{
 					a.Items = list;
 				}
@@ -219,8 +212,7 @@ public sealed partial class MnMSerializer : TypeModel
 				{
 					battleFlags = new List<int>();
 				}
-				bool flag10 = b.WireType != WireType.String;
-				if (flag10)
+				if (b.WireType != WireType.String)
 				{
 					num3 = b.FieldNumber;
 					do
@@ -239,8 +231,7 @@ public sealed partial class MnMSerializer : TypeModel
 					ProtoReader.EndSubItem(subItemToken, b);
 				}
 				list3 = ((list3 == battleFlags) ? null : battleFlags);
-				bool flag11 = list3 != null;
-				if (flag11)
+				if (list3 != null)
 				{
 					a.BattleFlags = list3;
 				}
@@ -260,8 +251,7 @@ public sealed partial class MnMSerializer : TypeModel
 				{
 					characters = new List<int>();
 				}
-				bool flag12 = b.WireType != WireType.String;
-				if (flag12)
+				if (b.WireType != WireType.String)
 				{
 					num3 = b.FieldNumber;
 					do
@@ -280,8 +270,7 @@ public sealed partial class MnMSerializer : TypeModel
 					ProtoReader.EndSubItem(subItemToken2, b);
 				}
 				list4 = ((list4 == characters) ? null : characters);
-				bool flag13 = list4 != null;
-				if (flag13)
+				if (list4 != null)
 				{
 					a.Characters = list4;
 				}
@@ -307,8 +296,7 @@ public sealed partial class MnMSerializer : TypeModel
 			}
 			b.SkipField();
 		}
-		bool flag = a == null;
-		if (flag)
+		if (a == null)
 		{
 			obj = new ShopBundleData();
 			ProtoReader.NoteObject(obj, b);
@@ -319,70 +307,60 @@ public sealed partial class MnMSerializer : TypeModel
 
 	private static void Write(ShopProduct a, ProtoWriter b)
 	{
-		bool flag = a.GetType() != typeof(ShopProduct);
-		if (flag)
+		if (a.GetType() != typeof(ShopProduct))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(ShopProduct), a.GetType());
 		}
 		int productID = a.ProductID;
-		bool flag2 = productID != 0;
-		if (flag2)
+		if (productID != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(productID, b);
 		}
 		string sku = a.SKU;
-		bool flag3 = sku != null;
-		if (flag3)
+		if (sku != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
 			ProtoWriter.WriteString(sku, b);
 		}
 		float price = a.Price;
-		bool flag4 = price != 0f;
-		if (flag4)
+		if (price != 0f)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, b);
 			ProtoWriter.WriteSingle(price, b);
 		}
 		string title = a.Title;
-		bool flag5 = title != null;
-		if (flag5)
+		if (title != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, b);
 			ProtoWriter.WriteString(title, b);
 		}
 		string description = a.Description;
-		bool flag6 = description != null;
-		if (flag6)
+		if (description != null)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, b);
 			ProtoWriter.WriteString(description, b);
 		}
 		string iconID = a.IconID;
-		bool flag7 = iconID != null;
-		if (flag7)
+		if (iconID != null)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.String, b);
 			ProtoWriter.WriteString(iconID, b);
 		}
 		string bonusIconID = a.BonusIconID;
-		bool flag8 = bonusIconID != null;
-		if (flag8)
+		if (bonusIconID != null)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.String, b);
 			ProtoWriter.WriteString(bonusIconID, b);
 		}
 		bool isOnSpecial = a.IsOnSpecial;
-		bool flag9 = isOnSpecial;
-		if (flag9)
+		if (isOnSpecial)
 		{
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
 			ProtoWriter.WriteBoolean(isOnSpecial, b);
 		}
 		float specialPrice = a.SpecialPrice;
-		bool flag10 = specialPrice != 0f;
-		if (flag10)
+		if (specialPrice != 0f)
 		{
 			ProtoWriter.WriteFieldHeader(9, WireType.Fixed32, b);
 			ProtoWriter.WriteSingle(specialPrice, b);
@@ -394,15 +372,13 @@ public sealed partial class MnMSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(11, WireType.String, b);
 		BclHelpers.WriteDateTime(endDate, b);
 		int value = a.Value;
-		bool flag11 = value != 0;
-		if (flag11)
+		if (value != 0)
 		{
 			ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
 			ProtoWriter.WriteInt32(value, b);
 		}
 		bool displayInShop = a.DisplayInShop;
-		bool flag12 = displayInShop;
-		if (flag12)
+		if (displayInShop)
 		{
 			ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
 			ProtoWriter.WriteBoolean(displayInShop, b);
@@ -436,8 +412,7 @@ public sealed partial class MnMSerializer : TypeModel
 					a = (ShopProduct)obj;
 				}
 				string text = b.ReadString();
-				bool flag = text != null;
-				if (flag)
+				if (text != null)
 				{
 					a.SKU = text;
 				}
@@ -464,8 +439,7 @@ public sealed partial class MnMSerializer : TypeModel
 					a = (ShopProduct)obj;
 				}
 				string text = b.ReadString();
-				bool flag2 = text != null;
-				if (flag2)
+				if (text != null)
 				{
 					a.Title = text;
 				}
@@ -480,8 +454,7 @@ public sealed partial class MnMSerializer : TypeModel
 					a = (ShopProduct)obj;
 				}
 				string text = b.ReadString();
-				bool flag3 = text != null;
-				if (flag3)
+				if (text != null)
 				{
 					a.Description = text;
 				}
@@ -496,8 +469,7 @@ public sealed partial class MnMSerializer : TypeModel
 					a = (ShopProduct)obj;
 				}
 				string text = b.ReadString();
-				bool flag4 = text != null;
-				if (flag4)
+				if (text != null)
 				{
 					a.IconID = text;
 				}
@@ -512,8 +484,7 @@ public sealed partial class MnMSerializer : TypeModel
 					a = (ShopProduct)obj;
 				}
 				string text = b.ReadString();
-				bool flag5 = text != null;
-				if (flag5)
+				if (text != null)
 				{
 					a.BonusIconID = text;
 				}
@@ -599,8 +570,7 @@ public sealed partial class MnMSerializer : TypeModel
 			}
 			b.SkipField();
 		}
-		bool flag6 = a == null;
-		if (flag6)
+		if (a == null)
 		{
 			obj = new ShopProduct();
 			ProtoReader.NoteObject(obj, b);
@@ -611,42 +581,36 @@ public sealed partial class MnMSerializer : TypeModel
 
 	private static void Write(SkinPackage a, ProtoWriter b)
 	{
-		bool flag = a.GetType() != typeof(SkinPackage);
-		if (flag)
+		if (a.GetType() != typeof(SkinPackage))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(SkinPackage), a.GetType());
 		}
 		int skinPackageID = a.SkinPackageID;
-		bool flag2 = skinPackageID != 0;
-		if (flag2)
+		if (skinPackageID != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(skinPackageID, b);
 		}
 		int levelRequirement = a.LevelRequirement;
-		bool flag3 = levelRequirement != 0;
-		if (flag3)
+		if (levelRequirement != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteInt32(levelRequirement, b);
 		}
 		int trophyRequirement = a.TrophyRequirement;
-		bool flag4 = trophyRequirement != 0;
-		if (flag4)
+		if (trophyRequirement != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			ProtoWriter.WriteInt32(trophyRequirement, b);
 		}
 		int purchaseCost = a.PurchaseCost;
-		bool flag5 = purchaseCost != 0;
-		if (flag5)
+		if (purchaseCost != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 			ProtoWriter.WriteInt32(purchaseCost, b);
 		}
 		CurrencyTypes currencyTypeID = a.CurrencyTypeID;
-		bool flag6 = currencyTypeID != (CurrencyTypes)0;
-		if (flag6)
+		if (currencyTypeID != (CurrencyTypes)0)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
 			CurrencyTypes currencyTypes = currencyTypeID;
@@ -673,43 +637,37 @@ public sealed partial class MnMSerializer : TypeModel
 			}
 		}
 		string name = a.Name;
-		bool flag7 = name != null;
-		if (flag7)
+		if (name != null)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.String, b);
 			ProtoWriter.WriteString(name, b);
 		}
 		string description = a.Description;
-		bool flag8 = description != null;
-		if (flag8)
+		if (description != null)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.String, b);
 			ProtoWriter.WriteString(description, b);
 		}
 		int version = a.Version;
-		bool flag9 = version != 0;
-		if (flag9)
+		if (version != 0)
 		{
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
 			ProtoWriter.WriteInt32(version, b);
 		}
 		int iconID = a.IconID;
-		bool flag10 = iconID != 0;
-		if (flag10)
+		if (iconID != 0)
 		{
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
 			ProtoWriter.WriteInt32(iconID, b);
 		}
 		int iconAtlasID = a.IconAtlasID;
-		bool flag11 = iconAtlasID != 0;
-		if (flag11)
+		if (iconAtlasID != 0)
 		{
 			ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
 			ProtoWriter.WriteInt32(iconAtlasID, b);
 		}
 		bool availableInShop = a.AvailableInShop;
-		bool flag12 = availableInShop;
-		if (flag12)
+		if (availableInShop)
 		{
 			ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
 			ProtoWriter.WriteBoolean(availableInShop, b);
@@ -815,8 +773,7 @@ public sealed partial class MnMSerializer : TypeModel
 					a = (SkinPackage)obj;
 				}
 				string text = b.ReadString();
-				bool flag = text != null;
-				if (flag)
+				if (text != null)
 				{
 					a.Name = text;
 				}
@@ -831,8 +788,7 @@ public sealed partial class MnMSerializer : TypeModel
 					a = (SkinPackage)obj;
 				}
 				string text = b.ReadString();
-				bool flag2 = text != null;
-				if (flag2)
+				if (text != null)
 				{
 					a.Description = text;
 				}
@@ -894,8 +850,7 @@ public sealed partial class MnMSerializer : TypeModel
 			}
 			b.SkipField();
 		}
-		bool flag3 = a == null;
-		if (flag3)
+		if (a == null)
 		{
 			obj = new SkinPackage();
 			ProtoReader.NoteObject(obj, b);
